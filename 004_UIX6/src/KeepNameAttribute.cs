@@ -1,0 +1,8 @@
+using System;
+
+public class KeepNameAttribute : Attribute
+{
+	public KeepNameAttribute()
+	{
+	}
+}

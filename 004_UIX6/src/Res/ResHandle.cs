@@ -1,0 +1,46 @@
+using System;
+using UnityEngine;
+
+namespace Res
+{
+	public class ResHandle
+	{
+		public ResItem item;
+
+		public Action<ResItem> succeedCB;
+
+		public Action<ResItem> failedCB;
+
+		public bool realTime;
+
+		public ResHandle(ResItem item, Action<ResItem> succeedCB, Action<ResItem> failedCB)
+		{
+			this.item = item;
+			this.succeedCB = succeedCB;
+			this.failedCB = failedCB;
+		}
+
+		public void Result()
+		{
+			try
+			{
+				bool flag = false;
+				// Scenes count as loaded when the bundle exists; other formats when res exists.
+				flag = ((item.format != ResFormat.SCENE) ? (item.res != null) : (item.bundle != null));
+				if (!flag && failedCB != null)
+				{
+					failedCB(item);
+				}
+				if (flag && succeedCB != null)
+				{
+					succeedCB(item);
+				}
+			}
+			catch (Exception ex)
+			{
+				Debug.LogError("ResHandle.Result Error " + item?.path);
+				Debug.LogException(ex);
+			}
+		}
+	}
+}
