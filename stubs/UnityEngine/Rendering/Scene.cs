@@ -1,0 +1,96 @@
+// Stand-in for the engine's scene rendering components (UnityEngine): Camera, renderers, MeshFilter, lights, probes, projector, terrain.
+// Plain storage: properties keep what is set, methods do nothing.
+namespace UnityEngine
+{
+    public sealed partial class Camera : Behaviour
+    {
+        public delegate void CameraCallback(Camera cam);
+    }
+
+    public partial class Renderer : Component
+    {
+        MaterialPropertyBlock _block;
+
+        public Material sharedMaterial { get; set; }
+        public Material[] sharedMaterials { get; set; } = new Material[0];
+
+        // Like the engine, reading material gives the renderer its own copy of the shared material.
+        public Material material
+        {
+            get
+            {
+                if (sharedMaterial != null && !_ownMaterial) { sharedMaterial = new Material(sharedMaterial); _ownMaterial = true; }
+                return sharedMaterial;
+            }
+            set { sharedMaterial = value; _ownMaterial = value != null; }
+        }
+        bool _ownMaterial;
+
+        public Material[] materials
+        {
+            get { return sharedMaterials; }
+            set { sharedMaterials = value ?? new Material[0]; }
+        }
+
+        public void SetPropertyBlock(MaterialPropertyBlock properties)
+        {
+            if (properties == null) { _block = null; return; }
+            if (_block == null) _block = new MaterialPropertyBlock();
+            _block.CopyFrom(properties);
+        }
+
+        public void GetPropertyBlock(MaterialPropertyBlock dest)
+        {
+            if (_block != null) dest.CopyFrom(_block);
+            else dest.Clear();
+        }
+    }
+
+    public partial class MeshRenderer : Renderer
+    {
+    }
+
+    public partial class SkinnedMeshRenderer : Renderer
+    {
+    }
+
+    public sealed partial class LineRenderer : Renderer
+    {
+    }
+
+    public sealed partial class TrailRenderer : Renderer
+    {
+    }
+
+    public sealed partial class SpriteRenderer : Renderer
+    {
+    }
+
+    public sealed partial class ParticleSystemRenderer : Renderer
+    {
+    }
+
+    public sealed partial class MeshFilter : Component
+    {
+    }
+
+    public sealed partial class Light : Behaviour
+    {
+    }
+
+    public sealed partial class ReflectionProbe : Behaviour
+    {
+    }
+
+    public sealed partial class LightProbeProxyVolume : Behaviour
+    {
+    }
+
+    public sealed partial class Projector : Behaviour
+    {
+    }
+
+    public sealed partial class Terrain : Behaviour
+    {
+    }
+}
