@@ -1,0 +1,114 @@
+// Stand-in for UnityEngine.AsyncOperation and UnityEngine.SceneManagement: one scene; LoadScene(Single) destroys
+// the roots not marked DontDestroyOnLoad and raises sceneLoaded.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class AsyncOperation : YieldInstruction
+    {
+        bool m_Done;
+        Action<AsyncOperation> m_Completed;
+
+        public bool isDone { get { Poll(); return m_Done; } }
+        public virtual float progress { get { return isDone ? 1f : 0f; } }
+        public int priority { get; set; }
+        public bool allowSceneActivation { get; set; } = true;
+        public event Action<AsyncOperation> completed
+        {
+            add { if (isDone) value?.Invoke(this); else m_Completed += value; }
+            remove { m_Completed -= value; }
+        }
+
+        // Subclasses check their work here and call SetDone when it has finished.
+        internal virtual void Poll() { }
+        internal void SetDone()
+        {
+            if (m_Done) return;
+            m_Done = true;
+            var c = m_Completed;
+            m_Completed = null;
+            c?.Invoke(this);
+        }
+        internal static AsyncOperation Done() { var op = new AsyncOperation(); op.m_Done = true; return op; }
+    }
+
+    public partial class Object
+    {
+        internal bool m_DontDestroyOnLoad;
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public enum LoadSceneMode { Single = 0, Additive = 1 }
+
+    public struct Scene
+    {
+        internal int m_Handle;
+        internal string m_Name;
+        public int handle { get { return m_Handle; } }
+        public string name { get { return m_Name ?? ""; } set { m_Name = value; } }
+        public string path { get { return "Assets/Scenes/" + name + ".unity"; } }
+        public int buildIndex { get { return 0; } }
+        public bool isLoaded { get { return m_Handle != 0; } }
+        public bool isDirty { get { return false; } }
+        public int rootCount { get { return GetRootGameObjects().Length; } }
+        public bool IsValid() { return m_Handle != 0; }
+        public GameObject[] GetRootGameObjects()
+        {
+            var l = new List<GameObject>();
+            foreach (var t in Transform.s_Roots) if (!t.gameObject.m_Destroyed) l.Add(t.gameObject);
+            return l.ToArray();
+        }
+        public void GetRootGameObjects(List<GameObject> rootGameObjects) { rootGameObjects.Clear(); rootGameObjects.AddRange(GetRootGameObjects()); }
+        public static bool operator ==(Scene a, Scene b) { return a.m_Handle == b.m_Handle; }
+        public static bool operator !=(Scene a, Scene b) { return a.m_Handle != b.m_Handle; }
+        public override bool Equals(object o) { return o is Scene s && s == this; }
+        public override int GetHashCode() { return m_Handle; }
+    }
+
+    public static class SceneManager
+    {
+        static Scene s_Active = new Scene { m_Handle = 1, m_Name = "Main" };
+        static int s_NextHandle = 2;
+
+        public static event Action<Scene, LoadSceneMode> sceneLoaded;
+        public static event Action<Scene> sceneUnloaded;
+        public static event Action<Scene, Scene> activeSceneChanged;
+
+        public static int sceneCount { get { return 1; } }
+        public static int sceneCountInBuildSettings { get { return 1; } }
+        public static Scene GetActiveScene() { return s_Active; }
+        public static bool SetActiveScene(Scene scene) { var old = s_Active; s_Active = scene; activeSceneChanged?.Invoke(old, scene); return true; }
+        public static Scene GetSceneAt(int index) { return s_Active; }
+        public static Scene GetSceneByName(string name) { return s_Active.name == name ? s_Active : default(Scene); }
+
+        public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
+        public static void LoadScene(int sceneBuildIndex) { LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
+        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) { LoadScene("Scene" + sceneBuildIndex, mode); }
+        public static void LoadScene(string sceneName, LoadSceneMode mode)
+        {
+            var old = s_Active;
+            if (mode == LoadSceneMode.Single)
+            {
+                foreach (var t in Transform.s_Roots.ToArray())
+                    if (!t.gameObject.m_DontDestroyOnLoad) Object.DestroyImmediate(t.gameObject);
+                sceneUnloaded?.Invoke(old);
+                s_Active = new Scene { m_Handle = s_NextHandle++, m_Name = sceneName };
+                activeSceneChanged?.Invoke(old, s_Active);
+            }
+            sceneLoaded?.Invoke(mode == LoadSceneMode.Single ? s_Active : new Scene { m_Handle = s_NextHandle++, m_Name = sceneName }, mode);
+        }
+        public static AsyncOperation LoadSceneAsync(string sceneName) { return LoadSceneAsync(sceneName, LoadSceneMode.Single); }
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { return LoadSceneAsync("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) { return LoadSceneAsync("Scene" + sceneBuildIndex, mode); }
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+        {
+            LoadScene(sceneName, mode);
+            return AsyncOperation.Done();
+        }
+        public static AsyncOperation UnloadSceneAsync(string sceneName) { return AsyncOperation.Done(); }
+        public static AsyncOperation UnloadSceneAsync(Scene scene) { return AsyncOperation.Done(); }
+    }
+}
