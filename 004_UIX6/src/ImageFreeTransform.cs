@@ -3,6 +3,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Sprites;
 using UnityEngine.Rendering;
+using Engine;
 
 /// <summary>
 /// Bends a bordered, sliced Image into any four-cornered shape by rebuilding its nine-slice mesh

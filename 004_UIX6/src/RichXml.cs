@@ -51,7 +51,7 @@ public class RichXml : RichText
             // A colour starting with "$" is a key that GetKeyInternal resolves before it is
             // parsed.
             if (col.StartsWith("$"))
-                col = xml.GetKeyInternal(col);
+                col = xml.GetKeyInternal(col, col);
 
             color = String2Color(col, parent.color);
             style = String2Enum(ExtractAttr(ele, "style"), parent.style);

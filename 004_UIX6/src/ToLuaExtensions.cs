@@ -98,7 +98,7 @@ public static class ToLuaExtensions
         return component;
     }
 
-    public static void SetAtlasSprite(UnityEngine.UI.Image image, UguiAtlas atlas, string sprName,
+    public static void SetAtlasSprite(this UnityEngine.UI.Image image, UguiAtlas atlas, string sprName,
         bool changeMat = false)
     {
         SetAtlasSprite(image, atlas.impl, sprName, changeMat);
@@ -131,7 +131,7 @@ public static class ToLuaExtensions
         image.sprite = sprite;
     }
 
-    public static void SetAtlasSprite(UnityEngine.UI.Image image, UguiAtlasAsset atlas, string sprName,
+    public static void SetAtlasSprite(this UnityEngine.UI.Image image, UguiAtlasAsset atlas, string sprName,
         bool changeMat = false)
     {
         Material mat = atlas.material;

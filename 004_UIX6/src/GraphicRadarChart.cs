@@ -1,0 +1,8 @@
+using UnityEngine.UI;
+
+/// <summary>
+/// Registered for scripts by LuaBinder; no C# file uses a member of it.
+/// </summary>
+public class GraphicRadarChart : MaskableGraphic
+{
+}

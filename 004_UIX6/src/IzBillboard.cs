@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Registered for scripts by LuaBinder; no C# file uses a member of it.
+/// </summary>
+public class IzBillboard : MonoBehaviour
+{
+    public enum BILLBOARD_TYPE
+    {
+    }
+}

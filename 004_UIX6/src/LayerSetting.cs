@@ -1,0 +1,6 @@
+/// <summary>
+/// Registered for scripts by LuaBinder; no C# file uses a member of it.
+/// </summary>
+public static class LayerSetting
+{
+}
