@@ -1,0 +1,88 @@
+// The host: does Unity's part for the game and no more. It sets the platform and the folders,
+// builds the first scene (UI/Canvas with a camera, and the GameStart object), runs frames until
+// the game has started (Main called) or reported an error, and quits.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Host
+{
+    /// <summary>
+    /// Points the Unity stand-in at a project folder: Assets is the data path, as in the editor.
+    /// </summary>
+    public static void SetFolders(string projectRoot, RuntimePlatform platform, bool isEditor)
+    {
+        Application.platform = platform;
+        Application.isEditor = isEditor;
+        Application.dataPath = Path.Combine(projectRoot, "Assets");
+        Application.streamingAssetsPath = Path.Combine(Application.dataPath, "StreamingAssets");
+        Application.persistentDataPath = Path.Combine(projectRoot, "Build", "persistent");
+        Resources.rootPath = Path.Combine(Application.dataPath, "Resources");
+    }
+
+    /// <summary>
+    /// The first scene: UI/Canvas whose worldCamera is a Camera, and the GameStart object.
+    /// </summary>
+    public static GameStart BuildFirstScene()
+    {
+        GameObject ui = new GameObject("UI");
+        GameObject canvasObject = new GameObject("Canvas");
+        canvasObject.transform.SetParent(ui.transform);
+        Canvas canvas = canvasObject.AddComponent<Canvas>();
+        canvas.worldCamera = new GameObject("UICamera").AddComponent<Camera>();
+        return new GameObject("GameStart").AddComponent<GameStart>();
+    }
+
+    /// <summary>
+    /// Runs frames until Main has been called, an error was logged, or maxFrames ran out.
+    /// Returns whether the game started.
+    /// </summary>
+    public static bool RunUntilStarted(int maxFrames)
+    {
+        bool failed = false;
+        Application.LogCallback onLog = (msg, stack, type) =>
+        {
+            if (type == LogType.Error || type == LogType.Exception) failed = true;
+        };
+        Application.logMessageReceived += onLog;
+        for (int i = 0; i < maxFrames && !failed && LuaModule.OnDestroyAction == null; i++)
+        {
+            StubPlayer.RunFrame();
+            System.Threading.Thread.Sleep(1);
+        }
+        Application.logMessageReceived -= onLog;
+        return !failed && LuaModule.OnDestroyAction != null;
+    }
+
+    static string FindProjectRoot()
+    {
+        string dir = AppContext.BaseDirectory;
+        while (dir != null && !File.Exists(Path.Combine(dir, "Game.csproj")))
+        {
+            dir = Path.GetDirectoryName(dir);
+        }
+        return dir ?? Directory.GetCurrentDirectory();
+    }
+
+    public static int Main(string[] args)
+    {
+        string root = FindProjectRoot();
+        SetFolders(root, RuntimePlatform.WindowsEditor, true);
+        BuildFirstScene();
+        bool started = RunUntilStarted(2000);
+        StubPlayer.RunFrame();
+
+        // The game writes its log (launch steps, Lua output) to log.txt beside Assets.
+        string logPath = Path.Combine(root, "log.txt");
+        if (File.Exists(logPath))
+        {
+            using (var reader = new StreamReader(new FileStream(logPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                Console.WriteLine(reader.ReadToEnd());
+            }
+        }
+        Console.WriteLine(started ? "Game started." : "Game did not start.");
+        Application.Quit();
+        return started ? 0 : 1;
+    }
+}
