@@ -1,0 +1,11 @@
+using System;
+using LuaInterface;
+
+public class UnityEngine_MonoBehaviourWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.MonoBehaviour), typeof(UnityEngine.Behaviour), "MonoBehaviour");
+		L.EndClass();
+	}
+}
