@@ -9,12 +9,14 @@ namespace UnityEngine
     {
         public Vector3[] vertices { get; set; } = new Vector3[0];
         public Vector2[] uv { get; set; } = new Vector2[0];
+        public Color32[] colors32 { get; set; } = new Color32[0];
         public int[] triangles { get; set; } = new int[0];
 
         public void Clear()
         {
             vertices = new Vector3[0];
             uv = new Vector2[0];
+            colors32 = new Color32[0];
             triangles = new int[0];
         }
     }
@@ -78,6 +80,22 @@ namespace UnityEngine
     {
         static readonly Dictionary<string, int> _ids = new Dictionary<string, int>();
         static readonly List<string> _names = new List<string>();
+        static readonly Dictionary<string, Shader> _shaders = new Dictionary<string, Shader>();
+
+        // Every name finds a shader: one placeholder per name, kept for the run.
+        public static Shader Find(string name)
+        {
+            lock (_shaders)
+            {
+                if (!_shaders.TryGetValue(name, out var shader))
+                {
+                    shader = new Shader { name = name };
+                    _shaders[name] = shader;
+                    DontDestroyOnLoad(shader);
+                }
+                return shader;
+            }
+        }
 
         // Property ids are handed out in order of first use, one per name.
         public static int PropertyToID(string name)

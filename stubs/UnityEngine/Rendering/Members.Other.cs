@@ -42,17 +42,6 @@ namespace UnityEngine.Animations
 
 }
 
-namespace UnityEngine.Experimental.Rendering.Universal
-{
-    public partial class RenderObjects
-    {
-        public void AddRenderPasses(ScriptableRenderer arg0, ref RenderingData arg1) { }
-        public void Create() { }
-        public UnityEngine.Experimental.Rendering.Universal.RenderObjects.RenderObjectsSettings settings { get; set; }
-    }
-
-}
-
 namespace UnityEngine.Playables
 {
     public partial struct FrameData

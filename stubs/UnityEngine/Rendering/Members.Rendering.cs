@@ -139,9 +139,9 @@ namespace UnityEngine.Rendering
 
     public partial class VolumeComponent
     {
-        public void Override(VolumeComponent arg0, float arg1) { }
-        public void Release() { }
-        public void SetAllOverridesTo(bool arg0) { }
+        public virtual void Override(VolumeComponent arg0, float arg1) { }
+        public virtual void Release() { }
+        public virtual void SetAllOverridesTo(bool arg0) { }
         public bool active { get; set; }
         public string displayName { get; set; }
         public System.Collections.ObjectModel.ReadOnlyCollection<VolumeParameter> parameters { get; set; }

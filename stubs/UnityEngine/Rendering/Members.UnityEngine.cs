@@ -33,12 +33,24 @@ namespace UnityEngine
         public static void OptimizeTransformHierarchy(GameObject arg0, string[] arg1) { }
     }
 
+    public partial class AudioSource
+    {
+        public void Pause() { }
+        public void Play() { }
+        public void Stop() { }
+        public AudioClip clip { get; set; }
+        public bool loop { get; set; }
+        public bool mute { get; set; }
+        public float pitch { get; set; }
+        public float volume { get; set; }
+        public bool isPlaying { get; set; }
+    }
+
     public partial class Camera
     {
         public float depth { get; set; }
-        public float fieldOfView { get; set; }
-        public float orthographicSize { get; set; }
-        public static Camera main { get; set; }
+        public float fieldOfView { get; set; } = 60f;
+        public float orthographicSize { get; set; } = 5f;
     }
 
     public partial class Graphics
@@ -251,6 +263,7 @@ namespace UnityEngine
             public void SetBursts(ParticleSystem.Burst[] arg0, int arg1) { }
             public void SetBurst(int arg0, ParticleSystem.Burst arg1) { }
             public int burstCount { get; set; }
+            public bool enabled { get; set; }
             public float rateOverDistanceMultiplier { get; set; }
             public ParticleSystem.MinMaxCurve rateOverDistance { get; set; }
             public float rateOverTimeMultiplier { get; set; }
@@ -263,6 +276,12 @@ namespace UnityEngine
         public bool loop { get; set; }
         public float startDelay { get; set; }
         public float startLifetime { get; set; }
+    }
+
+    public partial class ReflectionProbe
+    {
+        public Texture bakedTexture { get; set; }
+        public Texture customBakedTexture { get; set; }
     }
 
     public partial struct RenderTextureDescriptor
@@ -293,6 +312,8 @@ namespace UnityEngine
     public partial class Renderer
     {
         public int sortingOrder { get; set; }
+        public int lightmapIndex { get; set; }
+        public Vector4 lightmapScaleOffset { get; set; }
     }
 
     public partial class Shader
@@ -317,8 +338,8 @@ namespace UnityEngine
 
     public partial class StateMachineBehaviour
     {
-        public void OnStateEnter(Animator arg0, AnimatorStateInfo arg1, int arg2) { }
-        public void OnStateExit(Animator arg0, AnimatorStateInfo arg1, int arg2) { }
+        public virtual void OnStateEnter(Animator arg0, AnimatorStateInfo arg1, int arg2) { }
+        public virtual void OnStateExit(Animator arg0, AnimatorStateInfo arg1, int arg2) { }
     }
 
     public partial class Texture2D

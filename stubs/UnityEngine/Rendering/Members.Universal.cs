@@ -57,29 +57,29 @@ namespace UnityEngine.Rendering.Universal
 
     public partial class ScriptableRenderPass
     {
-        public void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2) { }
-        public void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2, Material arg3) { }
-        public void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2, Material arg3, int arg4) { }
-        public void Blit(CommandBuffer arg0, ref RenderingData arg1, Material arg2) { }
-        public void Blit(CommandBuffer arg0, ref RenderingData arg1, Material arg2, int arg3) { }
-        public void ConfigureClear(ClearFlag arg0, Color arg1) { }
-        public void ConfigureColorStoreActions(RenderBufferStoreAction[] arg0) { }
-        public void ConfigureColorStoreAction(RenderBufferStoreAction arg0) { }
-        public void ConfigureColorStoreAction(RenderBufferStoreAction arg0, uint arg1) { }
-        public void ConfigureDepthStoreAction(RenderBufferStoreAction arg0) { }
-        public void ConfigureInput(ScriptableRenderPassInput arg0) { }
-        public void ConfigureTarget(RenderTargetIdentifier arg0) { }
-        public void ConfigureTarget(RenderTargetIdentifier arg0, RenderTargetIdentifier arg1) { }
-        public void ConfigureTarget(RenderTargetIdentifier[] arg0) { }
-        public void ConfigureTarget(RenderTargetIdentifier[] arg0, RenderTargetIdentifier arg1) { }
-        public void Configure(CommandBuffer arg0, RenderTextureDescriptor arg1) { }
-        public DrawingSettings CreateDrawingSettings(List<ShaderTagId> arg0, ref RenderingData arg1, SortingCriteria arg2) { return default; }
-        public DrawingSettings CreateDrawingSettings(ShaderTagId arg0, ref RenderingData arg1, SortingCriteria arg2) { return default; }
-        public void Execute(ScriptableRenderContext arg0, ref RenderingData arg1) { }
-        public void FrameCleanup(CommandBuffer arg0) { }
-        public void OnCameraCleanup(CommandBuffer arg0) { }
-        public void OnCameraSetup(CommandBuffer arg0, ref RenderingData arg1) { }
-        public void OnFinishCameraStackRendering(CommandBuffer arg0) { }
+        public virtual void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2) { }
+        public virtual void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2, Material arg3) { }
+        public virtual void Blit(CommandBuffer arg0, RenderTargetIdentifier arg1, RenderTargetIdentifier arg2, Material arg3, int arg4) { }
+        public virtual void Blit(CommandBuffer arg0, ref RenderingData arg1, Material arg2) { }
+        public virtual void Blit(CommandBuffer arg0, ref RenderingData arg1, Material arg2, int arg3) { }
+        public virtual void ConfigureClear(ClearFlag arg0, Color arg1) { }
+        public virtual void ConfigureColorStoreActions(RenderBufferStoreAction[] arg0) { }
+        public virtual void ConfigureColorStoreAction(RenderBufferStoreAction arg0) { }
+        public virtual void ConfigureColorStoreAction(RenderBufferStoreAction arg0, uint arg1) { }
+        public virtual void ConfigureDepthStoreAction(RenderBufferStoreAction arg0) { }
+        public virtual void ConfigureInput(ScriptableRenderPassInput arg0) { }
+        public virtual void ConfigureTarget(RenderTargetIdentifier arg0) { }
+        public virtual void ConfigureTarget(RenderTargetIdentifier arg0, RenderTargetIdentifier arg1) { }
+        public virtual void ConfigureTarget(RenderTargetIdentifier[] arg0) { }
+        public virtual void ConfigureTarget(RenderTargetIdentifier[] arg0, RenderTargetIdentifier arg1) { }
+        public virtual void Configure(CommandBuffer arg0, RenderTextureDescriptor arg1) { }
+        public virtual DrawingSettings CreateDrawingSettings(List<ShaderTagId> arg0, ref RenderingData arg1, SortingCriteria arg2) { return default; }
+        public virtual DrawingSettings CreateDrawingSettings(ShaderTagId arg0, ref RenderingData arg1, SortingCriteria arg2) { return default; }
+        public virtual void Execute(ScriptableRenderContext arg0, ref RenderingData arg1) { }
+        public virtual void FrameCleanup(CommandBuffer arg0) { }
+        public virtual void OnCameraCleanup(CommandBuffer arg0) { }
+        public virtual void OnCameraSetup(CommandBuffer arg0, ref RenderingData arg1) { }
+        public virtual void OnFinishCameraStackRendering(CommandBuffer arg0) { }
         public RenderPassEvent renderPassEvent { get; set; }
         public Color clearColor { get; set; }
         public ClearFlag clearFlag { get; set; }
@@ -93,13 +93,13 @@ namespace UnityEngine.Rendering.Universal
 
     public partial class ScriptableRenderer
     {
-        public void ConfigureCameraTarget(RenderTargetIdentifier arg0, RenderTargetIdentifier arg1) { }
-        public void EnqueuePass(ScriptableRenderPass arg0) { }
-        public void Execute(ScriptableRenderContext arg0, ref RenderingData arg1) { }
-        public void FinishRendering(CommandBuffer arg0) { }
-        public void SetupCullingParameters(ref ScriptableCullingParameters arg0, ref CameraData arg1) { }
-        public void SetupLights(ScriptableRenderContext arg0, ref RenderingData arg1) { }
-        public void Setup(ScriptableRenderContext arg0, ref RenderingData arg1) { }
+        public virtual void ConfigureCameraTarget(RenderTargetIdentifier arg0, RenderTargetIdentifier arg1) { }
+        public virtual void EnqueuePass(ScriptableRenderPass arg0) { }
+        public virtual void Execute(ScriptableRenderContext arg0, ref RenderingData arg1) { }
+        public virtual void FinishRendering(CommandBuffer arg0) { }
+        public virtual void SetupCullingParameters(ref ScriptableCullingParameters arg0, ref CameraData arg1) { }
+        public virtual void SetupLights(ScriptableRenderContext arg0, ref RenderingData arg1) { }
+        public virtual void Setup(ScriptableRenderContext arg0, ref RenderingData arg1) { }
         public ScriptableRenderer.RenderingFeatures supportedRenderingFeatures { get; set; }
         public GraphicsDeviceType[] unsupportedGraphicsDeviceTypes { get; set; }
         public RenderTargetIdentifier cameraColorTarget { get; set; }
@@ -127,11 +127,11 @@ namespace UnityEngine.Rendering.Universal
 
     public partial class UniversalRenderPipelineAsset
     {
-        public ScriptableRenderer GetRenderer(int arg0) { return default; }
-        public ScriptableRendererData LoadBuiltinRendererData() { return default; }
-        public ScriptableRendererData LoadBuiltinRendererData(RendererType arg0) { return default; }
-        public void OnAfterDeserialize() { }
-        public void OnBeforeSerialize() { }
+        public virtual ScriptableRenderer GetRenderer(int arg0) { return default; }
+        public virtual ScriptableRendererData LoadBuiltinRendererData() { return default; }
+        public virtual ScriptableRendererData LoadBuiltinRendererData(RendererType arg0) { return default; }
+        public virtual void OnAfterDeserialize() { }
+        public virtual void OnBeforeSerialize() { }
         public float cascadeBorder { get; set; }
         public int colorGradingLutSize { get; set; }
         public ColorGradingMode colorGradingMode { get; set; }

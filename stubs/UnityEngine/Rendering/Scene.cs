@@ -5,6 +5,35 @@ namespace UnityEngine
     public sealed partial class Camera : Behaviour
     {
         public delegate void CameraCallback(Camera cam);
+
+        // The first enabled camera tagged MainCamera, as the engine answers it.
+        public static Camera main
+        {
+            get
+            {
+                foreach (var cam in FindObjectsOfType<Camera>())
+                    if (cam.isActiveAndEnabled && cam.CompareTag("MainCamera")) return cam;
+                return null;
+            }
+        }
+
+        public float nearClipPlane { get; set; } = 0.3f;
+        public float farClipPlane { get; set; } = 1000f;
+        public bool orthographic { get; set; }
+        public float aspect { get; set; } = 16f / 9f;
+        public int pixelWidth { get; set; } = 1920;
+        public int pixelHeight { get; set; } = 1080;
+
+        // A simple projection over the camera's transform (no clipping): orthographic or perspective,
+        // with the screen centre at the camera's forward axis.
+        public Vector3 WorldToScreenPoint(Vector3 position)
+        {
+            Vector3 local = transform != null ? transform.InverseTransformPoint(position) : position;
+            float halfH = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * Mathf.Max(local.z, 1e-5f);
+            if (halfH == 0f) halfH = 1f;
+            float halfW = halfH * aspect;
+            return new Vector3((local.x / halfW * 0.5f + 0.5f) * pixelWidth, (local.y / halfH * 0.5f + 0.5f) * pixelHeight, local.z);
+        }
     }
 
     public partial class Renderer : Component
