@@ -1,0 +1,103 @@
+// Stands in for tolua's LuaClient: the MonoBehaviour that creates the LuaState, binds the game's wraps
+// through ToLuaBridge, loads the scripts and starts Main; LuaModule derives from it.
+using System;
+using UnityEngine;
+
+namespace LuaInterface
+{
+    public class LuaClient : MonoBehaviour
+    {
+        public static LuaClient Instance { get; protected set; }
+
+        protected LuaState luaState = null;
+        protected LuaFunction levelLoaded = null;
+        protected bool bStartMain = false;
+
+        protected virtual void Awake()
+        {
+            Instance = this;
+            Init();
+        }
+
+        protected virtual void Init()
+        {
+            luaState = new LuaState();
+            OpenLibs();
+            Bind();
+            LoadLuaFiles();
+        }
+
+        protected virtual void OpenLibs()
+        {
+        }
+
+        /// <summary>Registers the game's wraps (LuaBinder.Bind) and its delegate factory.</summary>
+        protected virtual void Bind()
+        {
+            ToLuaBridge.InitDelegateFactory();
+            ToLuaBridge.Bind(luaState);
+        }
+
+        protected virtual void LoadLuaFiles()
+        {
+            OnLoadFinished();
+        }
+
+        protected virtual void OnLoadFinished()
+        {
+            StartMain();
+        }
+
+        protected virtual void StartMain()
+        {
+            luaState.DoFile("Main.lua");
+            levelLoaded = luaState.GetFunction("OnLevelWasLoaded");
+            CallMain();
+        }
+
+        protected virtual void CallMain()
+        {
+            LuaFunction main = luaState.GetFunction("Main");
+            main.Call();
+            main.Dispose();
+        }
+
+        protected virtual void OnLevelLoaded(int level)
+        {
+            if (levelLoaded == null) return;
+            levelLoaded.BeginPCall();
+            levelLoaded.Push(level);
+            levelLoaded.PCall();
+            levelLoaded.EndPCall();
+        }
+
+        public virtual void Destroy()
+        {
+            if (luaState == null) return;
+            LuaState state = luaState;
+            luaState = null;
+            if (levelLoaded != null)
+            {
+                levelLoaded.Dispose();
+                levelLoaded = null;
+            }
+            state.Dispose();
+            if (Instance == this) Instance = null;
+        }
+
+        protected virtual void OnDestroy()
+        {
+            Destroy();
+        }
+
+        protected virtual void OnApplicationQuit()
+        {
+            Destroy();
+        }
+
+        public static LuaState GetMainState()
+        {
+            return Instance == null ? null : Instance.luaState;
+        }
+    }
+}
