@@ -1,0 +1,70 @@
+// Stand-in for UnityEngine's canvas module: Canvas, CanvasRenderer, RenderMode, ICanvasRaycastFilter, RectTransformUtility.
+// Plain storage; Canvas.ForceUpdateCanvases runs the pending UGUI rebuilds.
+namespace UnityEngine
+{
+    public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
+
+    public interface ICanvasRaycastFilter
+    {
+        bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera);
+    }
+
+    public sealed class Canvas : Behaviour
+    {
+        public delegate void WillRenderCanvases();
+        public static event WillRenderCanvases willRenderCanvases;
+
+        public RenderMode renderMode { get; set; }
+        public Camera worldCamera { get; set; }
+        public float scaleFactor { get; set; } = 1f;
+        public float referencePixelsPerUnit { get; set; } = 100f;
+        public bool pixelPerfect { get; set; }
+        public bool overrideSorting { get; set; }
+        public int sortingOrder { get; set; }
+
+        // Runs the queued layout and graphic rebuilds (UGUI's CanvasUpdateRegistry listens here).
+        public static void ForceUpdateCanvases()
+        {
+            var h = willRenderCanvases;
+            if (h != null) h();
+        }
+    }
+
+    public sealed class CanvasRenderer : Component
+    {
+        private Mesh m_Mesh;
+        private Material m_Material;
+        private Texture m_Texture;
+        private Color m_Color = new Color(1f, 1f, 1f, 1f);
+
+        public void SetMesh(Mesh mesh) { m_Mesh = mesh; }
+        public void SetMaterial(Material material, Texture texture) { m_Material = material; m_Texture = texture; }
+        public void SetColor(Color color) { m_Color = color; }
+        public Color GetColor() { return m_Color; }
+    }
+
+    public static class RectTransformUtility
+    {
+        public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
+        {
+            if (cam == null) return new Vector2(worldPoint.x, worldPoint.y);
+            Vector3 p = cam.WorldToScreenPoint(worldPoint);
+            return new Vector2(p.x, p.y);
+        }
+
+        // Screen space is taken as world space when there is no camera (an overlay canvas).
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            Vector3 world = cam == null ? new Vector3(screenPoint.x, screenPoint.y, 0f)
+                : cam.ScreenToWorldPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
+            Vector3 local = rect.InverseTransformPoint(world);
+            localPoint = new Vector2(local.x, local.y);
+            return true;
+        }
+
+        public static Rect PixelAdjustRect(RectTransform rectTransform, Canvas canvas)
+        {
+            return rectTransform.rect;
+        }
+    }
+}
