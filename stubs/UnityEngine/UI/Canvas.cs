@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine's canvas module: Canvas, CanvasRenderer, RenderMode, ICanvasRaycastFilter, RectTransformUtility.
-// Plain storage; Canvas.ForceUpdateCanvases runs the pending UGUI rebuilds.
+// Plain storage; Canvas.ForceUpdateCanvases (also run after each frame's LateUpdate) runs the pending UGUI rebuilds.
 namespace UnityEngine
 {
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
@@ -14,6 +14,9 @@ namespace UnityEngine
         public delegate void WillRenderCanvases();
         public static event WillRenderCanvases willRenderCanvases;
 
+        // Canvases are updated once per frame after LateUpdate, as the player does before rendering.
+        static Canvas() { StubPlayer.FrameLateUpdate += ForceUpdateCanvases; }
+
         public RenderMode renderMode { get; set; }
         public Camera worldCamera { get; set; }
         public float scaleFactor { get; set; } = 1f;
@@ -21,6 +24,16 @@ namespace UnityEngine
         public bool pixelPerfect { get; set; }
         public bool overrideSorting { get; set; }
         public int sortingOrder { get; set; }
+
+        // The outermost canvas among this one and its parents.
+        public Canvas rootCanvas
+        {
+            get
+            {
+                var all = GetComponentsInParent<Canvas>(true);
+                return all.Length > 0 ? all[all.Length - 1] : this;
+            }
+        }
 
         // Runs the queued layout and graphic rebuilds (UGUI's CanvasUpdateRegistry listens here).
         public static void ForceUpdateCanvases()
@@ -52,12 +65,10 @@ namespace UnityEngine
             return new Vector2(p.x, p.y);
         }
 
-        // Screen space is taken as world space when there is no camera (an overlay canvas).
+        // There is no projection: a screen point is taken as the world point at z = 0, with or without a camera.
         public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
         {
-            Vector3 world = cam == null ? new Vector3(screenPoint.x, screenPoint.y, 0f)
-                : cam.ScreenToWorldPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
-            Vector3 local = rect.InverseTransformPoint(world);
+            Vector3 local = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
             localPoint = new Vector2(local.x, local.y);
             return true;
         }

@@ -1,6 +1,8 @@
 // Stand-in for UnityEngine.UI's Mask, CanvasScaler, GraphicRaycaster and InputField: plain components (no masking,
-// scaling, hit testing or text entry happens).
+// scaling or hit testing happens).
+using System;
 using System.Collections.Generic;
+using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -27,8 +29,39 @@ namespace UnityEngine.UI
         }
     }
 
+    // No text entry: the settings and events are storage for the game's input wrapper.
     public class InputField : Selectable
     {
+        public enum ContentType { Standard, Autocorrected, IntegerNumber, DecimalNumber, Alphanumeric, Name, EmailAddress, Password, Pin, Custom }
+        public enum LineType { SingleLine, MultiLineSubmit, MultiLineNewline }
+
         public delegate char OnValidateInput(string text, int charIndex, char addedChar);
+
+        [Serializable] public class SubmitEvent : UnityEvent<string> { }
+        [Serializable] public class OnChangeEvent : UnityEvent<string> { }
+
+        [SerializeField] private string m_Text = string.Empty;
+
+        public string text
+        {
+            get { return m_Text; }
+            set
+            {
+                value = value ?? string.Empty;
+                if (characterLimit > 0 && value.Length > characterLimit) value = value.Substring(0, characterLimit);
+                if (m_Text == value) return;
+                m_Text = value;
+                if (textComponent != null) textComponent.text = value;
+                onValueChanged.Invoke(value);
+            }
+        }
+
+        public int characterLimit { get; set; }
+        public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
+        public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
+        public Graphic placeholder { get; set; }
+        public Text textComponent { get; set; }
+        public ContentType contentType { get; set; }
+        public LineType lineType { get; set; }
     }
 }
