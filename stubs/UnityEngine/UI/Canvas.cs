@@ -58,14 +58,12 @@ namespace UnityEngine
 
     public static class RectTransformUtility
     {
+        // There is no projection: screen x/y are world x/y, with or without a camera.
         public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
         {
-            if (cam == null) return new Vector2(worldPoint.x, worldPoint.y);
-            Vector3 p = cam.WorldToScreenPoint(worldPoint);
-            return new Vector2(p.x, p.y);
+            return new Vector2(worldPoint.x, worldPoint.y);
         }
 
-        // There is no projection: a screen point is taken as the world point at z = 0, with or without a camera.
         public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
         {
             Vector3 local = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));

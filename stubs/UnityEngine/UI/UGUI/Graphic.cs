@@ -20,7 +20,15 @@ namespace UnityEngine.UI
 
         public static Material defaultGraphicMaterial
         {
-            get { return s_DefaultUI ?? (s_DefaultUI = new Material(Shader.Find("UI/Default"))); }
+            get
+            {
+                if (s_DefaultUI == null)
+                {
+                    s_DefaultUI = new Material(new Shader { name = "UI/Default" });
+                    s_DefaultUI.name = "Default UI Material";
+                }
+                return s_DefaultUI;
+            }
         }
 
         public virtual Color color
