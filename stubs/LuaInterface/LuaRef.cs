@@ -82,6 +82,7 @@ namespace LuaInterface
 
         public void BeginPCall()
         {
+            if (!IsAlive) throw new LuaException("LuaFunction has been disposed");
             _oldTop = lua_gettop(L);
             _argCount = 0;
             lua_checkstack(L, 8);
@@ -90,6 +91,7 @@ namespace LuaInterface
 
         public void PCall()
         {
+            if (!IsAlive) throw new LuaException("LuaFunction has been disposed");
             int fn = lua_gettop(L) - _argCount;
             try
             {
@@ -108,7 +110,12 @@ namespace LuaInterface
             _oldTop = -1;
         }
 
-        void Arg() { _argCount++; lua_checkstack(L, 2); }
+        void Arg()
+        {
+            if (!IsAlive) throw new LuaException("LuaFunction has been disposed");
+            _argCount++;
+            lua_checkstack(L, 2);
+        }
 
         public void Push(object o) { Arg(); ToLua.Push(L, o); }
         public void Push(UnityEngine.Object o) { Arg(); ToLua.Push(L, o); }
@@ -234,7 +241,14 @@ namespace LuaInterface
         public LuaTable(int reference, LuaState state) : base(reference, state) { }
         public LuaTable(IntPtr L, int pos) : base(L, pos) { }
 
-        IntPtr L { get { return luaState.L; } }
+        IntPtr L
+        {
+            get
+            {
+                if (!IsAlive) throw new LuaException("LuaTable has been disposed");
+                return luaState.L;
+            }
+        }
 
         public object this[string key]
         {

@@ -59,6 +59,8 @@ namespace LuaInterface
             RawSetField(L, -2, "gc");
             PushCSFunction(L, new LuaCSFunction(GetTypeByName));
             RawSetField(L, -2, "gettype");
+            PushCSFunction(L, new LuaCSFunction(Print));
+            RawSetField(L, -2, "log");
             lua_pop(L, 1);
             AddSearcher();
             OpenBaseLibs();
@@ -253,6 +255,13 @@ namespace LuaInterface
             if (o != null) state._objMap.Remove(o);
             state._objs[idx] = null;
             state._free.Push(idx);
+            return 0;
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int Print(IntPtr L)
+        {
+            Debugger.Log(ToStringRaw(L, 1));
             return 0;
         }
 
@@ -593,14 +602,21 @@ namespace LuaInterface
             lua_remove(L, fn);
         }
 
+        void CheckAlive()
+        {
+            if (L == IntPtr.Zero) throw new LuaException("LuaState has been disposed");
+        }
+
         public void DoString(string chunk, string chunkName = "LuaState.cs")
         {
+            CheckAlive();
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(chunk);
             Run(bytes, "@" + chunkName);
         }
 
         public void DoFile(string fileName)
         {
+            CheckAlive();
             byte[] bytes = LuaFileUtils.Instance.ReadFile(fileName);
             if (bytes == null) throw new LuaException("cannot open " + fileName);
             Run(bytes, "@" + fileName);
@@ -621,6 +637,7 @@ namespace LuaInterface
 
         public void Require(string fileName)
         {
+            CheckAlive();
             int top = lua_gettop(L);
             PushGlobal(L, "require");
             PushString(L, fileName);
@@ -630,12 +647,14 @@ namespace LuaInterface
 
         public bool LuaCheckStack(int args)
         {
+            CheckAlive();
             return lua_checkstack(L, args) != 0;
         }
 
         /// <summary>Pushes the value at a dotted global path (nil if a part is missing).</summary>
         bool PushPath(string fullPath)
         {
+            CheckAlive();
             string[] parts = fullPath.Split('.');
             lua_rawgeti(L, LUA_REGISTRYINDEX, 2);
             for (int i = 0; i < parts.Length; i++)
@@ -685,6 +704,7 @@ namespace LuaInterface
             }
             set
             {
+                CheckAlive();
                 int top = lua_gettop(L);
                 int dot = fullPath.LastIndexOf('.');
                 if (dot < 0) lua_rawgeti(L, LUA_REGISTRYINDEX, 2);
@@ -701,6 +721,7 @@ namespace LuaInterface
         /// <summary>Runs a Lua garbage collection step so userdata of dead objects release their C# side.</summary>
         public void Collect()
         {
+            if (_lua == null) return;
             _lua.GarbageCollector(KeraLua.LuaGC.Collect, 0);
         }
     }

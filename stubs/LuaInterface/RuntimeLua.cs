@@ -143,6 +143,15 @@ V3.__mul = function(a, b)
   return V3.New(a.x * b, a.y * b, a.z * b)
 end
 
+-- print goes to Debugger.Log (rt.log is set from C#); 5.1 names the scripts may still use
+function print(...)
+  local n, t = select('#', ...), {}
+  for i = 1, n do t[i] = tostring((select(i, ...))) end
+  rt.log(table.concat(t, '\t'))
+end
+unpack = unpack or table.unpack
+loadstring = loadstring or load
+
 function typeof(c)
   if type(c) == 'table' then return rawget(c, '.type') end
   if type(c) == 'string' then return rt.gettype(c) end
