@@ -13,6 +13,7 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
+    [RequireComponent(typeof(RectTransform))]
     public abstract class LayoutGroup : UIBehaviour
     {
         public RectTransform rectTransform { get { return GetComponent<RectTransform>(); } }
