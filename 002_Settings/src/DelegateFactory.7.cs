@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using LuaInterface;
 
 // The script-side targets of the delegates DelegateFactory makes: Call runs the function, CallWithSelf passes self first.
@@ -7,8 +6,6 @@ public partial class DelegateFactory
 {
 	class System_Action_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_Event(LuaFunction func) : base(func) { }
 		public System_Action_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -30,8 +27,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -53,8 +48,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_string_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_string_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -78,8 +71,6 @@ public partial class DelegateFactory
 
 	class System_Predicate_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Predicate_int_Event(LuaFunction func) : base(func) { }
 		public System_Predicate_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -107,8 +98,6 @@ public partial class DelegateFactory
 
 	class System_Action_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_int_Event(LuaFunction func) : base(func) { }
 		public System_Action_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -132,8 +121,6 @@ public partial class DelegateFactory
 
 	class System_Action_float_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_float_Event(LuaFunction func) : base(func) { }
 		public System_Action_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -157,8 +144,6 @@ public partial class DelegateFactory
 
 	class System_Action_string_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_string_Event(LuaFunction func) : base(func) { }
 		public System_Action_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -182,8 +167,6 @@ public partial class DelegateFactory
 
 	class System_Action_string_string_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_string_string_Event(LuaFunction func) : base(func) { }
 		public System_Action_string_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -209,8 +192,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_MonoBehaviour_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_MonoBehaviour_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_MonoBehaviour_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -234,8 +215,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_GameObject_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_GameObject_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_GameObject_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -259,8 +238,6 @@ public partial class DelegateFactory
 
 	class System_Action_object_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_object_Event(LuaFunction func) : base(func) { }
 		public System_Action_object_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -284,8 +261,6 @@ public partial class DelegateFactory
 
 	class System_Comparison_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Comparison_int_Event(LuaFunction func) : base(func) { }
 		public System_Comparison_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -315,8 +290,6 @@ public partial class DelegateFactory
 
 	class Spine_AnimationState_TrackEntryDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_AnimationState_TrackEntryDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_AnimationState_TrackEntryDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -340,8 +313,6 @@ public partial class DelegateFactory
 
 	class Spine_AnimationState_TrackEntryEventDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_AnimationState_TrackEntryEventDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_AnimationState_TrackEntryEventDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -368,8 +339,6 @@ public partial class DelegateFactory
 #if UNITY_2018_1_OR_NEWER
 	class System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Camera_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Camera_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Camera_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -397,8 +366,6 @@ public partial class DelegateFactory
 #if UNITY_2018_1_OR_NEWER
 	class System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Cameras_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Cameras_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_UnityEngine_Cameras_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -425,8 +392,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_TweenCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_TweenCallback_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_TweenCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -448,8 +413,6 @@ public partial class DelegateFactory
 
 	class System_Action_bool_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_bool_Event(LuaFunction func) : base(func) { }
 		public System_Action_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -473,8 +436,6 @@ public partial class DelegateFactory
 
 	class Res_ResTypeConfig_ResTypeConfigCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Res_ResTypeConfig_ResTypeConfigCallback_Event(LuaFunction func) : base(func) { }
 		public Res_ResTypeConfig_ResTypeConfigCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -502,8 +463,6 @@ public partial class DelegateFactory
 
 	class Res_ResFormatConfig_ResFormatConfigCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Res_ResFormatConfig_ResFormatConfigCallback_Event(LuaFunction func) : base(func) { }
 		public Res_ResFormatConfig_ResFormatConfigCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -531,8 +490,6 @@ public partial class DelegateFactory
 
 	class System_Action_Res_ResItem_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_Res_ResItem_Event(LuaFunction func) : base(func) { }
 		public System_Action_Res_ResItem_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -556,8 +513,6 @@ public partial class DelegateFactory
 
 	class System_Action_ICSound_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_ICSound_Event(LuaFunction func) : base(func) { }
 		public System_Action_ICSound_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -581,8 +536,6 @@ public partial class DelegateFactory
 
 	class SetupUI_GetProgress_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public SetupUI_GetProgress_Event(LuaFunction func) : base(func) { }
 		public SetupUI_GetProgress_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -608,8 +561,6 @@ public partial class DelegateFactory
 
 	class System_Action_Res_WWWTask_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_Res_WWWTask_Event(LuaFunction func) : base(func) { }
 		public System_Action_Res_WWWTask_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -633,8 +584,6 @@ public partial class DelegateFactory
 
 	class System_Func_System_Collections_IEnumerator_UnityEngine_Coroutine_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_System_Collections_IEnumerator_UnityEngine_Coroutine_Event(LuaFunction func) : base(func) { }
 		public System_Func_System_Collections_IEnumerator_UnityEngine_Coroutine_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -662,8 +611,6 @@ public partial class DelegateFactory
 
 	class System_Func_bool_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_bool_Event(LuaFunction func) : base(func) { }
 		public System_Func_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -689,8 +636,6 @@ public partial class DelegateFactory
 
 	class System_Action_float_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_float_int_Event(LuaFunction func) : base(func) { }
 		public System_Action_float_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -716,8 +661,6 @@ public partial class DelegateFactory
 
 	class System_Action_int_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_int_int_Event(LuaFunction func) : base(func) { }
 		public System_Action_int_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -743,8 +686,6 @@ public partial class DelegateFactory
 
 	class System_Action_string_UnityEngine_Networking_UnityWebRequest_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_string_UnityEngine_Networking_UnityWebRequest_Event(LuaFunction func) : base(func) { }
 		public System_Action_string_UnityEngine_Networking_UnityWebRequest_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -770,8 +711,6 @@ public partial class DelegateFactory
 
 	class System_Action_string_float_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_string_float_Event(LuaFunction func) : base(func) { }
 		public System_Action_string_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -797,8 +736,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_GameObject_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_GameObject_int_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_GameObject_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -824,8 +761,6 @@ public partial class DelegateFactory
 
 	class AnimationEventCtrl_StringDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public AnimationEventCtrl_StringDelegate_Event(LuaFunction func) : base(func) { }
 		public AnimationEventCtrl_StringDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -849,8 +784,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_RenderTexture_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_RenderTexture_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_RenderTexture_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -875,8 +808,6 @@ public partial class DelegateFactory
 #if UNITY_2021_2_OR_NEWER
 	class System_Func_UnityEngine_LogType_object_bool_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_UnityEngine_LogType_object_bool_Event(LuaFunction func) : base(func) { }
 		public System_Func_UnityEngine_LogType_object_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -907,8 +838,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_float_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -934,8 +863,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_float_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -959,8 +886,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_double_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -986,8 +911,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_double_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1011,8 +934,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1038,8 +959,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1063,8 +982,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_uint_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1090,8 +1007,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_uint_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1115,8 +1030,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_long_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1142,8 +1055,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_long_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1167,8 +1078,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_ulong_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1194,8 +1103,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_ulong_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1219,8 +1126,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_string_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1246,8 +1151,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_string_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1271,8 +1174,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1298,8 +1199,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1323,8 +1222,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1350,8 +1247,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1375,8 +1270,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1402,8 +1295,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1427,8 +1318,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1454,8 +1343,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1479,8 +1366,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Color_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1506,8 +1391,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Color_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1531,8 +1414,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1558,8 +1439,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1583,8 +1462,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1610,8 +1487,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1635,8 +1510,6 @@ public partial class DelegateFactory
 
 	class System_Action_DG_Tweening_DOTweenAnimation_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_DG_Tweening_DOTweenAnimation_Event(LuaFunction func) : base(func) { }
 		public System_Action_DG_Tweening_DOTweenAnimation_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1660,8 +1533,6 @@ public partial class DelegateFactory
 
 	class System_Action_DG_Tweening_DOTweenPath_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_DG_Tweening_DOTweenPath_Event(LuaFunction func) : base(func) { }
 		public System_Action_DG_Tweening_DOTweenPath_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1685,8 +1556,6 @@ public partial class DelegateFactory
 
 	class DG_Tweening_TweenCallback_int_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public DG_Tweening_TweenCallback_int_Event(LuaFunction func) : base(func) { }
 		public DG_Tweening_TweenCallback_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1710,8 +1579,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_RectTransform_ReapplyDrivenProperties_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1735,8 +1602,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Camera_CameraCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Camera_CameraCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Camera_CameraCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1760,8 +1625,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_Rendering_ScriptableRenderContext_System_Collections_Generic_List_UnityEngine_Camera_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_System_Collections_Generic_List_UnityEngine_Camera_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_Rendering_ScriptableRenderContext_System_Collections_Generic_List_UnityEngine_Camera_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1788,8 +1651,6 @@ public partial class DelegateFactory
 #if UNITY_2021_2_OR_NEWER
 	class UnityEngine_Application_AdvertisingIdentifierCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1819,8 +1680,6 @@ public partial class DelegateFactory
 #if UNITY_2021_2_OR_NEWER
 	class UnityEngine_Application_LowMemoryCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1844,8 +1703,6 @@ public partial class DelegateFactory
 #if UNITY_2021_2_OR_NEWER
 	class UnityEngine_Application_LogCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Application_LogCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Application_LogCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1875,8 +1732,6 @@ public partial class DelegateFactory
 #if UNITY_2021_2_OR_NEWER
 	class System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1903,8 +1758,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_AudioClip_PCMReaderCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1928,8 +1781,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_AudioClip_PCMSetPositionCallback_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1953,8 +1804,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_AsyncOperation_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -1978,8 +1827,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Canvas_WillRenderCanvases_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2001,8 +1848,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2028,8 +1873,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2053,8 +1896,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2080,8 +1921,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2105,8 +1944,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Events_UnityAction_float_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Events_UnityAction_float_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Events_UnityAction_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2130,8 +1967,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_UI_InputField_OnValidateInput_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2163,8 +1998,6 @@ public partial class DelegateFactory
 
 	class Spine_Unity_UpdateBonesDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_Unity_UpdateBonesDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_Unity_UpdateBonesDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2188,8 +2021,6 @@ public partial class DelegateFactory
 
 	class Spine_Unity_MeshGeneratorDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_Unity_MeshGeneratorDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_Unity_MeshGeneratorDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2213,8 +2044,6 @@ public partial class DelegateFactory
 
 	class Spine_Unity_SkeletonRenderer_InstructionDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_Unity_SkeletonRenderer_InstructionDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_Unity_SkeletonRenderer_InstructionDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2238,8 +2067,6 @@ public partial class DelegateFactory
 
 	class Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event(LuaFunction func) : base(func) { }
 		public Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2263,8 +2090,6 @@ public partial class DelegateFactory
 
 	class System_Func_string_bool_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_string_bool_Event(LuaFunction func) : base(func) { }
 		public System_Func_string_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2292,8 +2117,6 @@ public partial class DelegateFactory
 
 	class System_Action_UnityEngine_Playables_PlayableDirector_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_UnityEngine_Playables_PlayableDirector_Event(LuaFunction func) : base(func) { }
 		public System_Action_UnityEngine_Playables_PlayableDirector_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2317,8 +2140,6 @@ public partial class DelegateFactory
 
 	class System_Func_int_string_TMPro_TMP_FontAsset_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_int_string_TMPro_TMP_FontAsset_Event(LuaFunction func) : base(func) { }
 		public System_Func_int_string_TMPro_TMP_FontAsset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2348,8 +2169,6 @@ public partial class DelegateFactory
 
 	class System_Func_int_string_TMPro_TMP_SpriteAsset_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Func_int_string_TMPro_TMP_SpriteAsset_Event(LuaFunction func) : base(func) { }
 		public System_Func_int_string_TMPro_TMP_SpriteAsset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2379,8 +2198,6 @@ public partial class DelegateFactory
 
 	class System_Action_TMPro_TMP_TextInfo_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public System_Action_TMPro_TMP_TextInfo_Event(LuaFunction func) : base(func) { }
 		public System_Action_TMPro_TMP_TextInfo_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2404,8 +2221,6 @@ public partial class DelegateFactory
 
 	class TMPro_TMP_InputField_OnValidateInput_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public TMPro_TMP_InputField_OnValidateInput_Event(LuaFunction func) : base(func) { }
 		public TMPro_TMP_InputField_OnValidateInput_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2437,8 +2252,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2460,8 +2273,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Video_VideoPlayer_EventHandler_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Video_VideoPlayer_EventHandler_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Video_VideoPlayer_EventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2485,8 +2296,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2512,8 +2321,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Video_VideoPlayer_TimeEventHandler_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Video_VideoPlayer_TimeEventHandler_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Video_VideoPlayer_TimeEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2539,8 +2346,6 @@ public partial class DelegateFactory
 
 	class UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event(LuaFunction func) : base(func) { }
 		public UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2566,8 +2371,6 @@ public partial class DelegateFactory
 
 	class Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event(LuaFunction func) : base(func) { }
 		public Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2599,8 +2402,6 @@ public partial class DelegateFactory
 
 	class Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event(LuaFunction func) : base(func) { }
 		public Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
@@ -2624,8 +2425,6 @@ public partial class DelegateFactory
 
 	class WebGLSupport_KeyboardEventHandler_Event : LuaDelegate
 	{
-		public MethodInfo method;
-
 		public WebGLSupport_KeyboardEventHandler_Event(LuaFunction func) : base(func) { }
 		public WebGLSupport_KeyboardEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
