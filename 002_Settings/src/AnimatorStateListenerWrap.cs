@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
 
 public class AnimatorStateListenerWrap
 {
@@ -41,8 +39,8 @@ public class AnimatorStateListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 4);
 			AnimatorStateListener obj = (AnimatorStateListener)ToLua.CheckObject<AnimatorStateListener>(L, 1);
-			Animator arg0 = (Animator)ToLua.CheckObject<Animator>(L, 2);
-			AnimatorStateInfo arg1 = (AnimatorStateInfo)ToLua.CheckObject<AnimatorStateInfo>(L, 3);
+			UnityEngine.Animator arg0 = (UnityEngine.Animator)ToLua.CheckObject<UnityEngine.Animator>(L, 2);
+			UnityEngine.AnimatorStateInfo arg1 = StackTraits<UnityEngine.AnimatorStateInfo>.Check(L, 3);
 			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
 			obj.OnStateEnter(arg0, arg1, arg2);
 			return 0;
@@ -60,8 +58,8 @@ public class AnimatorStateListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 4);
 			AnimatorStateListener obj = (AnimatorStateListener)ToLua.CheckObject<AnimatorStateListener>(L, 1);
-			Animator arg0 = (Animator)ToLua.CheckObject<Animator>(L, 2);
-			AnimatorStateInfo arg1 = (AnimatorStateInfo)ToLua.CheckObject<AnimatorStateInfo>(L, 3);
+			UnityEngine.Animator arg0 = (UnityEngine.Animator)ToLua.CheckObject<UnityEngine.Animator>(L, 2);
+			UnityEngine.AnimatorStateInfo arg1 = StackTraits<UnityEngine.AnimatorStateInfo>.Check(L, 3);
 			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
 			obj.OnStateExit(arg0, arg1, arg2);
 			return 0;

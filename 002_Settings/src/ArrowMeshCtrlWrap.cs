@@ -1,6 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
 
 public class ArrowMeshCtrlWrap
 {
@@ -21,8 +20,8 @@ public class ArrowMeshCtrlWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			ArrowMeshCtrl obj = (ArrowMeshCtrl)ToLua.CheckObject<ArrowMeshCtrl>(L, 1);
-			MeshRenderer o = obj.GetRenderer();
-			ToLua.PushObject(L, o);
+			UnityEngine.MeshRenderer o = obj.GetRenderer();
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)

@@ -59,7 +59,7 @@ public class CLuaEventComWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 3)
+			if (count == 3 && TypeChecker.CheckTypes<CLuaEventCom, string, int>(L, 1))
 			{
 				CLuaEventCom obj = (CLuaEventCom)ToLua.CheckObject<CLuaEventCom>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -67,12 +67,12 @@ public class CLuaEventComWrap
 				obj.OnEvent(arg0, arg1);
 				return 0;
 			}
-			else if (count == 4)
+			else if (count >= 3 && TypeChecker.CheckTypes<CLuaEventCom, string, int>(L, 1))
 			{
 				CLuaEventCom obj = (CLuaEventCom)ToLua.CheckObject<CLuaEventCom>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
 				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-				object[] arg2 = ToLua.CheckObjectArray(L, 4);
+				object[] arg2 = ToLua.ToParamsObject<object>(L, 4, count - 3);
 				obj.OnEvent(arg0, arg1, arg2);
 				return 0;
 			}

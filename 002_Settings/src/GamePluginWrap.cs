@@ -47,18 +47,18 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
 				obj.CallVoidFunc(arg0);
 				return 0;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				obj.CallVoidFunc(arg0, arg1);
 				return 0;
 			}
@@ -80,7 +80,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -88,11 +88,11 @@ public class GamePluginWrap
 				LuaDLL.lua_pushinteger(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				int o = obj.CallIntFunc(arg0, arg1);
 				LuaDLL.lua_pushinteger(L, o);
 				return 1;
@@ -115,7 +115,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -123,11 +123,11 @@ public class GamePluginWrap
 				LuaDLL.tolua_pushint64(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				long o = obj.CallLongFunc(arg0, arg1);
 				LuaDLL.tolua_pushint64(L, o);
 				return 1;
@@ -150,7 +150,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -158,11 +158,11 @@ public class GamePluginWrap
 				LuaDLL.lua_pushnumber(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				float o = obj.CallFloatFunc(arg0, arg1);
 				LuaDLL.lua_pushnumber(L, o);
 				return 1;
@@ -185,7 +185,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -193,11 +193,11 @@ public class GamePluginWrap
 				LuaDLL.lua_pushnumber(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				double o = obj.CallDoubleFunc(arg0, arg1);
 				LuaDLL.lua_pushnumber(L, o);
 				return 1;
@@ -220,7 +220,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -228,11 +228,11 @@ public class GamePluginWrap
 				LuaDLL.lua_pushboolean(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				bool o = obj.CallBoolFunc(arg0, arg1);
 				LuaDLL.lua_pushboolean(L, o);
 				return 1;
@@ -255,7 +255,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -263,11 +263,11 @@ public class GamePluginWrap
 				LuaDLL.lua_pushstring(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				string o = obj.CallStringFunc(arg0, arg1);
 				LuaDLL.lua_pushstring(L, o);
 				return 1;
@@ -290,7 +290,7 @@ public class GamePluginWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2)
+			if (count == 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
@@ -298,11 +298,11 @@ public class GamePluginWrap
 				ToLua.Push(L, o);
 				return 1;
 			}
-			else if (count == 3)
+			else if (count >= 2 && TypeChecker.CheckTypes<GamePlugin, string>(L, 1))
 			{
 				GamePlugin obj = (GamePlugin)ToLua.CheckObject<GamePlugin>(L, 1);
 				string arg0 = ToLua.CheckString(L, 2);
-				object[] arg1 = ToLua.CheckObjectArray(L, 3);
+				object[] arg1 = ToLua.ToParamsObject<object>(L, 3, count - 2);
 				object o = obj.CallObjectFunc(arg0, arg1);
 				ToLua.Push(L, o);
 				return 1;

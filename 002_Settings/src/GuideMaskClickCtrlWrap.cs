@@ -96,7 +96,7 @@ public class GuideMaskClickCtrlWrap
 			ToLua.CheckArgsCount(L, 3);
 			GuideMaskClickCtrl obj = (GuideMaskClickCtrl)ToLua.CheckObject<GuideMaskClickCtrl>(L, 1);
 			UnityEngine.RectTransform arg0 = (UnityEngine.RectTransform)ToLua.CheckObject<UnityEngine.RectTransform>(L, 2);
-			Camera arg1 = (Camera)ToLua.CheckObject<Camera>(L, 3);
+			UnityEngine.Camera arg1 = (UnityEngine.Camera)ToLua.CheckObject<UnityEngine.Camera>(L, 3);
 			obj.SetEventTarget(arg0, arg1);
 			return 0;
 		}

@@ -42,7 +42,7 @@ public class ImageAlphaEventFilterWrap
 			ToLua.CheckArgsCount(L, 3);
 			ImageAlphaEventFilter obj = (ImageAlphaEventFilter)ToLua.CheckObject<ImageAlphaEventFilter>(L, 1);
 			UnityEngine.Vector2 arg0 = ToLua.ToVector2(L, 2);
-			Camera arg1 = (Camera)ToLua.CheckObject<Camera>(L, 3);
+			UnityEngine.Camera arg1 = (UnityEngine.Camera)ToLua.CheckObject<UnityEngine.Camera>(L, 3);
 			bool o = obj.IsRaycastLocationValid(arg0, arg1);
 			LuaDLL.lua_pushboolean(L, o);
 			return 1;

@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
 
 public class UguiAtlasAssetWrap
 {
@@ -63,7 +61,7 @@ public class UguiAtlasAssetWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UguiAtlasAsset obj = (UguiAtlasAsset)ToLua.CheckObject<UguiAtlasAsset>(L, 1);
-			System.Collections.Generic.List<Sprite> arg0 = (System.Collections.Generic.List<Sprite>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<Sprite>));
+			System.Collections.Generic.List<UnityEngine.Sprite> arg0 = (System.Collections.Generic.List<UnityEngine.Sprite>)ToLua.CheckObject(L, 2, typeof(System.Collections.Generic.List<UnityEngine.Sprite>));
 			obj.ResetSprite(arg0);
 			return 0;
 		}
@@ -81,8 +79,8 @@ public class UguiAtlasAssetWrap
 			ToLua.CheckArgsCount(L, 2);
 			UguiAtlasAsset obj = (UguiAtlasAsset)ToLua.CheckObject<UguiAtlasAsset>(L, 1);
 			string arg0 = ToLua.CheckString(L, 2);
-			Sprite o = obj.GetSprite(arg0);
-			ToLua.PushObject(L, o);
+			UnityEngine.Sprite o = obj.GetSprite(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -98,7 +96,7 @@ public class UguiAtlasAssetWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UguiAtlasAsset obj = (UguiAtlasAsset)ToLua.CheckObject<UguiAtlasAsset>(L, 1);
-			System.Collections.Generic.List<Sprite> o = obj.GetAllSprite();
+			System.Collections.Generic.List<UnityEngine.Sprite> o = obj.GetAllSprite();
 			ToLua.PushObject(L, o);
 			return 1;
 		}
@@ -171,8 +169,8 @@ public class UguiAtlasAssetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UguiAtlasAsset obj = (UguiAtlasAsset)o;
-			Texture2D ret = obj.texture;
-			ToLua.PushObject(L, ret);
+			UnityEngine.Texture2D ret = obj.texture;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)
@@ -190,7 +188,7 @@ public class UguiAtlasAssetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UguiAtlasAsset obj = (UguiAtlasAsset)o;
-			Texture2D arg0 = (Texture2D)ToLua.CheckObject<Texture2D>(L, 2);
+			UnityEngine.Texture2D arg0 = (UnityEngine.Texture2D)ToLua.CheckObject<UnityEngine.Texture2D>(L, 2);
 			obj.texture = arg0;
 			return 0;
 		}
@@ -209,8 +207,8 @@ public class UguiAtlasAssetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UguiAtlasAsset obj = (UguiAtlasAsset)o;
-			Material ret = obj.material;
-			ToLua.PushObject(L, ret);
+			UnityEngine.Material ret = obj.material;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)
@@ -228,7 +226,7 @@ public class UguiAtlasAssetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UguiAtlasAsset obj = (UguiAtlasAsset)o;
-			Material arg0 = (Material)ToLua.CheckObject<Material>(L, 2);
+			UnityEngine.Material arg0 = (UnityEngine.Material)ToLua.CheckObject<UnityEngine.Material>(L, 2);
 			obj.material = arg0;
 			return 0;
 		}

@@ -25,9 +25,9 @@ public class WhiteOutlineWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			WhiteOutline obj = (WhiteOutline)ToLua.CheckObject<WhiteOutline>(L, 1);
-			Material arg0 = (Material)ToLua.CheckObject<Material>(L, 2);
-			Material o = obj.GetModifiedMaterial(arg0);
-			ToLua.PushObject(L, o);
+			UnityEngine.Material arg0 = (UnityEngine.Material)ToLua.CheckObject<UnityEngine.Material>(L, 2);
+			UnityEngine.Material o = obj.GetModifiedMaterial(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -43,10 +43,10 @@ public class WhiteOutlineWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2 && TypeChecker.CheckTypes<WhiteOutline, Mesh>(L, 1))
+			if (count == 2 && TypeChecker.CheckTypes<WhiteOutline, UnityEngine.Mesh>(L, 1))
 			{
 				WhiteOutline obj = (WhiteOutline)ToLua.CheckObject<WhiteOutline>(L, 1);
-				Mesh arg0 = (Mesh)ToLua.CheckObject<Mesh>(L, 2);
+				UnityEngine.Mesh arg0 = (UnityEngine.Mesh)ToLua.CheckObject<UnityEngine.Mesh>(L, 2);
 				obj.ModifyMesh(arg0);
 				return 0;
 			}

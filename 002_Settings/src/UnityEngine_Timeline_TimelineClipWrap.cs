@@ -1,0 +1,11 @@
+using System;
+using LuaInterface;
+
+public class UnityEngine_Timeline_TimelineClipWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Timeline.TimelineClip), typeof(System.Object), "TimelineClip");
+		L.EndClass();
+	}
+}
