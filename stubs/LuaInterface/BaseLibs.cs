@@ -146,15 +146,36 @@ namespace LuaInterface
         static int EventAdd(IntPtr L) { return EventOpFunc(L, EventOp.Add); }
         static int EventSub(IntPtr L) { return EventOpFunc(L, EventOp.Sub); }
 
+        // delegates handed out by `ev + fn`, so that `ev - fn` returns the same instance and -= finds it
+        readonly Dictionary<(Type, IntPtr), List<Delegate>> _eventDelegates = new Dictionary<(Type, IntPtr), List<Delegate>>();
+
         /// <summary>ev + fn / ev - fn: the event object carries the op and a delegate of the event's type.</summary>
         static int EventOpFunc(IntPtr L, EventOp op)
         {
             EventObject ev = Self<EventObject>(L);
-            Delegate d;
+            Delegate d = null;
             if (lua_type(L, 2) == LUA_TFUNCTION)
-                d = ToLuaBridge.CreateDelegate(ev.type, new LuaFunction(L, 2), null);
+            {
+                var map = Get(L)._eventDelegates;
+                var key = (ev.type, lua_topointer(L, 2));
+                List<Delegate> list;
+                if (!map.TryGetValue(key, out list)) map[key] = list = new List<Delegate>();
+                if (op == EventOp.Sub && list.Count > 0)
+                {
+                    d = list[list.Count - 1];
+                    list.RemoveAt(list.Count - 1);
+                }
+                else
+                {
+                    d = ToLuaBridge.CreateDelegate(ev.type, new LuaFunction(L, 2), null);
+                    if (op == EventOp.Add) list.Add(d);
+                }
+                if (list.Count == 0) map.Remove(key);
+            }
             else
+            {
                 d = (Delegate)ToLua.CheckObject(L, 2, ev.type);
+            }
             ev.op = op;
             ev.func = d;
             ToLua.Push(L, ev);
