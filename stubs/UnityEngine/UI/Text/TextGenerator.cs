@@ -8,20 +8,12 @@ namespace UnityEngine
     {
         private readonly List<UICharInfo> m_Characters = new List<UICharInfo>();
         private readonly List<UILineInfo> m_Lines = new List<UILineInfo>();
-        private readonly List<UIVertex> m_Verts = new List<UIVertex>();
         private string m_LastText;
         private TextGenerationSettings m_LastSettings;
         private bool m_HasGenerated;
         private float m_Width;
 
-        public TextGenerator() { }
-        public TextGenerator(int initialCapacity) { }
-
         public IList<UICharInfo> characters { get { return m_Characters; } }
-        public IList<UILineInfo> lines { get { return m_Lines; } }
-        public IList<UIVertex> verts { get { return m_Verts; } }
-        public int characterCount { get { return m_Characters.Count; } }
-        public int lineCount { get { return m_Lines.Count; } }
 
         internal static float CharWidth(char c, int size, FontStyle style)
         {
@@ -37,11 +29,6 @@ namespace UnityEngine
 
         public void Invalidate() { m_HasGenerated = false; }
 
-        public bool PopulateWithErrors(string str, TextGenerationSettings settings, GameObject context)
-        {
-            return Populate(str, settings);
-        }
-
         public bool Populate(string str, TextGenerationSettings settings)
         {
             if (m_HasGenerated && str == m_LastText && settings.Equals(m_LastSettings)) return true;
@@ -50,7 +37,6 @@ namespace UnityEngine
             m_HasGenerated = true;
             m_Characters.Clear();
             m_Lines.Clear();
-            m_Verts.Clear();
             str = str ?? "";
 
             float maxWidth = settings.horizontalOverflow == HorizontalWrapMode.Wrap && settings.generationExtents.x > 0f
@@ -91,12 +77,6 @@ namespace UnityEngine
         {
             lines.Clear();
             lines.AddRange(m_Lines);
-        }
-
-        public void GetCharacters(List<UICharInfo> characters)
-        {
-            characters.Clear();
-            characters.AddRange(m_Characters);
         }
 
         public float GetPreferredWidth(string str, TextGenerationSettings settings)

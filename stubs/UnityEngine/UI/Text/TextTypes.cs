@@ -14,26 +14,19 @@ namespace UnityEngine
 
     public struct CharacterInfo
     {
-        public int index;
-        public int size;
-        public FontStyle style;
         public int advance;
     }
 
     // A font without glyph data: every size is available and the advance comes from TextGenerator's simple metrics.
     public sealed class Font : Object
     {
-        public Font() { }
-        public Font(string name) { this.name = name; }
-
         public bool dynamic { get; set; } = true;
-        public int fontSize { get; set; } = 16;
 
         public void RequestCharactersInTexture(string characters, int size, FontStyle style) { }
 
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size, FontStyle style)
         {
-            info = new CharacterInfo { index = ch, size = size, style = style };
+            info = new CharacterInfo();
             info.advance = Mathf.RoundToInt(TextGenerator.CharWidth(ch, size, style));
             return true;
         }
@@ -49,10 +42,6 @@ namespace UnityEngine
         public float scaleFactor;
         public FontStyle fontStyle;
         public TextAnchor textAnchor;
-        public bool alignByGeometry;
-        public bool resizeTextForBestFit;
-        public int resizeTextMinSize;
-        public int resizeTextMaxSize;
         public bool updateBounds;
         public VerticalWrapMode verticalOverflow;
         public HorizontalWrapMode horizontalOverflow;
@@ -78,19 +67,7 @@ namespace UnityEngine
     public struct UIVertex
     {
         public Vector3 position;
-        public Vector3 normal;
-        public Vector4 tangent;
         public Color32 color;
         public Vector4 uv0;
-        public Vector4 uv1;
-        public Vector4 uv2;
-        public Vector4 uv3;
-
-        public static UIVertex simpleVert = new UIVertex
-        {
-            normal = new Vector3(0f, 0f, -1f),
-            tangent = new Vector4(1f, 0f, 0f, -1f),
-            color = new Color32(255, 255, 255, 255),
-        };
     }
 }

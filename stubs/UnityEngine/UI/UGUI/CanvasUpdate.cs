@@ -36,8 +36,6 @@ namespace UnityEngine.UI
 
         protected CanvasUpdateRegistry() { Canvas.willRenderCanvases += PerformUpdate; }
 
-        public static CanvasUpdateRegistry instance { get { return s_Instance; } }
-
         public static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element)
         {
             if (element != null && !s_Instance.m_LayoutQueue.Contains(element)) s_Instance.m_LayoutQueue.Add(element);

@@ -40,11 +40,9 @@ namespace UnityEngine.UI
 
         public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
 
-        public virtual Material defaultMaterial { get { return defaultGraphicMaterial; } }
-
         public virtual Material material
         {
-            get { return m_Material != null ? m_Material : defaultMaterial; }
+            get { return m_Material != null ? m_Material : defaultGraphicMaterial; }
             set { if (m_Material != value) { m_Material = value; SetMaterialDirty(); } }
         }
 
@@ -194,8 +192,6 @@ namespace UnityEngine.UI
 
     public abstract class MaskableGraphic : Graphic, IMaterialModifier
     {
-        public bool maskable { get; set; } = true;
-
         public virtual Material GetModifiedMaterial(Material baseMaterial) { return baseMaterial; }
     }
 }

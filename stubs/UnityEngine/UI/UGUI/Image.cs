@@ -25,8 +25,6 @@ namespace UnityEngine.UI
         public Type type { get; set; }
         public bool preserveAspect { get; set; }
         public bool fillCenter { get; set; } = true;
-        public FillMethod fillMethod { get; set; }
-        public float fillAmount { get; set; } = 1f;
 
         public override Texture mainTexture
         {

@@ -46,13 +46,13 @@ namespace UnityEngine.UI
 
         public virtual void OnBeginDrag(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left || !IsActive()) return;
+            if (!IsActive()) return;
             m_Dragging = true;
         }
 
         public virtual void OnDrag(PointerEventData eventData)
         {
-            if (!m_Dragging || eventData.button != PointerEventData.InputButton.Left || !IsActive() || m_Content == null) return;
+            if (!m_Dragging || !IsActive() || m_Content == null) return;
             Vector2 d = eventData.delta;
             if (!m_Horizontal) d.x = 0f;
             if (!m_Vertical) d.y = 0f;
@@ -62,7 +62,6 @@ namespace UnityEngine.UI
 
         public virtual void OnEndDrag(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
             m_Dragging = false;
         }
     }

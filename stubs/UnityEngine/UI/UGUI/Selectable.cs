@@ -112,14 +112,12 @@ namespace UnityEngine.UI
 
         public virtual void OnPointerDown(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
             m_PointerDown = true;
             EvaluateAndTransitionToSelectionState();
         }
 
         public virtual void OnPointerUp(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
             m_PointerDown = false;
             EvaluateAndTransitionToSelectionState();
         }
@@ -147,7 +145,6 @@ namespace UnityEngine.UI
 
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
             if (!IsActive() || !IsInteractable()) return;
             m_OnClick.Invoke();
         }

@@ -12,10 +12,9 @@ namespace UnityEngine.UI
         private HorizontalWrapMode m_HorizontalOverflow;
         private VerticalWrapMode m_VerticalOverflow;
         private TextAnchor m_Alignment;
-        private float m_LineSpacing = 1f;
+        private const float m_LineSpacing = 1f;
         private TextGenerator m_TextCache;
         private TextGenerator m_TextCacheForLayout;
-        private bool m_CacheDirty = true;
 
         public virtual string text
         {
@@ -36,11 +35,9 @@ namespace UnityEngine.UI
         public HorizontalWrapMode horizontalOverflow { get { return m_HorizontalOverflow; } set { if (m_HorizontalOverflow != value) { m_HorizontalOverflow = value; Changed(); } } }
         public VerticalWrapMode verticalOverflow { get { return m_VerticalOverflow; } set { if (m_VerticalOverflow != value) { m_VerticalOverflow = value; Changed(); } } }
         public TextAnchor alignment { get { return m_Alignment; } set { if (m_Alignment != value) { m_Alignment = value; Changed(); } } }
-        public float lineSpacing { get { return m_LineSpacing; } set { if (m_LineSpacing != value) { m_LineSpacing = value; Changed(); } } }
 
         private void Changed()
         {
-            m_CacheDirty = true;
             SetVerticesDirty();
             SetLayoutDirty();
         }
@@ -52,19 +49,16 @@ namespace UnityEngine.UI
             get { return m_TextCacheForLayout ?? (m_TextCacheForLayout = new TextGenerator()); }
         }
 
-        // Generated for the current rect when read after a change, as the canvas rebuild would have done.
+        // Generated for the current text and rect when read, as the canvas rebuild would have done
+        // (Populate does nothing when neither changed).
         public TextGenerator cachedTextGenerator
         {
             get
             {
                 if (m_TextCache == null) m_TextCache = new TextGenerator();
-                if (m_CacheDirty)
-                {
-                    m_CacheDirty = false;
-                    var rt = rectTransform;
-                    Vector2 size = rt != null ? rt.rect.size : default(Vector2);
-                    m_TextCache.Populate(m_Text, GetGenerationSettings(size));
-                }
+                var rt = rectTransform;
+                Vector2 size = rt != null ? rt.rect.size : default(Vector2);
+                m_TextCache.Populate(m_Text, GetGenerationSettings(size));
                 return m_TextCache;
             }
         }

@@ -44,7 +44,7 @@ namespace UnityEngine.UI
 
         public void AddVert(Vector3 position, Color32 color, Vector2 uv0)
         {
-            var v = UIVertex.simpleVert;
+            var v = new UIVertex();
             v.position = position;
             v.color = color;
             v.uv0 = new Vector4(uv0.x, uv0.y, 0f, 0f);
