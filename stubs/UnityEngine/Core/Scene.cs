@@ -20,8 +20,20 @@ namespace UnityEngine
             remove { m_Completed -= value; }
         }
 
+        int m_ReadyFrame;
         // Subclasses check their work here and call SetDone when it has finished.
-        internal virtual void Poll() { }
+        internal virtual void Poll()
+        {
+            if (m_ReadyFrame > 0 && Time.frameCount >= m_ReadyFrame) SetDone();
+        }
+        // Done at the next frame (completed is raised from the frame loop).
+        internal void CompleteNextFrame()
+        {
+            m_ReadyFrame = Time.frameCount + 1;
+            Track();
+        }
+        // Polled by the frame loop until done.
+        internal void Track() { StubPlayer.s_Pending.Add(this); }
         internal void SetDone()
         {
             if (m_Done) return;

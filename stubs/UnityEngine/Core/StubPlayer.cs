@@ -13,6 +13,7 @@ namespace UnityEngine
         internal static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         internal static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         internal static readonly List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
+        internal static readonly List<AsyncOperation> s_Pending = new List<AsyncOperation>();
         static readonly List<(Object obj, float due)> s_Destroy = new List<(Object, float)>();
         static readonly ConcurrentQueue<Action> s_MainThread = new ConcurrentQueue<Action>();
         internal static readonly Stopwatch s_Clock = Stopwatch.StartNew();
@@ -43,6 +44,11 @@ namespace UnityEngine
             if (s_LastFrame < 0) s_LastFrame = s_Clock.Elapsed.TotalSeconds;
             Time.Advance(deltaTime);
             while (s_MainThread.TryDequeue(out var a)) Guard(a);
+            foreach (var op in s_Pending.ToArray())
+            {
+                try { if (op.isDone) s_Pending.Remove(op); }
+                catch (Exception e) { s_Pending.Remove(op); Debug.LogException(e); }
+            }
 
             var snapshot = s_Behaviours.ToArray();
             foreach (var mb in snapshot)
