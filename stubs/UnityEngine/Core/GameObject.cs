@@ -40,7 +40,7 @@ namespace UnityEngine
             {
                 if (m_Destroyed) return false;
                 for (var t = transform; t != null; t = t.m_Parent)
-                    if (!t.gameObject.m_ActiveSelf) return false;
+                    if (!t.gameObject.m_ActiveSelf || t.gameObject.m_IsAsset) return false;
                 return true;
             }
         }
