@@ -42,7 +42,7 @@ public class LogManager : LuaInterface.ILogger
         if (!openLog)
         {
             Logger.isEditor = false;
-            Logger.logLevel = HqLogLevel.HQ_ERROR;
+            Logger.logLevel = HqLogLevel.LL_Error;
             return;
         }
         logPath = null;
@@ -108,7 +108,7 @@ public class LogManager : LuaInterface.ILogger
         // Turns off the console branch in ILogger.Log, so Lua output goes to the file as well.
         Logger.isEditor = false;
         //如果没有AB热更新了再取消掉，不然日志太乱
-        Logger.logLevel = HqLogLevel.HQ_INFO;
+        Logger.logLevel = HqLogLevel.LL_Info;
 
         //处理Debug信息
         Application.logMessageReceived += HandleMessageReceived;
@@ -127,7 +127,7 @@ public class LogManager : LuaInterface.ILogger
     }
 
     /// <summary>
-    /// Prefixes the level name, e.g. "[HQ_INFO]text".
+    /// Prefixes the level name, e.g. "[LL_Info]text".
     /// </summary>
     protected void LoggerHandler(int type, string content)
     {
@@ -376,14 +376,14 @@ public class WebLogManager
         HqLogLevel level = (HqLogLevel)type;
         switch (level)
         {
-            case HqLogLevel.HQ_ERROR:
+            case HqLogLevel.LL_Error:
                 Debug.LogError(content);
                 break;
-            case HqLogLevel.HQ_WARN:
+            case HqLogLevel.LL_Warning:
                 Debug.LogWarning(content);
                 break;
-            case HqLogLevel.HQ_INFO:
-            case HqLogLevel.HQ_DEBUG:
+            case HqLogLevel.LL_Info:
+            case HqLogLevel.LL_Log:
                 Debug.Log(content);
                 break;
         }

@@ -39,7 +39,7 @@ public class LuaABLoader
     private void StartLoad()
     {
         Logger.Log("LuaABLoader.StartLoad");
-        var loadList = ResManager.instance.GetLuaCodeLoadList();
+        var loadList = MD5Manager.instance.GetLuaCodeLoadList();
         _totalLoadItemCount = loadList.Count;
         _webProgressMap.Clear();
         _loadFinishedCount = 0;

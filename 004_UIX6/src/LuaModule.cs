@@ -23,7 +23,7 @@ public class LuaModule : LuaClient
 
 	protected virtual void InitMacros()
     {
-        state["UNITY_STANDALONE_WIN"] = true;
+        luaState["UNITY_STANDALONE_WIN"] = true;
     }
 
 	/// <summary>
@@ -61,7 +61,7 @@ public class LuaModule : LuaClient
 	}
 	static int alertIndex = 1;
 	static System.Collections.Generic.Dictionary<int,System.Action<bool>> alertCallbackMap = new System.Collections.Generic.Dictionary<int, System.Action<bool>>();
-	public void ShowNetworkAlert(string info, System.Action<bool> callback, string yesText,string noText)
+	public void ShowNetworkAlert(string info, System.Action<bool> callback, string yesText,string noText = null)
 	{
 		var LuaState = ShowNetworkAlertUI.GetLuaState();
 		ShowNetworkAlertUI.BeginPCall();

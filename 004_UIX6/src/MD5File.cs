@@ -183,8 +183,8 @@ public class MD5File
         _needSave = false;
         _lastSaveTime = UnityEngine.Time.realtimeSinceStartup;
         // The save runs on a worker thread while the dictionary may still be changed on the main
-        // thread.
-        new System.Action(this.SaveFile).BeginInvoke(null, null);
+        // thread. (Task.Run: delegate BeginInvoke throws on .NET Core.)
+        System.Threading.Tasks.Task.Run(this.SaveFile);
     }
 
     /// <summary>

@@ -169,21 +169,22 @@ namespace Res
                 url = AppUrls.streamingLoadFromFilePath + t;
             }
 
-            // Only these formats are read as an AssetBundle; any other format fails and clears the
-            // base asset.
+            // Every ResFormat is read as an AssetBundle here (the case list once named formats that
+            // no longer exist); ResItem reads the assets by format afterwards.
             Action<WWWTask> succeedWwwCB = (task) =>
             {
                 var request = task.request;
                 bool succeed = false;
                 switch (item.format)
                 {
-                    case ResFormat.NORMAL:
+                    case ResFormat.MANIFEST:
+                    case ResFormat.ASSET_ARRAY:
+                    case ResFormat.SINGLE_ASSET:
+                    case ResFormat.DEPENT_ASSET:
+                    case ResFormat.DEPENT_ASSET_ARRAY:
+                    case ResFormat.DEPENT_SINGLE_ASSET:
+                    case ResFormat.MULTI_LOAD_ASSET:
                     case ResFormat.SCENE:
-                    case ResFormat.PREFAB:
-                    case ResFormat.MATERIAL:
-                    case ResFormat.ATLAS:
-                    case ResFormat.ANIM:
-                    case ResFormat.SHADER:
                         {
                             // An async task carries its bundle on the request, a sync task on
                             // task.ab.

@@ -118,13 +118,14 @@ namespace Res
                 var request = task.request;
                 switch (item.format)
                 {
-                    case ResFormat.NORMAL:
+                    case ResFormat.MANIFEST:
+                    case ResFormat.ASSET_ARRAY:
+                    case ResFormat.SINGLE_ASSET:
+                    case ResFormat.DEPENT_ASSET:
+                    case ResFormat.DEPENT_ASSET_ARRAY:
+                    case ResFormat.DEPENT_SINGLE_ASSET:
+                    case ResFormat.MULTI_LOAD_ASSET:
                     case ResFormat.SCENE:
-                    case ResFormat.PREFAB:
-                    case ResFormat.MATERIAL:
-                    case ResFormat.ATLAS:
-                    case ResFormat.ANIM:
-                    case ResFormat.SHADER:
                         {
                             AssetBundle ab = task.useAsync ? request.assetBundle : task.ab;
                             object subAssets = null;
