@@ -53,7 +53,7 @@ namespace LuaInterface
             return string.Join(";", searchPaths);
         }
 
-        public void AddSearchBundle(string name, UnityEngine.Object bundle)
+        public void AddSearchBundle(string name, AssetBundle bundle)
         {
             if (bundle == null) return;
             zipMap[name] = LoadScriptAssets(bundle);
@@ -126,7 +126,7 @@ namespace LuaInterface
         }
 
         /// <summary>The bundle's script assets: objects of the game's LuaScriptsAsset type.</summary>
-        static List<UnityEngine.Object> LoadScriptAssets(UnityEngine.Object bundle)
+        static List<UnityEngine.Object> LoadScriptAssets(AssetBundle bundle)
         {
             var result = new List<UnityEngine.Object>();
             Type scriptsType = null;
@@ -135,10 +135,7 @@ namespace LuaInterface
                 scriptsType = asm.GetType("LuaScriptsAsset");
                 if (scriptsType != null) break;
             }
-            MethodInfo loadAll = bundle.GetType().GetMethod("LoadAllAssets", new[] { typeof(Type) });
-            if (scriptsType == null || loadAll == null) return result;
-            if (loadAll.Invoke(bundle, new object[] { scriptsType }) is UnityEngine.Object[] assets)
-                result.AddRange(assets);
+            if (scriptsType != null) result.AddRange(bundle.LoadAllAssets(scriptsType));
             return result;
         }
     }
