@@ -72,6 +72,14 @@ namespace UnityEngine
             return true;
         }
 
+        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
+        {
+            Vector2 p;
+            ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out p);
+            Rect r = rect.rect;
+            return p.x >= r.xMin && p.x <= r.xMax && p.y >= r.yMin && p.y <= r.yMax;
+        }
+
         public static Rect PixelAdjustRect(RectTransform rectTransform, Canvas canvas)
         {
             return rectTransform.rect;

@@ -149,6 +149,24 @@ namespace UnityEngine.UI
 
         public virtual void SetNativeSize() { }
 
+        // False when an enabled ICanvasRaycastFilter on this object or a parent (up to the canvas) rejects the point.
+        public virtual bool Raycast(Vector2 sp, Camera eventCamera)
+        {
+            for (var t = transform; t != null; t = t.parent)
+            {
+                foreach (var c in t.GetComponents<Component>())
+                {
+                    var filter = c as ICanvasRaycastFilter;
+                    if (filter == null) continue;
+                    var b = c as Behaviour;
+                    if (b != null && !b.isActiveAndEnabled) continue;
+                    if (!filter.IsRaycastLocationValid(sp, eventCamera)) return false;
+                }
+                if (t.GetComponent<Canvas>() != null) break;
+            }
+            return true;
+        }
+
         // No tweening: the target colour is applied to the renderer at once.
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha)
         {

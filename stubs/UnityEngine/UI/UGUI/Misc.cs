@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.UI's Mask, CanvasScaler, GraphicRaycaster and InputField: plain components (no masking,
-// scaling or hit testing happens).
+// Stand-in for UnityEngine.UI's Mask, CanvasScaler, GraphicRaycaster and InputField: plain components (no masking or
+// scaling happens); GraphicRaycaster hit-tests the rects of its canvas's graphics.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -18,7 +18,30 @@ namespace UnityEngine.UI
 
     public class GraphicRaycaster : BaseRaycaster
     {
-        public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
+        // Every active raycast-target Graphic of this canvas whose rect holds the point and whose raycast filters accept
+        // it; a Graphic later in the hierarchy (drawn on top) gets a greater depth.
+        public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList)
+        {
+            var canvas = GetComponent<Canvas>();
+            if (canvas == null) return;
+            var cam = eventCamera;
+            int depth = 0;
+            foreach (var g in GetComponentsInChildren<Graphic>())
+            {
+                depth++;
+                if (!g.raycastTarget || !g.isActiveAndEnabled || g.canvas != canvas) continue;
+                if (!RectTransformUtility.RectangleContainsScreenPoint(g.rectTransform, eventData.position, cam)) continue;
+                if (!g.Raycast(eventData.position, cam)) continue;
+                resultAppendList.Add(new RaycastResult
+                {
+                    gameObject = g.gameObject,
+                    module = this,
+                    depth = depth,
+                    sortingOrder = canvas.sortingOrder,
+                    index = resultAppendList.Count,
+                });
+            }
+        }
 
         public override Camera eventCamera
         {
