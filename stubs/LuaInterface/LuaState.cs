@@ -261,7 +261,15 @@ namespace LuaInterface
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         static int Print(IntPtr L)
         {
-            Debugger.Log(ToStringRaw(L, 1));
+            string msg = ToStringRaw(L, 1);
+            string stack = "";
+            if (Debugger.logger != null)
+            {
+                luaL_traceback(L, L, null, 2);
+                stack = ToStringRaw(L, -1);
+                lua_pop(L, 1);
+            }
+            Debugger.Write(msg, stack, UnityEngine.LogType.Log);
             return 0;
         }
 

@@ -33,8 +33,14 @@ namespace LuaInterface
 
         static void Write(string msg, LogType type)
         {
+            Write(msg, type == LogType.Log ? "" : Environment.StackTrace, type);
+        }
+
+        /// <summary>stack: the Lua traceback for script output, the C# stack for C# warnings/errors.</summary>
+        internal static void Write(string msg, string stack, LogType type)
+        {
             if (!useLog) return;
-            if (logger != null) { logger.Log(msg, Environment.StackTrace, type); return; }
+            if (logger != null) { logger.Log(msg, stack, type); return; }
             if (type == LogType.Log) UnityEngine.Debug.Log(msg);
             else if (type == LogType.Warning) UnityEngine.Debug.LogWarning(msg);
             else UnityEngine.Debug.LogError(msg);
