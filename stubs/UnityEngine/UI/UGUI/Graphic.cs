@@ -40,11 +40,9 @@ namespace UnityEngine.UI
 
         public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
 
-        public virtual Material defaultMaterial { get { return defaultGraphicMaterial; } }
-
         public virtual Material material
         {
-            get { return m_Material != null ? m_Material : defaultMaterial; }
+            get { return m_Material != null ? m_Material : defaultGraphicMaterial; }
             set { if (m_Material != value) { m_Material = value; SetMaterialDirty(); } }
         }
 
@@ -151,6 +149,24 @@ namespace UnityEngine.UI
 
         public virtual void SetNativeSize() { }
 
+        // False when an enabled ICanvasRaycastFilter on this object or a parent (up to the canvas) rejects the point.
+        public virtual bool Raycast(Vector2 sp, Camera eventCamera)
+        {
+            for (var t = transform; t != null; t = t.parent)
+            {
+                foreach (var c in t.GetComponents<Component>())
+                {
+                    var filter = c as ICanvasRaycastFilter;
+                    if (filter == null) continue;
+                    var b = c as Behaviour;
+                    if (b != null && !b.isActiveAndEnabled) continue;
+                    if (!filter.IsRaycastLocationValid(sp, eventCamera)) return false;
+                }
+                if (t.GetComponent<Canvas>() != null) break;
+            }
+            return true;
+        }
+
         // No tweening: the target colour is applied to the renderer at once.
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha)
         {
@@ -194,8 +210,6 @@ namespace UnityEngine.UI
 
     public abstract class MaskableGraphic : Graphic, IMaterialModifier
     {
-        public bool maskable { get; set; } = true;
-
         public virtual Material GetModifiedMaterial(Material baseMaterial) { return baseMaterial; }
     }
 }
