@@ -11,13 +11,6 @@ using UnityEngine.Rendering.Universal;
 
 namespace UnityEngine.Rendering
 {
-    public static partial class CommandBufferPool
-    {
-        public static CommandBuffer Get() { return default; }
-        public static CommandBuffer Get(string arg0) { return default; }
-        public static void Release(CommandBuffer arg0) { }
-    }
-
     public partial struct FilteringSettings
     {
         public bool excludeMotionVectorObjects { get; set; }
@@ -58,33 +51,6 @@ namespace UnityEngine.Rendering
         public const int minimumBound = 0;
         public static RenderQueueRange opaque => new RenderQueueRange(minimumBound, 2500);
         public static RenderQueueRange transparent => new RenderQueueRange(2501, 3000);
-    }
-
-    public partial struct RenderTargetIdentifier
-    {
-        public RenderTargetIdentifier(RenderBuffer arg0) { }
-        public RenderTargetIdentifier(RenderBuffer arg0, int arg1) { }
-        public RenderTargetIdentifier(RenderBuffer arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(RenderBuffer arg0, int arg1, CubemapFace arg2, int arg3) { }
-        public RenderTargetIdentifier(BuiltinRenderTextureType arg0) { }
-        public RenderTargetIdentifier(BuiltinRenderTextureType arg0, int arg1) { }
-        public RenderTargetIdentifier(BuiltinRenderTextureType arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(BuiltinRenderTextureType arg0, int arg1, CubemapFace arg2, int arg3) { }
-        public RenderTargetIdentifier(RenderTargetIdentifier arg0, int arg1) { }
-        public RenderTargetIdentifier(RenderTargetIdentifier arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(RenderTargetIdentifier arg0, int arg1, CubemapFace arg2, int arg3) { }
-        public RenderTargetIdentifier(Texture arg0) { }
-        public RenderTargetIdentifier(Texture arg0, int arg1) { }
-        public RenderTargetIdentifier(Texture arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(Texture arg0, int arg1, CubemapFace arg2, int arg3) { }
-        public RenderTargetIdentifier(int arg0) { }
-        public RenderTargetIdentifier(int arg0, int arg1) { }
-        public RenderTargetIdentifier(int arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(int arg0, int arg1, CubemapFace arg2, int arg3) { }
-        public RenderTargetIdentifier(string arg0) { }
-        public RenderTargetIdentifier(string arg0, int arg1) { }
-        public RenderTargetIdentifier(string arg0, int arg1, CubemapFace arg2) { }
-        public RenderTargetIdentifier(string arg0, int arg1, CubemapFace arg2, int arg3) { }
     }
 
     public partial struct ScriptableRenderContext

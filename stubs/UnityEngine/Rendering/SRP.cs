@@ -80,7 +80,49 @@ namespace UnityEngine.Rendering
     public partial struct ShaderTagId { }
     public partial struct ShadowDrawingSettings { }
     public partial struct VisibleLight { }
-    public partial struct RenderTargetIdentifier { }
+    // Identifies a render target by what it was made from (a builtin type, a name, a property id, a texture
+    // or a buffer) plus mip level, cube face and depth slice; two identifiers are equal when all of these are.
+    public partial struct RenderTargetIdentifier
+    {
+        readonly object _id;
+        readonly int _mipLevel;
+        readonly CubemapFace _cubeFace;
+        readonly int _depthSlice;
+
+        RenderTargetIdentifier(object id, int mipLevel, CubemapFace cubeFace, int depthSlice)
+        {
+            _id = id;
+            _mipLevel = mipLevel;
+            _cubeFace = cubeFace;
+            _depthSlice = depthSlice;
+        }
+
+        public RenderTargetIdentifier(BuiltinRenderTextureType type) : this(type, 0, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(BuiltinRenderTextureType type, int mipLevel) : this(type, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(BuiltinRenderTextureType type, int mipLevel, CubemapFace cubeFace) : this(type, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(BuiltinRenderTextureType type, int mipLevel, CubemapFace cubeFace, int depthSlice) : this((object)type, mipLevel, cubeFace, depthSlice) { }
+        public RenderTargetIdentifier(string name) : this(name, 0, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(string name, int mipLevel) : this(name, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(string name, int mipLevel, CubemapFace cubeFace) : this(name, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(string name, int mipLevel, CubemapFace cubeFace, int depthSlice) : this(Shader.PropertyToID(name), mipLevel, cubeFace, depthSlice) { }
+        public RenderTargetIdentifier(int nameID) : this(nameID, 0, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(int nameID, int mipLevel) : this(nameID, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(int nameID, int mipLevel, CubemapFace cubeFace) : this(nameID, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(int nameID, int mipLevel, CubemapFace cubeFace, int depthSlice) : this((object)nameID, mipLevel, cubeFace, depthSlice) { }
+        public RenderTargetIdentifier(RenderTargetIdentifier renderTargetIdentifier, int mipLevel) : this(renderTargetIdentifier, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(RenderTargetIdentifier renderTargetIdentifier, int mipLevel, CubemapFace cubeFace) : this(renderTargetIdentifier, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(RenderTargetIdentifier renderTargetIdentifier, int mipLevel, CubemapFace cubeFace, int depthSlice) : this(renderTargetIdentifier._id, mipLevel, cubeFace, depthSlice) { }
+        public RenderTargetIdentifier(Texture tex) : this(tex, 0, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(Texture tex, int mipLevel) : this(tex, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(Texture tex, int mipLevel, CubemapFace cubeFace) : this(tex, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(Texture tex, int mipLevel, CubemapFace cubeFace, int depthSlice) : this((object)tex, mipLevel, cubeFace, depthSlice) { }
+        public RenderTargetIdentifier(RenderBuffer buf) : this(buf, 0, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(RenderBuffer buf, int mipLevel) : this(buf, mipLevel, CubemapFace.Unknown, 0) { }
+        public RenderTargetIdentifier(RenderBuffer buf, int mipLevel, CubemapFace cubeFace) : this(buf, mipLevel, cubeFace, 0) { }
+        public RenderTargetIdentifier(RenderBuffer buf, int mipLevel, CubemapFace cubeFace, int depthSlice) : this((object)buf, mipLevel, cubeFace, depthSlice) { }
+
+        public override string ToString() { return "RenderTargetIdentifier(" + _id + ", " + _mipLevel + ", " + _cubeFace + ", " + _depthSlice + ")"; }
+    }
     public partial struct AttachmentDescriptor { }
     public partial struct ScopedRenderPass { }
     public partial struct ScopedSubPass { }
@@ -88,10 +130,17 @@ namespace UnityEngine.Rendering
 
     public partial class CommandBuffer : IDisposable
     {
+        public string name { get; set; }
+        public void Clear() { }
         public void Dispose() { }
     }
 
-    public static partial class CommandBufferPool { }
+    public static partial class CommandBufferPool
+    {
+        public static CommandBuffer Get() { return new CommandBuffer(); }
+        public static CommandBuffer Get(string name) { return new CommandBuffer { name = name }; }
+        public static void Release(CommandBuffer buffer) { buffer?.Clear(); }
+    }
 
     public static partial class RenderPipelineManager { }
 
