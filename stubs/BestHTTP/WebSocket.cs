@@ -1,9 +1,8 @@
 // Stand-in for BestHTTP's WebSocket client (BestHTTP.WebSocket.WebSocket, WebSocketStates, and the HTTPRequest/
 // HTTPResponse it exposes as InternalRequest). It is a real client over System.Net.WebSockets.ClientWebSocket:
 // the network work runs on background tasks, and the events (delegate fields, as in the original) are queued
-// and raised on the main thread by the frame loop (StubPlayer.FrameUpdate).
+// and raised on the main thread by the frame loop (StubPlayer.Post).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.WebSockets;
 using System.Text;
@@ -86,7 +85,6 @@ namespace BestHTTP.WebSocket
             if (_state != WebSocketStates.Unknown)
                 return;
             _state = WebSocketStates.Connecting;
-            Hook();
             Task.Run(Run);
         }
 
@@ -189,44 +187,10 @@ namespace BestHTTP.WebSocket
             Post(() => OnError?.Invoke(this, reason));
         }
 
-        // Events wait here for the main thread; the frame loop delivers them in order.
-        static readonly Queue<Action> _events = new Queue<Action>();
-        static bool _hooked;
-
+        // Events are raised on the main thread: the frame loop runs them in order at the start of the next frame.
         static void Post(Action raise)
         {
-            lock (_events)
-                _events.Enqueue(raise);
-        }
-
-        static void Hook()
-        {
-            if (_hooked)
-                return;
-            _hooked = true;
-            UnityEngine.StubPlayer.FrameUpdate += Dispatch;
-        }
-
-        static void Dispatch()
-        {
-            while (true)
-            {
-                Action raise;
-                lock (_events)
-                {
-                    if (_events.Count == 0)
-                        return;
-                    raise = _events.Dequeue();
-                }
-                try
-                {
-                    raise();
-                }
-                catch (Exception e)
-                {
-                    UnityEngine.Debug.LogException(e);
-                }
-            }
+            UnityEngine.StubPlayer.Post(raise);
         }
     }
 }
