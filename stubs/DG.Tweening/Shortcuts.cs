@@ -96,9 +96,12 @@ namespace DG.Tweening
                 Vector2 from = target.anchoredPosition;
                 return t =>
                 {
-                    float up = jumpPower * Math.Abs((float)Math.Sin(Math.PI * Math.Max(1, numJumps) * t));
-                    Vector2 p = from + (endValue - from) * t;
-                    p.y += up;
+                    Vector2 p = endValue;
+                    if (t < 1f)
+                    {
+                        p = from + (endValue - from) * t;
+                        p.y += jumpPower * Math.Abs((float)Math.Sin(Math.PI * Math.Max(1, numJumps) * t));
+                    }
                     target.anchoredPosition = TweenMath.Snap(p, snapping);
                 };
             });
