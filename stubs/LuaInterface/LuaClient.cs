@@ -22,6 +22,7 @@ namespace LuaInterface
         protected virtual void Init()
         {
             luaState = new LuaState();
+            UnityEngine.SceneManagement.SceneManager.sceneLoaded += OnSceneLoaded;
             OpenLibs();
             Bind();
             LoadLuaFiles();
@@ -62,6 +63,11 @@ namespace LuaInterface
             main.Dispose();
         }
 
+        void OnSceneLoaded(UnityEngine.SceneManagement.Scene scene, UnityEngine.SceneManagement.LoadSceneMode mode)
+        {
+            OnLevelLoaded(scene.buildIndex);
+        }
+
         protected virtual void OnLevelLoaded(int level)
         {
             if (levelLoaded == null) return;
@@ -71,28 +77,19 @@ namespace LuaInterface
             levelLoaded.EndPCall();
         }
 
-        public virtual void Destroy()
+        /// <summary>
+        /// Releases what the client holds but leaves the state alive: LuaModule still calls its script's
+        /// OnDestroyAction after this, and LuaStateRestarter disposes the state itself (LuaState.Get(IntPtr.Zero)).
+        /// </summary>
+        protected virtual void OnDestroy()
         {
-            if (luaState == null) return;
-            LuaState state = luaState;
-            luaState = null;
+            UnityEngine.SceneManagement.SceneManager.sceneLoaded -= OnSceneLoaded;
             if (levelLoaded != null)
             {
                 levelLoaded.Dispose();
                 levelLoaded = null;
             }
-            state.Dispose();
             if (Instance == this) Instance = null;
-        }
-
-        protected virtual void OnDestroy()
-        {
-            Destroy();
-        }
-
-        protected virtual void OnApplicationQuit()
-        {
-            Destroy();
         }
 
         public static LuaState GetMainState()

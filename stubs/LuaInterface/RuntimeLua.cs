@@ -135,6 +135,8 @@ vclass('Color', 4, { 'r', 'g', 'b', 'a' })
 vclass('Quaternion', 5, { 'x', 'y', 'z', 'w' })
 vclass('Bounds', 6, { 'center', 'extents' })
 vclass('LayerMask', 7, { 'value' })
+local Col = rt.vt4
+Col.New = function(r, g, b, a) return setmetatable({ r = r or 0, g = g or 0, b = b or 0, a = a or 1 }, Col) end
 local V3 = rt.vt2
 V3.__add = function(a, b) return V3.New(a.x + b.x, a.y + b.y, a.z + b.z) end
 V3.__sub = function(a, b) return V3.New(a.x - b.x, a.y - b.y, a.z - b.z) end
