@@ -259,7 +259,7 @@ public class DownloadMgr : SingletonBase
 
             request.Dispose();
             task.retryCount++;
-            Logger.Warning("DownloadMgr {0} error: {1}, try {2}", task.url, error, task.retryCount);
+            Logger.Warning("DownloadMgr {0} error: {1}, try " + task.retryCount, task.url, error);
             if (task.retryCount > MAX_RETRY_COUNT)
             {
                 FinishTask(task, null);

@@ -140,7 +140,7 @@ public class MD5Manager : SingletonBase
             return null;
         }
         Md5Info local = _localMD5File.GetMD5(path);
-        if (local != null && local.md5 == newest.md5)
+        if (local != null && string.Equals(local.md5, newest.md5, StringComparison.OrdinalIgnoreCase))
         {
             _updatedSet.Add(path);
             return null;
