@@ -46,6 +46,7 @@ namespace UnityEngine
         public void SetFloat(string name, float value) { _props[name] = value; }
         public void SetFloat(int nameID, float value) { _props[Shader.IDToName(nameID)] = value; }
         public float GetFloat(string name) { return _props.TryGetValue(name, out var v) && v is float f ? f : 0f; }
+        public float GetFloat(int nameID) { return GetFloat(Shader.IDToName(nameID)); }
         public void SetColor(string name, Color value) { _props[name] = value; }
         public Color GetColor(string name) { return _props.TryGetValue(name, out var v) && v is Color c ? c : default; }
         public void SetVector(string name, Vector4 value) { _props[name] = value; }
@@ -126,6 +127,16 @@ namespace UnityEngine
 
     public sealed partial class Texture2D : Texture
     {
+        public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
+        {
+            this.width = width;
+            this.height = height;
+            format = textureFormat;
+        }
+
+        public TextureFormat format { get; private set; }
     }
 
     public partial class RenderTexture : Texture
@@ -138,6 +149,21 @@ namespace UnityEngine
 
     public sealed partial class Sprite : Object
     {
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return Create(texture, rect, pivot, 100f); }
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
+        {
+            return new Sprite
+            {
+                texture = texture,
+                rect = rect,
+                textureRect = rect,
+                pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height),
+                pixelsPerUnit = pixelsPerUnit,
+            };
+        }
+
+        public Vector2 pivot { get; private set; }
     }
 
     public partial struct RenderTextureDescriptor

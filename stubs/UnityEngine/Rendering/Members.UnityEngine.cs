@@ -334,7 +334,6 @@ namespace UnityEngine
         public Vector2 textureRectOffset { get; set; }
         public Rect textureRect { get; set; }
         public Texture2D texture { get; set; }
-        public static Sprite Create(Texture2D arg0, Rect arg1, Vector2 arg2) { return default; }
     }
 
     public partial class StateMachineBehaviour
@@ -345,7 +344,6 @@ namespace UnityEngine
 
     public partial class Texture2D
     {
-        public Texture2D(int arg0, int arg1, TextureFormat arg2, bool arg3) { }
         public Color GetPixelBilinear(float u, float v) { return default; }
     }
 
