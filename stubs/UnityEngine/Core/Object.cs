@@ -87,7 +87,7 @@ namespace UnityEngine
             }
             var map = new Dictionary<Object, Object>();
             var go = CloneTree(srcGo, map);
-            foreach (var v in map.Values) RepointFields(v, map);
+            foreach (var v in new List<Object>(map.Values)) RepointFields(v, map);
             go.name = srcGo.name + "(Clone)";
             if (parent != null) go.transform.SetParent(parent, worldStays);
             place?.Invoke(go.transform);
@@ -110,7 +110,7 @@ namespace UnityEngine
             foreach (var c in src.m_Components)
             {
                 if (c.m_Destroyed) continue;
-                var cc = (Component)c.CloneShallow();
+                var cc = c is Transform ? (Component)c.CloneShallow() : (Component)c.CloneComponent();
                 cc.ResetForClone(go);
                 if (cc is Transform t) go.ReplaceTransform(t);
                 else go.m_Components.Add(cc);
@@ -124,14 +124,53 @@ namespace UnityEngine
             return go;
         }
 
+        // Like Unity: a new instance keeps its own non-serialized state; serialized fields (public or
+        // [SerializeField]) are copied, lists and arrays as new containers. Stand-in base classes copy every field.
+        Object CloneComponent()
+        {
+            Object c;
+            try { c = (Object)Activator.CreateInstance(GetType(), true); }
+            catch (Exception) { return CloneShallow(); }
+            int id = c.m_InstanceID;
+            for (var t = GetType(); t != null && t != typeof(object); t = t.BaseType)
+            {
+                bool stub = t.Assembly == typeof(Object).Assembly;
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!stub && !IsSerialized(f)) continue;
+                    var v = f.GetValue(this);
+                    if (!stub && v is Array a) v = a.Clone();
+                    else if (!stub && v is System.Collections.IList && v.GetType().IsGenericType) v = Activator.CreateInstance(v.GetType(), v);
+                    f.SetValue(c, v);
+                }
+            }
+            c.m_InstanceID = id;
+            c.m_Destroyed = false;
+            return c;
+        }
+
+        static bool IsSerialized(FieldInfo f)
+        {
+            if (f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) return false;
+            var ft = f.FieldType;
+            if (typeof(Delegate).IsAssignableFrom(ft) || typeof(System.Collections.IDictionary).IsAssignableFrom(ft)) return false;
+            return true;
+        }
+
         static void RepointFields(Object o, Dictionary<Object, Object> map)
         {
             if (!(o is Component) || o is Transform) return;
             for (var t = o.GetType(); t != null && t != typeof(Component); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (!typeof(Object).IsAssignableFrom(f.FieldType)) continue;
-                    if (f.GetValue(o) is Object v && map.TryGetValue(v, out var nv)) f.SetValue(o, nv);
+                    if (f.Name == nameof(Component.m_GameObject)) continue;
+                    var v = f.GetValue(o);
+                    if (v is Object ov) { if (map.TryGetValue(ov, out var nv)) f.SetValue(o, nv); }
+                    else if (v is System.Collections.IList list && t.Assembly != typeof(Object).Assembly && IsSerialized(f))
+                    {
+                        for (int i = 0; i < list.Count; i++)
+                            if (list[i] is Object e && map.TryGetValue(e, out var ne)) list[i] = ne;
+                    }
                 }
         }
 
