@@ -194,7 +194,7 @@ namespace Spine.Unity
         }
     }
 
-    public class SkeletonGraphic : MonoBehaviour, ISkeletonAnimation, IAnimationStateComponent, IHasSkeletonDataAsset
+    public class SkeletonGraphic : UnityEngine.UI.MaskableGraphic, ISkeletonAnimation, IAnimationStateComponent, IHasSkeletonDataAsset
     {
         public SkeletonDataAsset skeletonDataAsset;
         public string startingAnimation;
