@@ -152,7 +152,7 @@ namespace UnityEngine
     }
 
     // Unity's base of engine-owned handles compared by identity.
-    public class TrackedReference
+    public partial class TrackedReference
     {
         internal IntPtr m_Ptr;
         public static bool operator ==(TrackedReference x, TrackedReference y) { return ReferenceEquals(x, y); }

@@ -125,7 +125,8 @@ namespace UnityEngine
         }
 
         // Like Unity: a new instance keeps its own non-serialized state; serialized fields (public or
-        // [SerializeField]) are copied, lists and arrays as new containers. Stand-in base classes copy every field.
+        // [SerializeField]) are copied, lists, arrays and [Serializable] classes as copies. Stand-in base classes
+        // copy every field. UnityEvents start empty (runtime listeners are not copied).
         Object CloneComponent()
         {
             Object c;
@@ -137,16 +138,49 @@ namespace UnityEngine
                 bool stub = t.Assembly == typeof(Object).Assembly;
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
+                    if (IsUnityEvent(f.FieldType)) continue;
                     if (!stub && !IsSerialized(f)) continue;
                     var v = f.GetValue(this);
-                    if (!stub && v is Array a) v = a.Clone();
-                    else if (!stub && v is System.Collections.IList && v.GetType().IsGenericType) v = Activator.CreateInstance(v.GetType(), v);
-                    f.SetValue(c, v);
+                    f.SetValue(c, stub ? v : CopyValue(v, 0));
                 }
             }
             c.m_InstanceID = id;
             c.m_Destroyed = false;
             return c;
+        }
+
+        static bool IsUnityEvent(Type t)
+        {
+            for (; t != null; t = t.BaseType) if (t.FullName == "UnityEngine.Events.UnityEventBase") return true;
+            return false;
+        }
+
+        static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+        static object CopyValue(object v, int depth)
+        {
+            if (v == null || v is string || v is Object || v.GetType().IsValueType && v.GetType().IsPrimitive || depth > 8) return v;
+            var type = v.GetType();
+            if (v is Array a)
+            {
+                var r = (Array)a.Clone();
+                for (int i = 0; i < r.Length; i++) r.SetValue(CopyValue(r.GetValue(i), depth + 1), i);
+                return r;
+            }
+            if (v is System.Collections.IList l && type.IsGenericType)
+            {
+                var r = (System.Collections.IList)Activator.CreateInstance(type);
+                foreach (var e in l) r.Add(CopyValue(e, depth + 1));
+                return r;
+            }
+            if (type.IsClass && type.IsSerializable && !(v is Delegate))
+            {
+                var r = s_MemberwiseClone.Invoke(v, null);
+                for (var t = type; t != null && t != typeof(object); t = t.BaseType)
+                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (!f.FieldType.IsPrimitive) f.SetValue(r, CopyValue(f.GetValue(v), depth + 1));
+                return r;
+            }
+            return v;
         }
 
         static bool IsSerialized(FieldInfo f)
