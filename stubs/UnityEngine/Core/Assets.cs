@@ -31,7 +31,38 @@ namespace UnityEngine
             { ".prefab", "UnityEngine.GameObject" }, { ".png", "UnityEngine.Texture2D" }, { ".jpg", "UnityEngine.Texture2D" },
             { ".tga", "UnityEngine.Texture2D" }, { ".mat", "UnityEngine.Material" }, { ".ogg", "UnityEngine.AudioClip" },
             { ".wav", "UnityEngine.AudioClip" }, { ".mp3", "UnityEngine.AudioClip" }, { ".ttf", "UnityEngine.Font" },
+            { ".asset", "UnityEngine.ScriptableObject" },
         };
+
+        // Whether an entry can be loaded as the requested type (LoadAllAssets(type)).
+        internal static bool Fits(string path, Type type)
+        {
+            if (type == null || type == typeof(Object)) return true;
+            var g = GuessType(path);
+            if (g == typeof(ScriptableObject)) return typeof(ScriptableObject).IsAssignableFrom(type) || type == typeof(TextAsset);
+            return type.IsAssignableFrom(g);
+        }
+
+        // A ScriptableObject asset may name its class in "$type" (or "m_Script").
+        static Type DeclaredType(byte[] bytes)
+        {
+            try
+            {
+                using (var doc = JsonDocument.Parse(Encoding.UTF8.GetString(bytes).TrimStart('\uFEFF')))
+                {
+                    if (doc.RootElement.ValueKind != JsonValueKind.Object) return null;
+                    foreach (var key in new[] { "$type", "m_Script" })
+                        if (doc.RootElement.TryGetProperty(key, out var v) && v.ValueKind == JsonValueKind.String)
+                            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+                            {
+                                var t = a.GetType(v.GetString());
+                                if (t != null && typeof(ScriptableObject).IsAssignableFrom(t)) return t;
+                            }
+                }
+            }
+            catch (JsonException) { }
+            return null;
+        }
 
         internal static bool IsText(string path) { return Array.IndexOf(s_TextExt, Path.GetExtension(path).ToLowerInvariant()) >= 0; }
 
@@ -46,13 +77,20 @@ namespace UnityEngine
         {
             if (type == null || type == typeof(Object)) type = GuessType(path);
             string name = Path.GetFileNameWithoutExtension(path);
+            if (type == typeof(ScriptableObject))
+            {
+                var bytes = read();
+                type = DeclaredType(bytes) ?? typeof(TextAsset);
+                read = () => bytes;
+            }
             Object o;
             if (type == typeof(TextAsset)) o = new TextAsset(read());
-            else if (typeof(ScriptableObject).IsAssignableFrom(type)) o = FromJson(type, read());
+            else if (typeof(ScriptableObject).IsAssignableFrom(type)) o = FromJson(type, read(), path);
             else if (type == typeof(GameObject)) o = NewPrefab(name);
             else if (typeof(Component).IsAssignableFrom(type)) o = NewPrefab(name).AddComponent(type == typeof(Component) ? typeof(Transform) : type);
             else if (typeof(Object).IsAssignableFrom(type) && !type.IsAbstract) o = Blank(type);
             else return null;
+            if (o == null) return null;
             o.name = name;
             return o;
         }
@@ -90,24 +128,31 @@ namespace UnityEngine
 
         static readonly JsonSerializerOptions s_Json = new JsonSerializerOptions { IncludeFields = true, PropertyNameCaseInsensitive = true };
 
+        static void Fill(ScriptableObject so, JsonElement root)
+        {
+            for (var t = so.GetType(); t != null && t != typeof(ScriptableObject); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!(f.IsPublic || f.IsDefined(typeof(SerializeField), false)) || f.IsNotSerialized || f.IsInitOnly) continue;
+                    if (typeof(Object).IsAssignableFrom(f.FieldType) || !root.TryGetProperty(f.Name, out var v)) continue;
+                    try { f.SetValue(so, JsonSerializer.Deserialize(v.GetRawText(), f.FieldType, s_Json)); }
+                    catch (Exception e) { Debug.LogWarning("asset field " + t.Name + "." + f.Name + ": " + e.Message); }
+                }
+        }
+
         // A ScriptableObject asset is the JSON of its serialized fields (public and [SerializeField]).
-        internal static ScriptableObject FromJson(Type type, byte[] bytes)
+        internal static ScriptableObject FromJson(Type type, byte[] bytes, string path)
         {
             var so = (ScriptableObject)Activator.CreateInstance(type, true);
             string text = Encoding.UTF8.GetString(bytes ?? new byte[0]).TrimStart('\uFEFF');
             if (text.Trim().Length > 0)
             {
-                using (var doc = JsonDocument.Parse(text))
+                JsonDocument parsed;
+                try { parsed = JsonDocument.Parse(text); }
+                catch (JsonException e) { Debug.LogError("asset " + path + " is not the JSON of a " + type.Name + ": " + e.Message); return null; }
+                using (var doc = parsed)
                 {
-                    for (var t = type; t != null && t != typeof(ScriptableObject); t = t.BaseType)
-                        foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        {
-                            if (!(f.IsPublic || f.IsDefined(typeof(SerializeField), false)) || f.IsNotSerialized || f.IsInitOnly) continue;
-                            if (typeof(Object).IsAssignableFrom(f.FieldType)) continue;
-                            if (!doc.RootElement.TryGetProperty(f.Name, out var v)) continue;
-                            try { f.SetValue(so, JsonSerializer.Deserialize(v.GetRawText(), f.FieldType, s_Json)); }
-                            catch (Exception e) { Debug.LogWarning("asset field " + type.Name + "." + f.Name + ": " + e.Message); }
-                        }
+                    if (doc.RootElement.ValueKind == JsonValueKind.Object) Fill(so, doc.RootElement);
                 }
             }
             (so as ISerializationCallbackReceiver)?.OnAfterDeserialize();
@@ -183,7 +228,7 @@ namespace UnityEngine
             if (Directory.Exists(dir))
                 foreach (var f in Directory.GetFiles(dir))
                 {
-                    if (f.EndsWith(".meta")) continue;
+                    if (f.EndsWith(".meta") || !AssetFactory.Fits(f, systemTypeInstance)) continue;
                     string rel = Path.GetRelativePath(rootPath, f).Replace('\\', '/');
                     var o = Load(rel.Substring(0, rel.Length - Path.GetExtension(rel).Length), systemTypeInstance);
                     if (o != null) l.Add(o);
@@ -344,6 +389,7 @@ namespace UnityEngine
             var l = new List<Object>();
             foreach (var e in Entries())
             {
+                if (!AssetFactory.Fits(e.FullName, type)) continue;
                 var o = LoadEntry(e, type);
                 if (o != null && type.IsInstanceOfType(o)) l.Add(o);
             }
