@@ -3,6 +3,7 @@
 using System.Collections;
 using System.IO;
 using System.Text;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 
 namespace MiniJSON
@@ -13,7 +14,7 @@ namespace MiniJSON
         {
             using (var stream = new MemoryStream())
             {
-                using (var writer = new Utf8JsonWriter(stream))
+                using (var writer = new Utf8JsonWriter(stream, new JsonWriterOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }))
                     Write(writer, obj);
                 return Encoding.UTF8.GetString(stream.ToArray());
             }
