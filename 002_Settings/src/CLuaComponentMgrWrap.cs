@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
 
 public class CLuaComponentMgrWrap
 {
@@ -68,8 +66,8 @@ public class CLuaComponentMgrWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable o = CLuaComponentMgr.Get(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = CLuaComponentMgr.Get(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -85,7 +83,7 @@ public class CLuaComponentMgrWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			CLuaComponentMgr o = CLuaComponentMgr.Create(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;
@@ -104,7 +102,7 @@ public class CLuaComponentMgrWrap
 			ToLua.CheckArgsCount(L, 3);
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 3);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 3);
 			CLuaComponent o = obj.AddLuaComponent(arg0, arg1);
 			ToLua.PushObject(L, o);
 			return 1;
@@ -140,8 +138,8 @@ public class CLuaComponentMgrWrap
 			ToLua.CheckArgsCount(L, 2);
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			LuaTable o = obj.GetLuaComponentSelf(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetLuaComponentSelf(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -159,8 +157,8 @@ public class CLuaComponentMgrWrap
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			LuaTable o = obj.GetLuaComponentInChildrenSelf(arg0, arg1);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetLuaComponentInChildrenSelf(arg0, arg1);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -177,8 +175,8 @@ public class CLuaComponentMgrWrap
 			ToLua.CheckArgsCount(L, 2);
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			LuaTable o = obj.GetLuaComponent(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetLuaComponent(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -196,8 +194,8 @@ public class CLuaComponentMgrWrap
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			LuaTable o = obj.GetLuaComponentInChildren(arg0, arg1);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetLuaComponentInChildren(arg0, arg1);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -214,7 +212,7 @@ public class CLuaComponentMgrWrap
 			ToLua.CheckArgsCount(L, 2);
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			LuaTable[] o = obj.GetLuaComponents(arg0);
+			LuaInterface.LuaTable[] o = obj.GetLuaComponents(arg0);
 			ToLua.Push(L, o);
 			return 1;
 		}
@@ -233,7 +231,7 @@ public class CLuaComponentMgrWrap
 			CLuaComponentMgr obj = (CLuaComponentMgr)ToLua.CheckObject<CLuaComponentMgr>(L, 1);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			LuaTable[] o = obj.GetLuaComponentsInChildren(arg0, arg1);
+			LuaInterface.LuaTable[] o = obj.GetLuaComponentsInChildren(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;
 		}

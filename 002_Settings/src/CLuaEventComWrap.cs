@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic ;
-using LuaInterface ;
-using UnityEngine ;
 
 public class CLuaEventComWrap
 {
@@ -41,7 +38,7 @@ public class CLuaEventComWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			CLuaEventCom o = CLuaEventCom.Create(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;

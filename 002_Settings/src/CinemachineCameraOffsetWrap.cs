@@ -5,20 +5,22 @@ public class CinemachineCameraOffsetWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(CinemachineCameraOffset), typeof(System.Object), "CinemachineCameraOffset");
-		L.RegFunction("New", new LuaCSFunction(_CreateCinemachineCameraOffset));
+		L.BeginClass(typeof(CinemachineCameraOffset), typeof(Cinemachine.CinemachineExtension), "CinemachineCameraOffset");
+		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.EndClass();
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _CreateCinemachineCameraOffset(IntPtr L)
+	static int op_Equality(IntPtr L)
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 0);
-			CinemachineCameraOffset obj = new CinemachineCameraOffset();
-			ToLua.PushObject(L, obj);
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
 		catch (Exception e)

@@ -5,8 +5,8 @@ public class CustomEventSystemWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(CustomEventSystem), typeof(System.Object), "CustomEventSystem");
-		L.RegFunction("New", new LuaCSFunction(_CreateCustomEventSystem));
+		L.BeginClass(typeof(CustomEventSystem), typeof(UnityEngine.EventSystems.EventSystem), "CustomEventSystem");
+		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.RegVar("beforeUpdate", new LuaCSFunction(get_beforeUpdate), new LuaCSFunction(set_beforeUpdate));
 		L.RegVar("afterUpdate", new LuaCSFunction(get_afterUpdate), new LuaCSFunction(set_afterUpdate));
@@ -14,13 +14,15 @@ public class CustomEventSystemWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _CreateCustomEventSystem(IntPtr L)
+	static int op_Equality(IntPtr L)
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 0);
-			CustomEventSystem obj = new CustomEventSystem();
-			ToLua.PushObject(L, obj);
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
 		catch (Exception e)

@@ -5,20 +5,22 @@ public class GraphicRadarChartWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(GraphicRadarChart), typeof(System.Object), "GraphicRadarChart");
-		L.RegFunction("New", new LuaCSFunction(_CreateGraphicRadarChart));
+		L.BeginClass(typeof(GraphicRadarChart), typeof(UnityEngine.UI.MaskableGraphic), "GraphicRadarChart");
+		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.EndClass();
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _CreateGraphicRadarChart(IntPtr L)
+	static int op_Equality(IntPtr L)
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 0);
-			GraphicRadarChart obj = new GraphicRadarChart();
-			ToLua.PushObject(L, obj);
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
 		catch (Exception e)

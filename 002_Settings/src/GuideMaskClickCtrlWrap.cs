@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.EventSystems;
 
 public class GuideMaskClickCtrlWrap
 {
@@ -27,7 +24,7 @@ public class GuideMaskClickCtrlWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			GuideMaskClickCtrl obj = (GuideMaskClickCtrl)ToLua.CheckObject<GuideMaskClickCtrl>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerEnter(arg0);
 			return 0;
 		}
@@ -44,7 +41,7 @@ public class GuideMaskClickCtrlWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			GuideMaskClickCtrl obj = (GuideMaskClickCtrl)ToLua.CheckObject<GuideMaskClickCtrl>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerExit(arg0);
 			return 0;
 		}
@@ -61,7 +58,7 @@ public class GuideMaskClickCtrlWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			GuideMaskClickCtrl obj = (GuideMaskClickCtrl)ToLua.CheckObject<GuideMaskClickCtrl>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerDown(arg0);
 			return 0;
 		}
@@ -78,7 +75,7 @@ public class GuideMaskClickCtrlWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			GuideMaskClickCtrl obj = (GuideMaskClickCtrl)ToLua.CheckObject<GuideMaskClickCtrl>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerUp(arg0);
 			return 0;
 		}

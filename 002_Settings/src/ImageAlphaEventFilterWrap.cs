@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 public class ImageAlphaEventFilterWrap
 {
@@ -80,8 +77,8 @@ public class ImageAlphaEventFilterWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			ImageAlphaEventFilter obj = (ImageAlphaEventFilter)o;
-			Image ret = obj._img;
-			ToLua.PushObject(L, ret);
+			UnityEngine.UI.Image ret = obj._img;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)
@@ -99,7 +96,7 @@ public class ImageAlphaEventFilterWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			ImageAlphaEventFilter obj = (ImageAlphaEventFilter)o;
-			Image arg0 = (Image)ToLua.CheckObject<Image>(L, 2);
+			UnityEngine.UI.Image arg0 = (UnityEngine.UI.Image)ToLua.CheckObject<UnityEngine.UI.Image>(L, 2);
 			obj._img = arg0;
 			return 0;
 		}

@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
 
 public class LabelTypeConfigWrap
 {
@@ -38,7 +36,7 @@ public class LabelTypeConfigWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 1);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 1);
 			LabelTypeConfig.PatchDefaultType(arg0);
 			return 0;
 		}
@@ -55,7 +53,7 @@ public class LabelTypeConfigWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			LabelTypeConfig.PatchOrNewType(arg0, arg1);
 			return 0;
 		}

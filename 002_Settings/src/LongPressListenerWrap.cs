@@ -1,9 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-using UnityEngine.Events;
 
 public class LongPressListenerWrap
 {
@@ -30,7 +26,7 @@ public class LongPressListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LongPressListener obj = (LongPressListener)ToLua.CheckObject<LongPressListener>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerDown(arg0);
 			return 0;
 		}
@@ -47,7 +43,7 @@ public class LongPressListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LongPressListener obj = (LongPressListener)ToLua.CheckObject<LongPressListener>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerEnter(arg0);
 			return 0;
 		}
@@ -64,7 +60,7 @@ public class LongPressListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LongPressListener obj = (LongPressListener)ToLua.CheckObject<LongPressListener>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerExit(arg0);
 			return 0;
 		}
@@ -81,7 +77,7 @@ public class LongPressListenerWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LongPressListener obj = (LongPressListener)ToLua.CheckObject<LongPressListener>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerUp(arg0);
 			return 0;
 		}
@@ -223,7 +219,7 @@ public class LongPressListenerWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			LongPressListener obj = (LongPressListener)o;
-			PointerEventData ret = obj.eventData;
+			UnityEngine.EventSystems.PointerEventData ret = obj.eventData;
 			ToLua.PushObject(L, ret);
 			return 1;
 		}

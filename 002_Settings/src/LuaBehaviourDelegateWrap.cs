@@ -1,6 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
 
 public class LuaBehaviourDelegateWrap
 {

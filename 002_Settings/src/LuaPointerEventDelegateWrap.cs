@@ -1,9 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-using Object = UnityEngine.Object;
 
 public class LuaPointerEventDelegateWrap
 {
@@ -89,8 +85,8 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable o = LuaPointerEventDelegate.Get(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = LuaPointerEventDelegate.Get(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -106,7 +102,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			LuaPointerEventDelegate o = LuaPointerEventDelegate.Create(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;
@@ -124,7 +120,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 2);
 			obj.InitWithTable(arg0);
 			return 0;
 		}
@@ -175,7 +171,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerClick(arg0);
 			return 0;
 		}
@@ -192,7 +188,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerEnter(arg0);
 			return 0;
 		}
@@ -209,7 +205,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerExit(arg0);
 			return 0;
 		}
@@ -226,7 +222,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerDown(arg0);
 			return 0;
 		}
@@ -243,7 +239,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)ToLua.CheckObject<LuaPointerEventDelegate>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnPointerUp(arg0);
 			return 0;
 		}
@@ -356,7 +352,7 @@ public class LuaPointerEventDelegateWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			LuaPointerEventDelegate obj = (LuaPointerEventDelegate)o;
-			PointerEventData ret = obj.eventData;
+			UnityEngine.EventSystems.PointerEventData ret = obj.eventData;
 			ToLua.PushObject(L, ret);
 			return 1;
 		}

@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using Object = UnityEngine.Object;
 
 public class LuaRectSizeEventDelegateWrap
 {
@@ -25,8 +23,8 @@ public class LuaRectSizeEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable o = LuaRectSizeEventDelegate.Get(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = LuaRectSizeEventDelegate.Get(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -42,7 +40,7 @@ public class LuaRectSizeEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			LuaRectSizeEventDelegate o = LuaRectSizeEventDelegate.Create(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;
@@ -77,7 +75,7 @@ public class LuaRectSizeEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			LuaRectSizeEventDelegate obj = (LuaRectSizeEventDelegate)ToLua.CheckObject<LuaRectSizeEventDelegate>(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 2);
 			obj.Init(arg0);
 			return 0;
 		}
@@ -114,8 +112,8 @@ public class LuaRectSizeEventDelegateWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			LuaRectSizeEventDelegate obj = (LuaRectSizeEventDelegate)o;
-			LuaTable ret = obj.table;
-			ToLua.PushObject(L, ret);
+			LuaInterface.LuaTable ret = obj.table;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)

@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using System.Collections.Generic;
 
 public class LuaRpcCallWrap
 {
@@ -25,7 +23,7 @@ public class LuaRpcCallWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			LuaState arg0 = (LuaState)ToLua.CheckObject<LuaState>(L, 1);
+			LuaInterface.LuaState arg0 = (LuaInterface.LuaState)ToLua.CheckObject<LuaInterface.LuaState>(L, 1);
 			LuaRpcCall.Register(arg0);
 			return 0;
 		}
@@ -149,7 +147,7 @@ public class LuaRpcCallWrap
 	{
 		try
 		{
-			ToLua.PushObject(L, LuaRpcCall.luaFunction);
+			ToLua.Push(L, LuaRpcCall.luaFunction);
 			return 1;
 		}
 		catch (Exception e)
@@ -163,7 +161,7 @@ public class LuaRpcCallWrap
 	{
 		try
 		{
-			LuaFunction arg0 = (LuaFunction)ToLua.CheckObject<LuaFunction>(L, 2);
+			LuaInterface.LuaFunction arg0 = ToLua.CheckLuaFunction(L, 2);
 			LuaRpcCall.luaFunction = arg0;
 			return 0;
 		}

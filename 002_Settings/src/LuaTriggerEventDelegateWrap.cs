@@ -1,6 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
 
 public class LuaTriggerEventDelegateWrap
 {
@@ -26,8 +25,8 @@ public class LuaTriggerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			LuaTriggerEventDelegate obj = (LuaTriggerEventDelegate)ToLua.CheckObject<LuaTriggerEventDelegate>(L, 1);
-			LuaTable o = obj.GetTable();
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetTable();
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -43,8 +42,8 @@ public class LuaTriggerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable o = LuaTriggerEventDelegate.Get(arg0);
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = LuaTriggerEventDelegate.Get(arg0);
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -60,7 +59,7 @@ public class LuaTriggerEventDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject<UnityEngine.GameObject>(L, 1);
-			LuaTable arg1 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg1 = ToLua.CheckLuaTable(L, 2);
 			LuaTriggerEventDelegate o = LuaTriggerEventDelegate.Create(arg0, arg1);
 			ToLua.Push(L, o);
 			return 1;
@@ -149,8 +148,8 @@ public class LuaTriggerEventDelegateWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			LuaTriggerEventDelegate obj = (LuaTriggerEventDelegate)o;
-			LuaTable ret = obj.table;
-			ToLua.PushObject(L, ret);
+			LuaInterface.LuaTable ret = obj.table;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)

@@ -1,6 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
 
 public class LuaWindowDelegateWrap
 {
@@ -415,8 +414,8 @@ public class LuaWindowDelegateWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			LuaWindowDelegate obj = (LuaWindowDelegate)ToLua.CheckObject<LuaWindowDelegate>(L, 1);
-			LuaTable o = obj.GetLuaObject();
-			ToLua.PushObject(L, o);
+			LuaInterface.LuaTable o = obj.GetLuaObject();
+			ToLua.Push(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -447,7 +446,7 @@ public class LuaWindowDelegateWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 1);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 1);
 			LuaWindowDelegate obj = new LuaWindowDelegate(arg0);
 			ToLua.PushObject(L, obj);
 			return 1;

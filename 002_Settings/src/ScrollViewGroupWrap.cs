@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.UI;
 
 public class ScrollViewGroupWrap
 {
@@ -30,7 +27,7 @@ public class ScrollViewGroupWrap
 		{
 			ToLua.CheckArgsCount(L, 5);
 			ScrollViewGroup obj = (ScrollViewGroup)ToLua.CheckObject<ScrollViewGroup>(L, 1);
-			ScrollRect arg0 = (ScrollRect)ToLua.CheckObject<ScrollRect>(L, 2);
+			UnityEngine.UI.ScrollRect arg0 = (UnityEngine.UI.ScrollRect)ToLua.CheckObject<UnityEngine.UI.ScrollRect>(L, 2);
 			UnityEngine.Vector2 arg1 = ToLua.ToVector2(L, 3);
 			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
 			UnityEngine.Vector3 arg3 = ToLua.ToVector3(L, 5);

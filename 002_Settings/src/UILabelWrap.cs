@@ -5,9 +5,9 @@ public class UILabelWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(UILabel), typeof(System.Object), "UILabel");
+		L.BeginClass(typeof(UILabel), typeof(UnityEngine.UI.Text), "UILabel");
 		L.RegFunction("SetUseParentThemeAsset", new LuaCSFunction(SetUseParentThemeAsset));
-		L.RegFunction("New", new LuaCSFunction(_CreateUILabel));
+		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.RegVar("effectType", new LuaCSFunction(get_effectType), new LuaCSFunction(set_effectType));
 		L.RegVar("effectColor", new LuaCSFunction(get_effectColor), new LuaCSFunction(set_effectColor));
@@ -33,13 +33,15 @@ public class UILabelWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _CreateUILabel(IntPtr L)
+	static int op_Equality(IntPtr L)
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 0);
-			UILabel obj = new UILabel();
-			ToLua.PushObject(L, obj);
+			ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
 		catch (Exception e)

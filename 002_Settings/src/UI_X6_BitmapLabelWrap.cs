@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using TMPro;
-using UnityEngine;
 
 public class UI_X6_BitmapLabelWrap
 {
@@ -158,8 +156,8 @@ public class UI_X6_BitmapLabelWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UI_X6.BitmapLabel obj = (UI_X6.BitmapLabel)o;
-			TextMeshProUGUI ret = obj.lab;
-			ToLua.PushObject(L, ret);
+			TMPro.TextMeshProUGUI ret = obj.lab;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)
@@ -177,7 +175,7 @@ public class UI_X6_BitmapLabelWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UI_X6.BitmapLabel obj = (UI_X6.BitmapLabel)o;
-			TextMeshProUGUI arg0 = (TextMeshProUGUI)ToLua.CheckObject<TextMeshProUGUI>(L, 2);
+			TMPro.TextMeshProUGUI arg0 = (TMPro.TextMeshProUGUI)ToLua.CheckObject<TMPro.TextMeshProUGUI>(L, 2);
 			obj.lab = arg0;
 			return 0;
 		}

@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 public class UI_X6_ScissorWidgetWrap
 {
@@ -42,8 +39,8 @@ public class UI_X6_ScissorWidgetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UI_X6.ScissorWidget obj = (UI_X6.ScissorWidget)o;
-			Mask ret = obj.scissor;
-			ToLua.PushObject(L, ret);
+			UnityEngine.UI.Mask ret = obj.scissor;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)
@@ -61,7 +58,7 @@ public class UI_X6_ScissorWidgetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UI_X6.ScissorWidget obj = (UI_X6.ScissorWidget)o;
-			Mask arg0 = (Mask)ToLua.CheckObject<Mask>(L, 2);
+			UnityEngine.UI.Mask arg0 = (UnityEngine.UI.Mask)ToLua.CheckObject<UnityEngine.UI.Mask>(L, 2);
 			obj.scissor = arg0;
 			return 0;
 		}

@@ -1,9 +1,5 @@
 using System;
 using LuaInterface;
-using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
 public class UI_X6_ScrollViewWrap
 {
@@ -30,7 +26,7 @@ public class UI_X6_ScrollViewWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UI_X6.ScrollView obj = (UI_X6.ScrollView)ToLua.CheckObject<UI_X6.ScrollView>(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 2);
 			obj.Init(arg0);
 			return 0;
 		}
@@ -47,7 +43,7 @@ public class UI_X6_ScrollViewWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UI_X6.ScrollView obj = (UI_X6.ScrollView)ToLua.CheckObject<UI_X6.ScrollView>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnBeginDrag(arg0);
 			return 0;
 		}
@@ -64,7 +60,7 @@ public class UI_X6_ScrollViewWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UI_X6.ScrollView obj = (UI_X6.ScrollView)ToLua.CheckObject<UI_X6.ScrollView>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnDrag(arg0);
 			return 0;
 		}
@@ -81,7 +77,7 @@ public class UI_X6_ScrollViewWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UI_X6.ScrollView obj = (UI_X6.ScrollView)ToLua.CheckObject<UI_X6.ScrollView>(L, 1);
-			PointerEventData arg0 = (PointerEventData)ToLua.CheckObject<PointerEventData>(L, 2);
+			UnityEngine.EventSystems.PointerEventData arg0 = (UnityEngine.EventSystems.PointerEventData)ToLua.CheckObject<UnityEngine.EventSystems.PointerEventData>(L, 2);
 			obj.OnEndDrag(arg0);
 			return 0;
 		}

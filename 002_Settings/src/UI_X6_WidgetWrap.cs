@@ -1,7 +1,5 @@
 using System;
 using LuaInterface;
-using System.Diagnostics.CodeAnalysis;
-using UnityEngine;
 
 public class UI_X6_WidgetWrap
 {
@@ -34,7 +32,7 @@ public class UI_X6_WidgetWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			UI_X6.Widget obj = (UI_X6.Widget)ToLua.CheckObject<UI_X6.Widget>(L, 1);
-			LuaTable arg0 = (LuaTable)ToLua.CheckObject<LuaTable>(L, 2);
+			LuaInterface.LuaTable arg0 = ToLua.CheckLuaTable(L, 2);
 			obj.Init(arg0);
 			return 0;
 		}
@@ -121,8 +119,8 @@ public class UI_X6_WidgetWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			UI_X6.Widget obj = (UI_X6.Widget)o;
-			LuaTable ret = obj.table;
-			ToLua.PushObject(L, ret);
+			LuaInterface.LuaTable ret = obj.table;
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)

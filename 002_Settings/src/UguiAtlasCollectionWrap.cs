@@ -1,9 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.UI;
-using Res;
 
 public class UguiAtlasCollectionWrap
 {
@@ -100,7 +96,7 @@ public class UguiAtlasCollectionWrap
 			if (count == 3)
 			{
 				UguiAtlasCollection obj = (UguiAtlasCollection)ToLua.CheckObject<UguiAtlasCollection>(L, 1);
-				Image arg0 = (Image)ToLua.CheckObject<Image>(L, 2);
+				UnityEngine.UI.Image arg0 = (UnityEngine.UI.Image)ToLua.CheckObject<UnityEngine.UI.Image>(L, 2);
 				string arg1 = ToLua.CheckString(L, 3);
 				UguiAtlasAsset o = obj.SetImageSprite(arg0, arg1);
 				ToLua.PushObject(L, o);
@@ -109,7 +105,7 @@ public class UguiAtlasCollectionWrap
 			else if (count == 4)
 			{
 				UguiAtlasCollection obj = (UguiAtlasCollection)ToLua.CheckObject<UguiAtlasCollection>(L, 1);
-				Image arg0 = (Image)ToLua.CheckObject<Image>(L, 2);
+				UnityEngine.UI.Image arg0 = (UnityEngine.UI.Image)ToLua.CheckObject<UnityEngine.UI.Image>(L, 2);
 				string arg1 = ToLua.CheckString(L, 3);
 				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
 				UguiAtlasAsset o = obj.SetImageSprite(arg0, arg1, arg2);

@@ -1,8 +1,5 @@
 using System;
 using LuaInterface;
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.UI;
 
 public class WhiteOutlineWrap
 {
@@ -50,10 +47,10 @@ public class WhiteOutlineWrap
 				obj.ModifyMesh(arg0);
 				return 0;
 			}
-			else if (count == 2 && TypeChecker.CheckTypes<WhiteOutline, VertexHelper>(L, 1))
+			else if (count == 2 && TypeChecker.CheckTypes<WhiteOutline, UnityEngine.UI.VertexHelper>(L, 1))
 			{
 				WhiteOutline obj = (WhiteOutline)ToLua.CheckObject<WhiteOutline>(L, 1);
-				VertexHelper arg0 = (VertexHelper)ToLua.CheckObject<VertexHelper>(L, 2);
+				UnityEngine.UI.VertexHelper arg0 = (UnityEngine.UI.VertexHelper)ToLua.CheckObject<UnityEngine.UI.VertexHelper>(L, 2);
 				obj.ModifyMesh(arg0);
 				return 0;
 			}
