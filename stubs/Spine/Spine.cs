@@ -29,16 +29,14 @@ namespace Spine
     public class Bone
     {
         internal Skeleton skeleton;
-        internal string name;
     }
 
     public class SkeletonData
     {
-        internal readonly List<Animation> animations = new List<Animation>();
-
+        // No skeleton file is parsed here, so there are no animations to find.
         public Animation FindAnimation(string animationName)
         {
-            return animations.Find(a => a.name == animationName);
+            return null;
         }
     }
 
@@ -50,7 +48,6 @@ namespace Spine
     public class Skeleton
     {
         internal SkeletonData data;
-        internal readonly List<Bone> bones = new List<Bone>();
 
         public float R { get; set; } = 1f;
         public float G { get; set; } = 1f;

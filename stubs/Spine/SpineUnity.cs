@@ -262,14 +262,11 @@ namespace Spine.Unity
                 SetBone(boneName);
         }
 
+        // The empty skeletons here have no bones, so no bone is found.
         public bool SetBone(string name)
         {
-            var skeleton = skeletonGraphic != null ? skeletonGraphic.skeleton : null;
-            bone = skeleton != null ? skeleton.bones.Find(b => b.name == name) : null;
-            if (bone == null)
-                return false;
-            boneName = name;
-            return true;
+            bone = null;
+            return false;
         }
 
         public void LateUpdate()
