@@ -116,8 +116,8 @@ namespace LuaInterface
 
         // ---- C functions: every one goes through Dispatch and the Lua trampoline rt.wrap ----
 
+        // every registered function stays reachable here; Lua holds its index
         static readonly List<LuaCSFunction> s_funcs = new List<LuaCSFunction>();
-        static readonly Dictionary<LuaCSFunction, int> s_funcIds = new Dictionary<LuaCSFunction, int>();
         [ThreadStatic] internal static string s_error;
 
         static unsafe IntPtr DispatchPtr
@@ -160,12 +160,8 @@ namespace LuaInterface
             int id;
             lock (s_funcs)
             {
-                if (!s_funcIds.TryGetValue(fn, out id))
-                {
-                    id = s_funcs.Count;
-                    s_funcs.Add(fn);
-                    s_funcIds[fn] = id;
-                }
+                id = s_funcs.Count;
+                s_funcs.Add(fn);
             }
             lua_rawgeti(l, LUA_REGISTRYINDEX, wrapRef);
             lua_pushinteger(l, id);
