@@ -4,11 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public partial class Motion : Object
-    {
-    }
-
-    public sealed partial class AnimationClip : Motion
+    public sealed partial class AnimationClip : Object
     {
     }
 
@@ -44,10 +40,6 @@ namespace UnityEngine
     }
 
     public abstract partial class StateMachineBehaviour : ScriptableObject
-    {
-    }
-
-    public sealed partial class Avatar : Object
     {
     }
 

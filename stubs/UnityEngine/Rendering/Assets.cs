@@ -39,9 +39,10 @@ namespace UnityEngine
         public Shader shader { get; set; }
         public int renderQueue { get; set; }
 
-        // A property exists once something set it (the stand-in has no shader source to read names from).
-        public bool HasProperty(string name) { return _props.ContainsKey(name); }
-        public bool HasProperty(int nameID) { return _props.ContainsKey(Shader.IDToName(nameID)); }
+        // There is no shader source to read property names from, so every property is taken to exist;
+        // Get* then answers what was set, or the type's default.
+        public bool HasProperty(string name) { return true; }
+        public bool HasProperty(int nameID) { return true; }
 
         public void SetFloat(string name, float value) { _props[name] = value; }
         public void SetFloat(int nameID, float value) { _props[Shader.IDToName(nameID)] = value; }
@@ -137,13 +138,12 @@ namespace UnityEngine
         }
 
         public TextureFormat format { get; private set; }
+
+        // No pixels are kept: every sample reads as opaque white, so alpha tests pass.
+        public Color GetPixelBilinear(float u, float v) { return new Color(1f, 1f, 1f, 1f); }
     }
 
     public partial class RenderTexture : Texture
-    {
-    }
-
-    public sealed partial class Cubemap : Texture
     {
     }
 

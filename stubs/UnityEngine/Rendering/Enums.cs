@@ -64,7 +64,6 @@ namespace UnityEngine
     public enum RenderTextureMemoryless { None = 0, Color = 1, Depth = 2, MSAA = 4 }
     public enum VRTextureUsage { None, OneEye, TwoEyes, DeviceSpecific }
     public enum FilterMode { Point, Bilinear, Trilinear }
-    public enum TextureWrapMode { Repeat, Clamp, Mirror, MirrorOnce }
     public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
     public enum MeshTopology { Triangles = 0, Quads = 2, Lines = 3, LineStrip = 4, Points = 5 }
     public enum CubemapFace { Unknown = -1, PositiveX, NegativeX, PositiveY, NegativeY, PositiveZ, NegativeZ }

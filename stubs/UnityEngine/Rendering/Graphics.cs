@@ -6,10 +6,6 @@ namespace UnityEngine
     {
     }
 
-    public static partial class GL
-    {
-    }
-
     public sealed partial class ComputeBuffer : System.IDisposable
     {
         public void Dispose() { }

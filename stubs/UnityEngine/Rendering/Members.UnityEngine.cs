@@ -342,10 +342,5 @@ namespace UnityEngine
         public virtual void OnStateExit(Animator arg0, AnimatorStateInfo arg1, int arg2) { }
     }
 
-    public partial class Texture2D
-    {
-        public Color GetPixelBilinear(float u, float v) { return default; }
-    }
-
 }
 

@@ -42,14 +42,6 @@ namespace UnityEngine
     {
     }
 
-    public partial struct RaycastHit
-    {
-    }
-
-    public partial struct Ray
-    {
-    }
-
     public partial struct ModifiableContactPair
     {
     }

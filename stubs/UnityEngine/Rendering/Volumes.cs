@@ -14,11 +14,9 @@ namespace UnityEngine.Rendering
     public partial class VolumeParameter<T> : VolumeParameter { }
 
     public partial class BoolParameter : VolumeParameter<bool> { }
-    public partial class FloatParameter : VolumeParameter<float> { }
-    public partial class ClampedFloatParameter : FloatParameter { }
-    public partial class MinFloatParameter : FloatParameter { }
-    public partial class IntParameter : VolumeParameter<int> { }
-    public partial class ClampedIntParameter : IntParameter { }
+    public partial class ClampedFloatParameter : VolumeParameter<float> { }
+    public partial class MinFloatParameter : VolumeParameter<float> { }
+    public partial class ClampedIntParameter : VolumeParameter<int> { }
     public partial class ColorParameter : VolumeParameter<Color> { }
     public partial class TextureParameter : VolumeParameter<Texture> { }
 
