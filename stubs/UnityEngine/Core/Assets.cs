@@ -133,7 +133,7 @@ namespace UnityEngine
             for (var t = so.GetType(); t != null && t != typeof(ScriptableObject); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (!(f.IsPublic || f.IsDefined(typeof(SerializeField), false)) || f.IsNotSerialized || f.IsInitOnly) continue;
+                    if (!(f.IsPublic || f.IsDefined(typeof(SerializeField), false)) || f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsInitOnly) continue;
                     if (typeof(Object).IsAssignableFrom(f.FieldType) || !root.TryGetProperty(f.Name, out var v)) continue;
                     try { f.SetValue(so, JsonSerializer.Deserialize(v.GetRawText(), f.FieldType, s_Json)); }
                     catch (Exception e) { Debug.LogWarning("asset field " + t.Name + "." + f.Name + ": " + e.Message); }

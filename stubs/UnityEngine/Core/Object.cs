@@ -172,7 +172,7 @@ namespace UnityEngine
                 foreach (var e in l) r.Add(CopyValue(e, depth + 1));
                 return r;
             }
-            if (type.IsClass && type.IsSerializable && !(v is Delegate))
+            if (type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !(v is Delegate))
             {
                 var r = s_MemberwiseClone.Invoke(v, null);
                 for (var t = type; t != null && t != typeof(object); t = t.BaseType)
@@ -185,7 +185,7 @@ namespace UnityEngine
 
         static bool IsSerialized(FieldInfo f)
         {
-            if (f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) return false;
+            if (f.IsDefined(typeof(NonSerializedAttribute), false) || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) return false;
             var ft = f.FieldType;
             if (typeof(Delegate).IsAssignableFrom(ft) || typeof(System.Collections.IDictionary).IsAssignableFrom(ft)) return false;
             return true;
