@@ -30,18 +30,20 @@ local function lookup(C, self, k)
   return nil
 end
 
-local function setter(C, self, k, v)
+-- the accessor for k, false when k is read-only, nil when absent
+local function findsetter(C, k)
   while C do
     local s = rawget(C, '.set')
     local f = s and s[k]
-    if f then f(self, v) return true end
+    if f then return f end
     local g = rawget(C, '.get')
-    if g and g[k] then error('field or property ' .. tostring(k) .. ' is read-only', 3) end
+    if g and g[k] then return false end
     C = rawget(C, '.base')
   end
-  return false
+  return nil
 end
 
+-- accessors are reached by tail calls, so an error they raise points at the script line
 function rt.index(t, k)
   local C = getmetatable(t)
   if type(k) == 'number' then
@@ -57,22 +59,27 @@ function rt.newindex(t, k, v)
     local si = lookup(C, nil, '.seti')
     if si then return si(t, k, v) end
   end
-  if not setter(C, t, k, v) then
-    error('field or property ' .. tostring(k) .. ' does not exist', 2)
-  end
+  local f = findsetter(C, k)
+  if f then return f(t, v) end
+  if f == false then error('field or property ' .. tostring(k) .. ' is read-only', 2) end
+  error('field or property ' .. tostring(k) .. ' does not exist', 2)
 end
 
-local preload = package.preload
+local preload, loaded = package.preload, package.loaded
 rt.classmeta = {
   __index = function(C, k)
-    local v = lookup(C, C, k)
-    if v ~= nil then return v end
     local n = rawget(C, '.name')
-    if n and type(k) == 'string' and preload[n .. '.' .. k] then return require(n .. '.' .. k) end
-    return nil
+    if n and type(k) == 'string' then
+      local full = n .. '.' .. k
+      if preload[full] and loaded[full] == nil then return require(full) end
+    end
+    return lookup(C, C, k)
   end,
   __newindex = function(C, k, v)
-    if not setter(C, C, k, v) then rawset(C, k, v) end
+    local f = findsetter(C, k)
+    if f then return f(C, v) end
+    if f == false then error('field or property ' .. tostring(k) .. ' is read-only', 2) end
+    rawset(C, k, v)
   end,
   __call = function(C, ...)
     local f = lookup(C, C, 'New')
