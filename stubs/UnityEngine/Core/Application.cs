@@ -110,6 +110,7 @@ namespace UnityEngine
         public static AsyncOperation RequestUserAuthorization(UserAuthorization mode) { return AsyncOperation.Done(); }
 
         [ThreadStatic] static bool t_InLog;
+        // logMessageReceived is raised on the frame loop's thread; messages from other threads are queued to it.
         internal static void Raise(string condition, string stackTrace, LogType type)
         {
             if (t_InLog) return;
@@ -117,8 +118,15 @@ namespace UnityEngine
             try
             {
                 logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
-                logMessageReceived?.Invoke(condition, stackTrace, type);
+                if (StubPlayer.IsMainThread) logMessageReceived?.Invoke(condition, stackTrace, type);
+                else StubPlayer.Post(() => Raise2(condition, stackTrace, type));
             }
+            finally { t_InLog = false; }
+        }
+        static void Raise2(string condition, string stackTrace, LogType type)
+        {
+            t_InLog = true;
+            try { logMessageReceived?.Invoke(condition, stackTrace, type); }
             finally { t_InLog = false; }
         }
     }

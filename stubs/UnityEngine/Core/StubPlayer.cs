@@ -18,6 +18,8 @@ namespace UnityEngine
         static readonly ConcurrentQueue<Action> s_MainThread = new ConcurrentQueue<Action>();
         internal static readonly Stopwatch s_Clock = Stopwatch.StartNew();
         static double s_LastFrame = -1;
+        static int s_MainThreadId = -1;
+        internal static bool IsMainThread { get { return s_MainThreadId < 0 || System.Threading.Thread.CurrentThread.ManagedThreadId == s_MainThreadId; } }
 
         internal class InvokeEntry { public MonoBehaviour owner; public string method; public float due, rate; }
 
@@ -42,6 +44,7 @@ namespace UnityEngine
         public static void RunFrame(float deltaTime)
         {
             if (s_LastFrame < 0) s_LastFrame = s_Clock.Elapsed.TotalSeconds;
+            s_MainThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
             Time.Advance(deltaTime);
             while (s_MainThread.TryDequeue(out var a)) Guard(a);
             foreach (var op in s_Pending.ToArray())
