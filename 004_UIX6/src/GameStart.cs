@@ -135,7 +135,7 @@ public class GameStart : MonoBehaviour
             return;
         }
         Type type = Type.GetType("Settings." + className);
-        ((TabFileDataBase)Activator.CreateInstance(type)).LoadData(text.text);
+        ((Settings.TabFileDataBase)Activator.CreateInstance(type)).LoadData(text.text);
     }
 
     public void CheckNetwork(Action callback)
