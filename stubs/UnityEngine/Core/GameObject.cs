@@ -224,6 +224,14 @@ namespace UnityEngine
             return l.ToArray();
         }
 
+        // A Unity callback to the enabled MonoBehaviours of this object.
+        internal void SendHook(string message)
+        {
+            if (m_Destroyed || !activeInHierarchy) return;
+            foreach (var c in m_Components.ToArray())
+                if (c is MonoBehaviour mb && mb.m_On && !mb.m_Destroyed) Messages.Call(mb, message);
+        }
+
         public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }

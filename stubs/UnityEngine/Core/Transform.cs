@@ -132,6 +132,10 @@ namespace UnityEngine
             if (p != null && p.IsChildOf(this)) { Debug.LogError("SetParent: the new parent is a child of the object"); return; }
             Vector3 wp = position, ws = lossyScale;
             Quaternion wr = rotation;
+            var rt = this as RectTransform;
+            var size = rt != null ? rt.rect.size : Vector2.zero;
+            var old = m_Parent;
+            SendHookTree("OnBeforeTransformParentChanged");
             SetParentRaw(p, -1);
             if (worldPositionStays)
             {
@@ -146,6 +150,15 @@ namespace UnityEngine
             }
             hasChanged = true;
             if (m_GameObject != null) m_GameObject.ActivateTree();
+            SendHookTree("OnTransformParentChanged");
+            if (old != null) old.m_GameObject?.SendHook("OnTransformChildrenChanged");
+            if (p != null) p.m_GameObject?.SendHook("OnTransformChildrenChanged");
+            rt?.SizeCheck(size);
+        }
+        void SendHookTree(string message)
+        {
+            m_GameObject?.SendHook(message);
+            foreach (var c in m_Children.ToArray()) c.SendHookTree(message);
         }
         internal void SetParentRaw(Transform p, int index)
         {
@@ -206,10 +219,10 @@ namespace UnityEngine
 
         public RectTransform() { }
 
-        public Vector2 anchorMin { get { return m_AnchorMin; } set { m_AnchorMin = value; } }
-        public Vector2 anchorMax { get { return m_AnchorMax; } set { m_AnchorMax = value; } }
+        public Vector2 anchorMin { get { return m_AnchorMin; } set { var s = rect.size; m_AnchorMin = value; SizeCheck(s); } }
+        public Vector2 anchorMax { get { return m_AnchorMax; } set { var s = rect.size; m_AnchorMax = value; SizeCheck(s); } }
         public Vector2 pivot { get { return m_Pivot; } set { m_Pivot = value; } }
-        public Vector2 sizeDelta { get { return m_SizeDelta; } set { m_SizeDelta = value; } }
+        public Vector2 sizeDelta { get { return m_SizeDelta; } set { var s = rect.size; m_SizeDelta = value; SizeCheck(s); } }
         public Vector2 anchoredPosition { get { return m_AnchoredPosition; } set { m_AnchoredPosition = value; } }
         public Vector3 anchoredPosition3D
         {
@@ -221,9 +234,11 @@ namespace UnityEngine
             get { return m_AnchoredPosition - Vector2.Scale(m_SizeDelta, m_Pivot); }
             set
             {
+                var s = rect.size;
                 var d = value - offsetMin;
                 m_SizeDelta -= d;
                 m_AnchoredPosition += Vector2.Scale(d, Vector2.one - m_Pivot);
+                SizeCheck(s);
             }
         }
         public Vector2 offsetMax
@@ -231,9 +246,11 @@ namespace UnityEngine
             get { return m_AnchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot); }
             set
             {
+                var s = rect.size;
                 var d = value - offsetMax;
                 m_SizeDelta += d;
                 m_AnchoredPosition += Vector2.Scale(d, m_Pivot);
+                SizeCheck(s);
             }
         }
         public Object drivenByObject { get; set; }
@@ -273,16 +290,16 @@ namespace UnityEngine
             int i = (int)axis;
             var sd = m_SizeDelta;
             sd[i] = size - ParentSize()[i] * (m_AnchorMax[i] - m_AnchorMin[i]);
-            m_SizeDelta = sd;
+            sizeDelta = sd;
         }
         public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
         {
             int i = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
             bool end = edge == Edge.Top || edge == Edge.Right;
             float a = end ? 1 : 0;
-            var min = m_AnchorMin; min[i] = a; m_AnchorMin = min;
-            var max = m_AnchorMax; max[i] = a; m_AnchorMax = max;
-            var sd = m_SizeDelta; sd[i] = size; m_SizeDelta = sd;
+            var min = m_AnchorMin; min[i] = a; anchorMin = min;
+            var max = m_AnchorMax; max[i] = a; anchorMax = max;
+            var sd = m_SizeDelta; sd[i] = size; sizeDelta = sd;
             var p = m_AnchoredPosition;
             p[i] = end ? -inset - size * (1 - m_Pivot[i]) : inset + size * m_Pivot[i];
             m_AnchoredPosition = p;
@@ -301,6 +318,20 @@ namespace UnityEngine
             var m = localToWorldMatrix;
             for (int i = 0; i < 4; i++) fourCornersArray[i] = m.MultiplyPoint3x4(fourCornersArray[i]);
         }
+        // OnRectTransformDimensionsChange goes to this object and to the stretched children whose size follows it.
+        internal void SizeCheck(Vector2 before)
+        {
+            if (rect.size == before) return;
+            DimensionsChanged();
+        }
+        void DimensionsChanged()
+        {
+            if (m_GameObject == null) return;
+            m_GameObject.SendHook("OnRectTransformDimensionsChange");
+            foreach (var c in m_Children.ToArray())
+                if (c is RectTransform rc && rc.m_AnchorMin != rc.m_AnchorMax) rc.DimensionsChanged();
+        }
+
         public void ForceUpdateRectTransforms() { reapplyDrivenProperties?.Invoke(this); }
     }
 }
