@@ -58,6 +58,10 @@ public class DynamicAtlas
         }
         Graphics.CopyTexture(tex, 0, 0, 0, 0, w, h, _texture, 0, 0, _cursorX, _cursorY);
         sprite = Sprite.Create(_texture, new Rect(_cursorX, _cursorY, w, h), new Vector2(0.5f, 0.5f));
+        if (sprite == null)
+        {
+            return null;
+        }
         sprite.name = name;
         _spriteDict[name] = sprite;
         _cursorX += w + PADDING;

@@ -14,11 +14,19 @@ public class MD5Manager : SingletonBase
     protected static MD5Manager _instance;
 
     /// <summary>
-    /// Null until Init has run.
+    /// Before Init has run (editor and WebGL flows never run it) this is an empty manager: nothing
+    /// needs an update and every file is read from the package.
     /// </summary>
     public static MD5Manager instance
     {
-        get { return _instance; }
+        get
+        {
+            if (_instance == null)
+            {
+                _instance = new MD5Manager(PlatformLaunch_Editor.encryptEnable, PlatformLaunch_Editor.encryptKey);
+            }
+            return _instance;
+        }
     }
 
     public override void ClearInstance()

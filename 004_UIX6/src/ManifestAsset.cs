@@ -1,20 +1,27 @@
 using System.Collections.Generic;
+using System.Xml;
 using UnityEngine;
 using Res;
 
 /// <summary>
-/// The bundle manifest: each bundle's dependencies as the XML ResUtils writes
-/// (&lt;root&gt;&lt;item path&gt;&lt;dep path/&gt;&lt;/item&gt;&lt;/root&gt;), and each bundle's content
-/// hash for CDN names. Paths are bundle paths without ".u".
+/// The bundle manifest: each bundle's dependencies (and its content hash for CDN names) as the XML
+/// ResUtils writes, &lt;root&gt;&lt;item path hash&gt;&lt;dep path/&gt;&lt;/item&gt;&lt;/root&gt;. Paths are
+/// bundle paths without ".u". The manifest bundle holds it as this asset or as the XML text.
 /// </summary>
 public class ManifestAsset : ScriptableObject, ISerializationCallbackReceiver
 {
     [SerializeField] protected string _manifestXml = "";
-    [SerializeField] protected List<string> _hashPathList = new List<string>();
-    [SerializeField] protected List<string> _hashList = new List<string>();
 
     protected Dictionary<string, List<string>> _depDict = new Dictionary<string, List<string>>();
     protected Dictionary<string, string> _hashDict = new Dictionary<string, string>();
+
+    public static ManifestAsset CreateFromXml(string xml)
+    {
+        ManifestAsset manifest = CreateInstance<ManifestAsset>();
+        manifest._manifestXml = xml;
+        manifest.OnAfterDeserialize();
+        return manifest;
+    }
 
     public void OnBeforeSerialize()
     {
@@ -22,11 +29,19 @@ public class ManifestAsset : ScriptableObject, ISerializationCallbackReceiver
 
     public void OnAfterDeserialize()
     {
-        _depDict = string.IsNullOrEmpty(_manifestXml) ? new Dictionary<string, List<string>>() : ResUtils.CreateManifestDictFromXml(_manifestXml);
+        _depDict = new Dictionary<string, List<string>>();
         _hashDict = new Dictionary<string, string>();
-        for (int i = 0; i < _hashPathList.Count && i < _hashList.Count; i++)
+        if (string.IsNullOrEmpty(_manifestXml))
         {
-            _hashDict[_hashPathList[i]] = _hashList[i];
+            return;
+        }
+        _depDict = ResUtils.CreateManifestDictFromXml(_manifestXml);
+        XmlDocument doc = new XmlDocument();
+        doc.XmlResolver = null;
+        doc.LoadXml(_manifestXml);
+        foreach (XmlNode node in doc.SelectNodes("/root/item[@hash]"))
+        {
+            _hashDict[node.Attributes["path"].Value] = node.Attributes["hash"].Value;
         }
     }
 

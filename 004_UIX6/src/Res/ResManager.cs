@@ -104,8 +104,8 @@ namespace Res
 		}
 
 		/// <summary>
-		/// Loads the manifest bundle (a ManifestAsset) that gives every bundle's dependencies and
-		/// hashes; loads started before it is loaded get no dependencies.
+		/// Loads the manifest bundle (a ManifestAsset, or its XML as text) that gives every bundle's
+		/// dependencies and hashes; loads started before it is loaded get no dependencies.
 		/// </summary>
 		public void LoadManifest(string name)
 		{
@@ -113,6 +113,11 @@ namespace Res
 			_manifestHandle = Load(name, ResType.NONE, ResFormat.MANIFEST, item =>
 			{
 				_manifest = item.GetAsset<ManifestAsset>();
+				TextAsset text = _manifest == null ? item.GetAsset<TextAsset>() : null;
+				if (text != null)
+				{
+					_manifest = ManifestAsset.CreateFromXml(text.text);
+				}
 				Logger.Log("ResManager.LoadManifest {0} loaded", name);
 			}, item =>
 			{
