@@ -9,7 +9,7 @@ namespace LuaInterface
 {
     public partial class LuaState
     {
-        public void OpenBaseLibs()
+        void OpenBaseLibs()
         {
             BeginModule(null);
             BeginModule("System");

@@ -11,7 +11,6 @@ public class LuaClient : MonoBehaviour
 
     protected LuaState luaState = null;
     protected LuaFunction levelLoaded = null;
-    protected bool bStartMain = false;
 
     protected virtual void Awake()
     {
@@ -23,13 +22,8 @@ public class LuaClient : MonoBehaviour
     {
         luaState = new LuaState();
         UnityEngine.SceneManagement.SceneManager.sceneLoaded += OnSceneLoaded;
-        OpenLibs();
         Bind();
         LoadLuaFiles();
-    }
-
-    protected virtual void OpenLibs()
-    {
     }
 
     /// <summary>Registers the game's wraps (LuaBinder.Bind) and its delegate factory.</summary>
@@ -90,10 +84,5 @@ public class LuaClient : MonoBehaviour
             levelLoaded = null;
         }
         if (Instance == this) Instance = null;
-    }
-
-    public static LuaState GetMainState()
-    {
-        return Instance == null ? null : Instance.luaState;
     }
 }

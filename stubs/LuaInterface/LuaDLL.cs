@@ -57,12 +57,7 @@ namespace LuaInterface
         public static void lua_pushinteger(IntPtr L, long n) { LuaNative.lua_pushinteger(L, n); }
         public static void lua_pushnumber(IntPtr L, double n) { PushNumber(L, n); }
         public static void lua_pushstring(IntPtr L, string s) { PushString(L, s); }
-        public static void lua_pushnil(IntPtr L) { LuaNative.lua_pushnil(L); }
         public static int lua_isuserdata(IntPtr L, int idx) { return LuaNative.lua_isuserdata(L, idx); }
-        public static int lua_type(IntPtr L, int idx) { return LuaNative.lua_type(L, idx); }
-        public static void lua_settop(IntPtr L, int idx) { LuaNative.lua_settop(L, idx); }
-        public static void lua_pop(IntPtr L, int n) { LuaNative.lua_pop(L, n); }
-        public static string lua_tostring(IntPtr L, int idx) { return ToStringRaw(L, idx); }
 
         // int64 crosses as a Lua integer; a ulong above long.MaxValue keeps its bits (reads back unchanged)
         public static long tolua_checkint64(IntPtr L, int idx)

@@ -1,4 +1,4 @@
-// Stands in for tolua's LuaFileUtils: finds Lua source for require/DoFile in search folders and,
+// Stands in for tolua's LuaFileUtils: finds Lua source for require/DoFile under Application.dataPath/Lua and,
 // once beZip is set, in the added bundles (each holds the game's LuaScriptsAsset of path -> source).
 using System;
 using System.Collections.Generic;
@@ -19,49 +19,13 @@ namespace LuaInterface
         }
 
         public bool beZip = false;
-        protected List<string> searchPaths = new List<string>();
         // bundle name -> the script assets found in it
         protected Dictionary<string, List<UnityEngine.Object>> zipMap = new Dictionary<string, List<UnityEngine.Object>>();
-
-        public virtual void Dispose()
-        {
-            zipMap.Clear();
-            searchPaths.Clear();
-            _instance = null;
-        }
-
-        /// <summary>Adds a folder (or a "folder/?.lua" pattern) to search.</summary>
-        public bool AddSearchPath(string path, bool front = false)
-        {
-            path = path.Replace('\\', '/');
-            if (!path.EndsWith("?.lua")) path = path.TrimEnd('/') + "/?.lua";
-            if (searchPaths.Contains(path)) return false;
-            if (front) searchPaths.Insert(0, path);
-            else searchPaths.Add(path);
-            return true;
-        }
-
-        public bool RemoveSearchPath(string path)
-        {
-            path = path.Replace('\\', '/');
-            if (!path.EndsWith("?.lua")) path = path.TrimEnd('/') + "/?.lua";
-            return searchPaths.Remove(path);
-        }
-
-        public string GetPackagePath()
-        {
-            return string.Join(";", searchPaths);
-        }
 
         public void AddSearchBundle(string name, AssetBundle bundle)
         {
             if (bundle == null) return;
             zipMap[name] = LoadScriptAssets(bundle);
-        }
-
-        public void RemoveSearchBundle(string name)
-        {
-            zipMap.Remove(name);
         }
 
         /// <summary>"Base.Main", "Base/Main" or "Base/Main.lua" -> "Base/Main".</summary>
@@ -76,15 +40,8 @@ namespace LuaInterface
         {
             if (string.IsNullOrEmpty(fileName)) return null;
             if (Path.IsPathRooted(fileName) && File.Exists(fileName)) return fileName;
-            string name = ModulePath(fileName);
-            foreach (string pattern in searchPaths)
-            {
-                string full = pattern.Replace("?", name);
-                if (File.Exists(full)) return full;
-            }
-            string def = Application.dataPath + "/Lua/" + name + ".lua";
-            if (File.Exists(def)) return def;
-            return null;
+            string path = Application.dataPath + "/Lua/" + ModulePath(fileName) + ".lua";
+            return File.Exists(path) ? path : null;
         }
 
         public virtual byte[] ReadFile(string fileName)

@@ -8,7 +8,6 @@ namespace LuaInterface
 {
     public abstract class LuaBaseRef : IDisposable
     {
-        public string name = null;
         protected int reference = -1;
         protected LuaState luaState;
 
@@ -121,16 +120,10 @@ namespace LuaInterface
         public void Push(UnityEngine.Object o) { Arg(); ToLua.Push(L, o); }
         public void Push(LuaBaseRef r) { Arg(); ToLua.Push(L, r); }
         public void Push(Enum e) { Arg(); ToLua.Push(L, e); }
-        public void Push(Delegate d) { Arg(); ToLua.Push(L, d); }
-        public void Push(Array a) { Arg(); ToLua.Push(L, a); }
-        public void Push(Type t) { Arg(); ToLua.Push(L, t); }
-        public void Push(IEnumerator it) { Arg(); ToLua.Push(L, it); }
         public void Push(string s) { Arg(); ToLua.Push(L, s); }
         public void Push(bool b) { Arg(); ToLua.Push(L, b); }
         public void Push(int n) { Arg(); ToLua.Push(L, n); }
-        public void Push(uint n) { Arg(); ToLua.Push(L, n); }
         public void Push(long n) { Arg(); ToLua.Push(L, n); }
-        public void Push(ulong n) { Arg(); ToLua.Push(L, n); }
         public void Push(float n) { Arg(); ToLua.Push(L, n); }
         public void Push(double n) { Arg(); ToLua.Push(L, n); }
         public void Push(Vector2 v) { Arg(); ToLua.Push(L, v); }
@@ -138,18 +131,6 @@ namespace LuaInterface
         public void Push(Vector4 v) { Arg(); ToLua.Push(L, v); }
         public void Push(Quaternion v) { Arg(); ToLua.Push(L, v); }
         public void Push(Color v) { Arg(); ToLua.Push(L, v); }
-        public void Push(Bounds v) { Arg(); ToLua.Push(L, v); }
-        public void PushLayerMask(LayerMask m) { Arg(); ToLua.PushLayerMask(L, m); }
-        public void PushObject(object o) { Arg(); ToLua.Push(L, o); }
-        public void PushGeneric<T>(T o) { Arg(); ToLua.Push(L, (object)o); }
-        public void PushValue<T>(T v) where T : struct { Arg(); ToLua.Push(L, (object)v); }
-        public void PushSealed<T>(T o) { Arg(); ToLua.Push(L, (object)o); }
-        public void PushArgs(object[] args)
-        {
-            if (args == null) return;
-            for (int i = 0; i < args.Length; i++) Push(args[i]);
-        }
-
         // results of the last PCall, read in order
         int NextResult()
         {
@@ -157,21 +138,11 @@ namespace LuaInterface
             return pos;
         }
 
-        public object CheckVariant() { return ToLua.ToVarObject(L, NextResult()); }
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, NextResult()); }
         public bool CheckBoolean() { return LuaDLL.luaL_checkboolean(L, NextResult()); }
         public string CheckString() { return ToLua.CheckString(L, NextResult()); }
-        public LuaFunction CheckLuaFunction() { return ToLua.CheckLuaFunction(L, NextResult()); }
-        public LuaTable CheckLuaTable() { return ToLua.CheckLuaTable(L, NextResult()); }
-        public Vector2 CheckVector2() { return ToLua.ToVector2(L, NextResult()); }
-        public Vector3 CheckVector3() { return ToLua.ToVector3(L, NextResult()); }
-        public Vector4 CheckVector4() { return ToLua.ToVector4(L, NextResult()); }
-        public Quaternion CheckQuaternion() { return ToLua.ToQuaternion(L, NextResult()); }
-        public Color CheckColor() { return ToLua.ToColor(L, NextResult()); }
         public object CheckObject(Type t) { return ToLua.CheckObject(L, NextResult(), t); }
         public T CheckValue<T>() { return (T)ToLua.CheckObject(L, NextResult(), typeof(T)); }
-        public T CheckObject<T>() { return (T)ToLua.CheckObject(L, NextResult(), typeof(T)); }
-        public T CheckDelegate<T>() { return ToLua.CheckDelegate<T>(L, NextResult()); }
 
         public void Call()
         {
@@ -180,57 +151,7 @@ namespace LuaInterface
 
         public void Call<T1>(T1 arg1)
         {
-            BeginPCall(); PushGeneric(arg1); PCall(); EndPCall();
-        }
-
-        public void Call<T1, T2>(T1 arg1, T2 arg2)
-        {
-            BeginPCall(); PushGeneric(arg1); PushGeneric(arg2); PCall(); EndPCall();
-        }
-
-        public void Call<T1, T2, T3>(T1 arg1, T2 arg2, T3 arg3)
-        {
-            BeginPCall(); PushGeneric(arg1); PushGeneric(arg2); PushGeneric(arg3); PCall(); EndPCall();
-        }
-
-        public void Call<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
-        {
-            BeginPCall(); PushGeneric(arg1); PushGeneric(arg2); PushGeneric(arg3); PushGeneric(arg4); PCall(); EndPCall();
-        }
-
-        public R Invoke<R>()
-        {
-            BeginPCall(); PCall();
-            try { return CheckValue<R>(); } finally { EndPCall(); }
-        }
-
-        public R Invoke<T1, R>(T1 arg1)
-        {
-            BeginPCall(); PushGeneric(arg1); PCall();
-            try { return CheckValue<R>(); } finally { EndPCall(); }
-        }
-
-        public R Invoke<T1, T2, R>(T1 arg1, T2 arg2)
-        {
-            BeginPCall(); PushGeneric(arg1); PushGeneric(arg2); PCall();
-            try { return CheckValue<R>(); } finally { EndPCall(); }
-        }
-
-        /// <summary>Calls with any arguments; returns all results (or null when there are none).</summary>
-        public object[] LazyCall(params object[] args)
-        {
-            BeginPCall();
-            PushArgs(args);
-            PCall();
-            try
-            {
-                int n = lua_gettop(L) - _resultPos + 1;
-                if (n <= 0) return null;
-                object[] r = new object[n];
-                for (int i = 0; i < n; i++) r[i] = ToLua.ToVarObject(L, _resultPos + i);
-                return r;
-            }
-            finally { EndPCall(); }
+            BeginPCall(); Push((object)arg1); PCall(); EndPCall();
         }
 
         public override string ToString() { return "function:" + reference; }
@@ -288,17 +209,6 @@ namespace LuaInterface
             }
         }
 
-        public int Length
-        {
-            get
-            {
-                PushSelf();
-                int n = (int)luaL_len(L, -1);
-                lua_pop(L, 1);
-                return n;
-            }
-        }
-
         public LuaFunction GetLuaFunction(string key)
         {
             PushSelf();
@@ -308,15 +218,6 @@ namespace LuaInterface
             return f;
         }
 
-        public LuaTable GetLuaTable(string key)
-        {
-            PushSelf();
-            RawGetField(L, -1, key);
-            LuaTable t = lua_type(L, -1) == LUA_TTABLE ? new LuaTable(L, -1) : null;
-            lua_pop(L, 2);
-            return t;
-        }
-
         public string GetStringField(string key)
         {
             PushSelf();
@@ -324,14 +225,6 @@ namespace LuaInterface
             string s = ToLua.ToString(L, -1);
             lua_pop(L, 2);
             return s;
-        }
-
-        public object[] ToArray()
-        {
-            int n = Length;
-            object[] r = new object[n];
-            for (int i = 0; i < n; i++) r[i] = this[i + 1];
-            return r;
         }
 
         public override string ToString() { return "table:" + reference; }

@@ -687,16 +687,6 @@ namespace LuaInterface
             return null;
         }
 
-        public LuaTable GetTable(string name, bool beLogMiss = true)
-        {
-            PushPath(name);
-            if (lua_type(L, -1) == LUA_TTABLE)
-                return new LuaTable(luaL_ref(L, LUA_REGISTRYINDEX), this);
-            lua_pop(L, 1);
-            if (beLogMiss) Debugger.Log("Lua table {0} not exists", name);
-            return null;
-        }
-
         public object this[string fullPath]
         {
             get
@@ -722,11 +712,5 @@ namespace LuaInterface
             }
         }
 
-        /// <summary>Runs a Lua garbage collection step so userdata of dead objects release their C# side.</summary>
-        public void Collect()
-        {
-            if (_lua == null) return;
-            _lua.GarbageCollector(KeraLua.LuaGC.Collect, 0);
-        }
     }
 }

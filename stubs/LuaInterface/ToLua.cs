@@ -63,15 +63,6 @@ namespace LuaInterface
         public static void Push(IntPtr L, Array a) { if (a == null) lua_pushnil(L); else PushUserObject(L, a); }
         public static void Push(IntPtr L, Type t) { if (t == null) lua_pushnil(L); else PushUserObject(L, t); }
         public static void Push(IntPtr L, IEnumerator it) { if (it == null) lua_pushnil(L); else PushUserObject(L, it); }
-        public static void Push(IntPtr L, EventObject ev) { if (ev == null) lua_pushnil(L); else PushUserObject(L, ev); }
-        public static void Push(IntPtr L, string s) { PushString(L, s); }
-        public static void Push(IntPtr L, bool b) { lua_pushboolean(L, b ? 1 : 0); }
-        public static void Push(IntPtr L, int n) { lua_pushinteger(L, n); }
-        public static void Push(IntPtr L, uint n) { lua_pushinteger(L, n); }
-        public static void Push(IntPtr L, long n) { lua_pushinteger(L, n); }
-        public static void Push(IntPtr L, ulong n) { LuaDLL.tolua_pushuint64(L, n); }
-        public static void Push(IntPtr L, float n) { PushNumber(L, n); }
-        public static void Push(IntPtr L, double n) { PushNumber(L, n); }
 
         public static void Push(IntPtr L, LuaBaseRef r)
         {
@@ -87,7 +78,6 @@ namespace LuaInterface
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
         public static void PushSealed<T>(IntPtr L, T o) { Push(L, (object)o); }
         public static void PushValue<T>(IntPtr L, T v) where T : struct { Push(L, (object)v); }
-        public static void PushGeneric<T>(IntPtr L, T o) { Push(L, (object)o); }
 
         static void NewValueTable(IntPtr L, int kind, int fields)
         {
@@ -567,7 +557,5 @@ namespace LuaInterface
         public static T[] ToObjectArray<T>(IntPtr L, int pos) { return (T[])CheckArray(L, pos, typeof(T)); }
         public static T[] ToParamsObject<T>(IntPtr L, int pos, int count) { return (T[])ParamsArray(L, pos, count, typeof(T)); }
         public static T[] CheckParamsNumber<T>(IntPtr L, int pos, int count) { return (T[])ParamsArray(L, pos, count, typeof(T)); }
-        public static T[] CheckParamsObject<T>(IntPtr L, int pos, int count) { return (T[])ParamsArray(L, pos, count, typeof(T)); }
-        public static object[] ToParamsObject(IntPtr L, int pos, int count) { return (object[])ParamsArray(L, pos, count, typeof(object)); }
     }
 }

@@ -126,13 +126,6 @@ namespace LuaInterface
             return true;
         }
 
-        public static bool CheckParamsType(Type t, IntPtr L, int begin, int count)
-        {
-            for (int i = 0; i < count; i++)
-                if (!CheckType(t, L, begin + i)) return false;
-            return true;
-        }
-
         public static bool CheckTypes<T1>(IntPtr L, int pos)
         {
             return TypeTraits<T1>.Check(L, pos);
@@ -187,11 +180,6 @@ namespace LuaInterface
         {
             return CheckTypes<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(L, pos) && TypeTraits<T11>.Check(L, pos + 10);
         }
-
-        public static bool CheckTypes<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>(IntPtr L, int pos)
-        {
-            return CheckTypes<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(L, pos) && TypeTraits<T12>.Check(L, pos + 11);
-        }
     }
 
     /// <summary>Base of the delegate targets DelegateFactory builds around a Lua function (and optional self).</summary>
@@ -210,26 +198,6 @@ namespace LuaInterface
         {
             this.func = func;
             this.self = self;
-        }
-
-        public virtual void Dispose()
-        {
-            if (func != null) func.Dispose();
-            if (self != null) self.Dispose();
-            func = null;
-            self = null;
-        }
-
-        public override bool Equals(object o)
-        {
-            LuaDelegate d = o as LuaDelegate;
-            if (d == null) return false;
-            return func == d.func && self == d.self;
-        }
-
-        public override int GetHashCode()
-        {
-            return func == null ? 0 : func.GetHashCode();
         }
     }
 
