@@ -125,7 +125,8 @@ namespace UnityEngine
         }
 
         // Like Unity: a new instance keeps its own non-serialized state; serialized fields (public or
-        // [SerializeField]) are copied, lists and arrays as new containers. Stand-in base classes copy every field.
+        // [SerializeField]) are copied, lists, arrays and [Serializable] classes as copies. Stand-in base classes
+        // copy every field. UnityEvents start empty (runtime listeners are not copied).
         Object CloneComponent()
         {
             Object c;
@@ -137,11 +138,10 @@ namespace UnityEngine
                 bool stub = t.Assembly == typeof(Object).Assembly;
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
+                    if (IsUnityEvent(f.FieldType)) continue;
                     if (!stub && !IsSerialized(f)) continue;
                     var v = f.GetValue(this);
-                    if (!stub && v is Array a) v = a.Clone();
-                    else if (!stub && v is System.Collections.IList && v.GetType().IsGenericType) v = Activator.CreateInstance(v.GetType(), v);
-                    f.SetValue(c, v);
+                    f.SetValue(c, stub ? v : CopyValue(v, 0));
                 }
             }
             c.m_InstanceID = id;
@@ -149,9 +149,43 @@ namespace UnityEngine
             return c;
         }
 
+        static bool IsUnityEvent(Type t)
+        {
+            for (; t != null; t = t.BaseType) if (t.FullName == "UnityEngine.Events.UnityEventBase") return true;
+            return false;
+        }
+
+        static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+        static object CopyValue(object v, int depth)
+        {
+            if (v == null || v is string || v is Object || v.GetType().IsValueType && v.GetType().IsPrimitive || depth > 8) return v;
+            var type = v.GetType();
+            if (v is Array a)
+            {
+                var r = (Array)a.Clone();
+                for (int i = 0; i < r.Length; i++) r.SetValue(CopyValue(r.GetValue(i), depth + 1), i);
+                return r;
+            }
+            if (v is System.Collections.IList l && type.IsGenericType)
+            {
+                var r = (System.Collections.IList)Activator.CreateInstance(type);
+                foreach (var e in l) r.Add(CopyValue(e, depth + 1));
+                return r;
+            }
+            if (type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !(v is Delegate))
+            {
+                var r = s_MemberwiseClone.Invoke(v, null);
+                for (var t = type; t != null && t != typeof(object); t = t.BaseType)
+                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (!f.FieldType.IsPrimitive) f.SetValue(r, CopyValue(f.GetValue(v), depth + 1));
+                return r;
+            }
+            return v;
+        }
+
         static bool IsSerialized(FieldInfo f)
         {
-            if (f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) return false;
+            if (f.IsDefined(typeof(NonSerializedAttribute), false) || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false))) return false;
             var ft = f.FieldType;
             if (typeof(Delegate).IsAssignableFrom(ft) || typeof(System.Collections.IDictionary).IsAssignableFrom(ft)) return false;
             return true;
