@@ -31,7 +31,7 @@ namespace UnityEngine
     {
     }
 
-    public sealed partial class AnimationState
+    public sealed partial class AnimationState : TrackedReference
     {
     }
 
