@@ -11,6 +11,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> s_All = new List<GameObject>();
         internal readonly List<Component> m_Components = new List<Component>();
         internal bool m_ActiveSelf = true;
+        internal bool m_Building;
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true, 0, "Untagged") { ReplaceTransform(new Transform()); }
@@ -58,6 +59,7 @@ namespace UnityEngine
         // Brings every component below this object in line with its activeInHierarchy (idempotent).
         internal void ActivateTree()
         {
+            if (m_Building) return;
             bool on = activeInHierarchy;
             foreach (var c in m_Components.ToArray())
             {

@@ -89,8 +89,10 @@ namespace UnityEngine
             var go = CloneTree(srcGo, map);
             foreach (var v in new List<Object>(map.Values)) RepointFields(v, map);
             go.name = srcGo.name + "(Clone)";
+            go.m_Building = true;
             if (parent != null) go.transform.SetParent(parent, worldStays);
             place?.Invoke(go.transform);
+            go.m_Building = false;
             go.ActivateTree();
             return original is GameObject ? go : map[original];
         }
