@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Sprites;
-using UnityEngine.Rendering;
 using Engine;
 
 /// <summary>
