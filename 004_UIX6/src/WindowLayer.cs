@@ -130,6 +130,19 @@ public class WindowLayer : MonoBehaviour
     }
 
     /// <summary>
+    /// The first slot whose window sorts strictly above the given one.
+    /// </summary>
+    protected int GetPlaceIndex(UIWindow window)
+    {
+        for (int i = 0; i < _windowList.Count; i++)
+        {
+            if (_windowList[i] != window && ComparePanelConfigOrder(_windowList[i], window) > 0)
+                return i;
+        }
+        return _windowList.Count;
+    }
+
+    /// <summary>
     /// Goes after every window that sorts equal or lower; an added window moves there again.
     /// </summary>
     public void AddChild(UIWindow window)
