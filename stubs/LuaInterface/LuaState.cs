@@ -345,6 +345,7 @@ namespace LuaInterface
         /// <summary>Leaves t[name] (a class-like table, created if absent) on the stack; t is at the top.</summary>
         void PushSubTable(string name, string fullName)
         {
+            lua_checkstack(L, 8);
             PushString(L, name);
             if (lua_rawget(L, -2) == LUA_TTABLE) return;
             lua_pop(L, 1);
@@ -387,6 +388,7 @@ namespace LuaInterface
         public int BeginClass(Type t, Type baseType, string name = null)
         {
             if (name == null) name = t.Name;
+            lua_checkstack(L, 8);
             int r;
             if (!_metaRefs.TryGetValue(t, out r))
             {
