@@ -345,6 +345,7 @@ namespace LuaInterface
         /// <summary>Leaves t[name] (a class-like table, created if absent) on the stack; t is at the top.</summary>
         void PushSubTable(string name, string fullName)
         {
+            lua_checkstack(L, 8);
             PushString(L, name);
             if (lua_rawget(L, -2) == LUA_TTABLE) return;
             lua_pop(L, 1);
@@ -387,6 +388,7 @@ namespace LuaInterface
         public int BeginClass(Type t, Type baseType, string name = null)
         {
             if (name == null) name = t.Name;
+            lua_checkstack(L, 8);
             int r;
             if (!_metaRefs.TryGetValue(t, out r))
             {
@@ -687,16 +689,6 @@ namespace LuaInterface
             return null;
         }
 
-        public LuaTable GetTable(string name, bool beLogMiss = true)
-        {
-            PushPath(name);
-            if (lua_type(L, -1) == LUA_TTABLE)
-                return new LuaTable(luaL_ref(L, LUA_REGISTRYINDEX), this);
-            lua_pop(L, 1);
-            if (beLogMiss) Debugger.Log("Lua table {0} not exists", name);
-            return null;
-        }
-
         public object this[string fullPath]
         {
             get
@@ -722,11 +714,5 @@ namespace LuaInterface
             }
         }
 
-        /// <summary>Runs a Lua garbage collection step so userdata of dead objects release their C# side.</summary>
-        public void Collect()
-        {
-            if (_lua == null) return;
-            _lua.GarbageCollector(KeraLua.LuaGC.Collect, 0);
-        }
     }
 }
