@@ -232,11 +232,11 @@ namespace UnityEngine.Networking
         static string LocalPath(string u)
         {
             if (!u.StartsWith("file://", StringComparison.OrdinalIgnoreCase)) return u;
-            try { return new Uri(u).LocalPath; } catch (UriFormatException) { return u.Substring(7); }
+            try { return new Uri(u).LocalPath; } catch (UriFormatException) { return Uri.UnescapeDataString(u.Substring(7)); }
         }
         static (long, byte[], Dictionary<string, string>, string, Result) ReadFile(string u)
         {
-            string p = Uri.UnescapeDataString(LocalPath(u));
+            string p = LocalPath(u);
             if (!File.Exists(p)) return (0, new byte[0], null, "Cannot connect to destination host", Result.ConnectionError);
             return (200, File.ReadAllBytes(p), new Dictionary<string, string>(), null, Result.Success);
         }
