@@ -40,7 +40,15 @@ namespace UnityEngine
     {
         MaterialPropertyBlock _block;
 
-        public Material sharedMaterial { get; set; }
+        Material _material;
+        bool _ownMaterial;
+
+        public Material sharedMaterial
+        {
+            get { return _material; }
+            set { _material = value; _ownMaterial = false; }
+        }
+
         public Material[] sharedMaterials { get; set; } = new Material[0];
 
         // Like the engine, reading material gives the renderer its own copy of the shared material.
@@ -48,12 +56,11 @@ namespace UnityEngine
         {
             get
             {
-                if (sharedMaterial != null && !_ownMaterial) { sharedMaterial = new Material(sharedMaterial); _ownMaterial = true; }
-                return sharedMaterial;
+                if (_material != null && !_ownMaterial) { _material = new Material(_material); _ownMaterial = true; }
+                return _material;
             }
-            set { sharedMaterial = value; _ownMaterial = value != null; }
+            set { _material = value; _ownMaterial = value != null; }
         }
-        bool _ownMaterial;
 
         public Material[] materials
         {
