@@ -58,32 +58,29 @@ namespace UnityEngine
     }
     public enum RenderTextureFormat { ARGB32, Depth, ARGBHalf, Shadowmap, RGB565, ARGB4444, ARGB1555, Default, ARGB2101010, DefaultHDR, ARGB64, ARGBFloat, RGFloat, RGHalf, RFloat, RHalf, R8, ARGBInt, RGInt, RInt, BGRA32, RGB111110Float, RG32, RGBAUShort, RG16, BGRA10101010_XR, BGR101010_XR, R16 }
     public enum RenderTextureReadWrite { Default, Linear, sRGB }
-    [System.Flags]
-    public enum RenderTextureCreationFlags { MipMap = 1, AutoGenerateMips = 2, SRGB = 4, EyeTexture = 8, EnableRandomWrite = 16, CreatedFromScript = 32, AllowVerticalFlip = 128, NoResolvedColorSurface = 256, DynamicallyScalable = 1024, BindMS = 2048 }
-    [System.Flags]
-    public enum RenderTextureMemoryless { None = 0, Color = 1, Depth = 2, MSAA = 4 }
-    public enum VRTextureUsage { None, OneEye, TwoEyes, DeviceSpecific }
+    public enum RenderTextureCreationFlags { }
+    public enum RenderTextureMemoryless { }
+    public enum VRTextureUsage { }
     public enum FilterMode { Point, Bilinear, Trilinear }
     public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
-    public enum MeshTopology { Triangles = 0, Quads = 2, Lines = 3, LineStrip = 4, Points = 5 }
-    public enum CubemapFace { Unknown = -1, PositiveX, NegativeX, PositiveY, NegativeY, PositiveZ, NegativeZ }
+    public enum MeshTopology { }
+    public enum CubemapFace { Unknown = -1 }
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
     public enum LightType { Spot, Directional, Point, Area, Rectangle = 3, Disc }
     public enum LightShadows { None, Hard, Soft }
     public enum ShadowQuality { Disable, HardOnly, All }
     public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
     public enum SkinWeights { OneBone = 1, TwoBones = 2, FourBones = 4, Unlimited = 255 }
-    [System.Flags]
-    public enum TerrainRenderFlags { Heightmap = 1, Trees = 2, Details = 4, All = 7 }
+    public enum TerrainRenderFlags { }
     public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8, Clamp = 1 }
     public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
     public enum QueueMode { CompleteOthers = 0, PlayNow = 2 }
     public enum AnimationBlendMode { Blend, Additive }
     public enum AnimatorUpdateMode { Normal, AnimatePhysics, UnscaledTime }
-    public enum AnimatorControllerParameterType { Float = 1, Int = 3, Bool = 4, Trigger = 9 }
+    public enum AnimatorControllerParameterType { }
     public enum GradientMode { Blend, Fixed }
-    public enum ColorGamut { sRGB, Rec709, Rec2020, DisplayP3, HDR10, DolbyHDR }
-    public enum OpenGLESVersion { None, OpenGLES20, OpenGLES30, OpenGLES31, OpenGLES31AEP, OpenGLES32 }
+    public enum ColorGamut { }
+    public enum OpenGLESVersion { }
     public enum ParticleSystemScalingMode { Hierarchy, Local, Shape }
     public enum ParticleSystemSimulationSpace { Local, World, Custom }
 }

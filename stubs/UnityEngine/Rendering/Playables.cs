@@ -16,7 +16,7 @@ namespace UnityEngine.Playables
     public partial struct PlayableOutputHandle { }
     public partial struct FrameData
     {
-        public enum EvaluationType { Evaluate, Playback }
+        public enum EvaluationType { }
     }
     public partial struct PlayableBinding { }
 

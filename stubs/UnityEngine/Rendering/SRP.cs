@@ -31,25 +31,22 @@ namespace UnityEngine.Rendering
         GBuffer6 = 17,
         GBuffer7 = 18
     }
-    public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
-    public enum ShadowSamplingMode { CompareDepths, RawDepth, None }
-    public enum LightProbeUsage { Off = 0, BlendProbes = 1, UseProxyVolume = 2, CustomProvided = 4 }
-    public enum RenderBufferStoreAction { Store, Resolve, StoreAndResolve, DontCare }
-    [Flags]
-    public enum ClearFlag { None = 0, Color = 1, Depth = 2, Stencil = 4, DepthStencil = 6, ColorStencil = 5, All = 7 }
-    public enum TextureDimension { Unknown = -1, None = 0, Any = 1, Tex2D = 2, Tex3D = 3, Cube = 4, Tex2DArray = 5, CubeArray = 6 }
+    public enum ShadowCastingMode { On = 1 }
+    public enum ShadowSamplingMode { }
+    public enum LightProbeUsage { }
+    public enum RenderBufferStoreAction { }
+    public enum ClearFlag { }
+    public enum TextureDimension { Tex2D = 2 }
     [Flags]
     public enum SortingCriteria { None = 0, SortingLayer = 1, RenderQueue = 2, BackToFront = 4, QuantizedFrontToBack = 8, OptimizeStateChanges = 16, CanvasOrder = 32, RendererPriority = 64, CommonOpaque = 59, CommonTransparent = 23 }
-    [Flags]
-    public enum PerObjectData { None = 0 }
-    public enum GizmoSubset { PreImageEffects, PostImageEffects }
+    public enum PerObjectData { }
+    public enum GizmoSubset { }
     public enum GraphicsDeviceType { }
-    public enum GraphicsTier { Tier1, Tier2, Tier3 }
-    public enum GraphicsFenceType { AsyncQueueSynchronisation, CPUSynchronisation }
-    public enum ComputeQueueType { Default, Background, Urgent }
-    public enum SynchronisationStage { VertexProcessing, PixelProcessing }
-    [Flags]
-    public enum SynchronisationStageFlags { VertexProcessing = 1, PixelProcessing = 2, ComputeProcessing = 4, AllGPUOperations = 7 }
+    public enum GraphicsTier { }
+    public enum GraphicsFenceType { }
+    public enum ComputeQueueType { }
+    public enum SynchronisationStage { }
+    public enum SynchronisationStageFlags { }
 
     public partial struct ScriptableRenderContext { }
     public partial struct ScriptableCullingParameters { }
@@ -172,7 +169,7 @@ namespace UnityEngine.Rendering
 
 namespace UnityEngine.Rendering.RendererUtils
 {
-    public enum RendererListStatus { kRendererListInvalid = -2, kRendererListProcessing = -1, kRendererListEmpty = 0, kRendererListPopulated = 1 }
+    public enum RendererListStatus { }
     public partial struct RendererList { }
     public partial struct RendererListDesc { }
 }
