@@ -92,6 +92,8 @@ public class MD5Manager : SingletonBase
         }
         Logger.Log("MD5Manager.Init local:{0} newest:{1}", mgr._localMD5File.md5Count, mgr._newestMD5File.md5Count);
         _instance = mgr;
+        // Records still waiting for the 10 s save are written when the game quits.
+        UnityEngine.Application.quitting += mgr._localMD5File.DestroySaveFile;
         yield break;
     }
 
