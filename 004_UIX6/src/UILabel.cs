@@ -76,8 +76,6 @@ public class UILabel : Text
     public Color effectColor = Color.black;
     public Vector2 effectDistance = new Vector2(1, 1);
 
-    [SerializeField]
-    protected bool _useParentThemeAsset;
     protected UguiThemeAsset _themeAsset;
 
     /// <summary>
@@ -111,7 +109,6 @@ public class UILabel : Text
     /// </summary>
     public void SetUseParentThemeAsset()
     {
-        _useParentThemeAsset = true;
         var themeBehaviour = GetComponentInParent<UguiThemeBehaviour>();
         _themeAsset = themeBehaviour != null ? themeBehaviour.asset : null;
     }
