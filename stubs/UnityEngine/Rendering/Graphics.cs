@@ -1,4 +1,4 @@
-// Stand-in for the engine's immediate drawing API (UnityEngine): Graphics, GL, GPU buffers, render targets, quality and render settings.
+// Stand-in for the engine's immediate drawing API (UnityEngine): Graphics, GPU buffers, render targets, quality and render settings.
 // Nothing is drawn: the methods do nothing and return defaults.
 namespace UnityEngine
 {

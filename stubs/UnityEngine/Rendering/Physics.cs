@@ -1,4 +1,4 @@
-// Stand-in for the engine's physics types (UnityEngine): colliders, Rigidbody, CharacterController, Physics, hits and contacts.
+// Stand-in for the engine's physics types (UnityEngine): colliders, Rigidbody, CharacterController, Physics, PhysicsScene, contacts.
 // Nothing is simulated: properties keep what is set, queries find nothing.
 namespace UnityEngine
 {
