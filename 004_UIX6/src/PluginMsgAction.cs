@@ -1,8 +1,8 @@
 using System;
 
 /// <summary>
-/// Native message boxes of the launch flow. Without the native plugin the box is written to the
-/// log and its buttons' callbacks are kept until the box is answered or replaced.
+/// Native message boxes of the launch flow. Without the native plugin a box only goes to the log
+/// (as an error) and no button is ever pressed, so the flow waits as it would for the player.
 /// </summary>
 public class PluginMsgAction
 {
@@ -20,17 +20,12 @@ public class PluginMsgAction
         }
     }
 
-    protected Action _onYes;
-    protected Action _onNo;
-
     /// <summary>
-    /// Two-button box; onNo is null for a notice box.
+    /// Two-button box; onYes/onNo would run on the button the player presses.
     /// </summary>
     public void ShowMsgBox(string msg, string yesText, string noText, Action onYes, Action onNo)
     {
         Logger.Error("[MsgBox] {0} [{1}] [{2}]", msg, yesText, noText);
-        _onYes = onYes;
-        _onNo = onNo;
     }
 
     public void ShowNoticeBox(string msg, string okText, Action onOk)
@@ -40,7 +35,5 @@ public class PluginMsgAction
 
     public void HideMsgBox()
     {
-        _onYes = null;
-        _onNo = null;
     }
 }
