@@ -6,6 +6,7 @@ public class ManifestAssetWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(ManifestAsset), typeof(UnityEngine.ScriptableObject), "ManifestAsset");
+		L.RegFunction("CreateFromXml", new LuaCSFunction(CreateFromXml));
 		L.RegFunction("OnBeforeSerialize", new LuaCSFunction(OnBeforeSerialize));
 		L.RegFunction("OnAfterDeserialize", new LuaCSFunction(OnAfterDeserialize));
 		L.RegFunction("GetDependencies", new LuaCSFunction(GetDependencies));
@@ -13,6 +14,23 @@ public class ManifestAssetWrap
 		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int CreateFromXml(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			string arg0 = ToLua.CheckString(L, 1);
+			ManifestAsset o = ManifestAsset.CreateFromXml(arg0);
+			ToLua.Push(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]

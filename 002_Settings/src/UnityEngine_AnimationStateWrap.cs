@@ -5,7 +5,7 @@ public class UnityEngine_AnimationStateWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(UnityEngine.AnimationState), typeof(System.Object), "AnimationState");
+		L.BeginClass(typeof(UnityEngine.AnimationState), typeof(UnityEngine.TrackedReference), "AnimationState");
 		L.EndClass();
 	}
 }
