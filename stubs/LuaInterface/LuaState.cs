@@ -261,7 +261,7 @@ namespace LuaInterface
             string stack = "";
             if (Debugger.logger != null)
             {
-                luaL_traceback(L, L, null, 2);
+                luaL_traceback(L, L, null, 3);
                 stack = ToStringRaw(L, -1);
                 lua_pop(L, 1);
             }
