@@ -128,7 +128,7 @@ namespace UnityEngine
         public void SetParent(Transform p) { SetParent(p, true); }
         public void SetParent(Transform p, bool worldPositionStays)
         {
-            if (p == m_Parent && !ReferenceEquals(p, null)) return;
+            if (ReferenceEquals(p, m_Parent)) return;
             if (p != null && p.IsChildOf(this)) { Debug.LogError("SetParent: the new parent is a child of the object"); return; }
             Vector3 wp = position, ws = lossyScale;
             Quaternion wr = rotation;
