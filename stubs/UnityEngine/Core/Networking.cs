@@ -287,7 +287,7 @@ namespace UnityEngine.Networking
             result = res;
             downloadedBytes = (ulong)body.Length;
             uploadedBytes = (ulong)(uploadHandler?.data?.Length ?? 0);
-            if (res != Result.ConnectionError && downloadHandler != null)
+            if (res != Result.ConnectionError && downloadHandler != null && !m_Disposed)
             {
                 try
                 {
