@@ -199,6 +199,7 @@ public class GameStart : MonoBehaviour
     {
         Logger.Log("GameStart.StartLua");
         gameObject.AddComponent<LuaModule>();
+        luaState = LuaState.Get(IntPtr.Zero);
     }
 
     public IEnumerator LoadFileForm(string url, Action<float, int> progress, RefString error, RefBytes bytes)
