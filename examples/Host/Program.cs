@@ -54,14 +54,17 @@ public static class Host
         return !failed && LuaModule.OnDestroyAction != null;
     }
 
+    // The project folder (with Game.csproj) above the working folder or above this program.
     static string FindProjectRoot()
     {
-        string dir = AppContext.BaseDirectory;
-        while (dir != null && !File.Exists(Path.Combine(dir, "Game.csproj")))
+        foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
         {
-            dir = Path.GetDirectoryName(dir);
+            for (string dir = start; dir != null; dir = Path.GetDirectoryName(dir))
+            {
+                if (File.Exists(Path.Combine(dir, "Game.csproj"))) return dir;
+            }
         }
-        return dir ?? Directory.GetCurrentDirectory();
+        return Directory.GetCurrentDirectory();
     }
 
     public static int Main(string[] args)

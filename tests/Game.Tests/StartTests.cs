@@ -9,6 +9,7 @@ public class StartTests
     {
         var info = new ProcessStartInfo("dotnet", Path.Combine(System.AppContext.BaseDirectory, "Host.dll"))
         {
+            WorkingDirectory = TestWorld.ProjectRoot,
             RedirectStandardOutput = true,
             RedirectStandardError = true,
         };

@@ -2,6 +2,7 @@
 // Lua tests share one game started the way the host starts it.
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using LuaInterface;
 using UnityEngine;
@@ -13,15 +14,8 @@ public static class TestWorld
 {
     static LuaState _lua;
 
-    public static string ProjectRoot
-    {
-        get
-        {
-            string dir = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "Game.csproj"))) dir = Path.GetDirectoryName(dir);
-            return dir;
-        }
-    }
+    public static readonly string ProjectRoot = typeof(TestWorld).Assembly
+        .GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "ProjectRoot").Value;
 
     public static string NewTempDir()
     {
