@@ -1,6 +1,7 @@
 // Stands in for tolua's LuaBaseRef, LuaFunction and LuaTable: C# handles on Lua values kept in the registry.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using UnityEngine;
 using static LuaInterface.LuaNative;
 
@@ -73,6 +74,8 @@ namespace LuaInterface
         int _oldTop = -1;
         int _argCount;
         int _resultPos;
+        // outer calls in progress when the function is re-entered from Lua
+        Stack<(int, int, int)> _frames;
 
         public LuaFunction(int reference, LuaState state) : base(reference, state) { }
         public LuaFunction(IntPtr L, int pos) : base(L, pos) { }
@@ -82,6 +85,7 @@ namespace LuaInterface
         public void BeginPCall()
         {
             if (!IsAlive) throw new LuaException("LuaFunction has been disposed");
+            if (_oldTop >= 0) (_frames ?? (_frames = new Stack<(int, int, int)>())).Push((_oldTop, _argCount, _resultPos));
             _oldTop = lua_gettop(L);
             _argCount = 0;
             lua_checkstack(L, 8);
@@ -107,6 +111,7 @@ namespace LuaInterface
         {
             if (_oldTop >= 0 && luaState.L != IntPtr.Zero) lua_settop(L, _oldTop);
             _oldTop = -1;
+            if (_frames != null && _frames.Count > 0) (_oldTop, _argCount, _resultPos) = _frames.Pop();
         }
 
         void Arg()
