@@ -203,7 +203,7 @@ namespace LuaInterface
             int* p = (int*)lua_newuserdatauv(l, (UIntPtr)8, 0);
             p[0] = idx;
             p[1] = Magic;
-            int meta = GetMetaRef(t);
+            int meta = GetMetaRef(t, l);
             if (meta > 0)
             {
                 lua_rawgeti(l, LUA_REGISTRYINDEX, meta);
@@ -288,16 +288,17 @@ namespace LuaInterface
 
         // ---- metatables of types ----
 
-        internal int GetMetaRef(Type t)
+        internal int GetMetaRef(Type t, IntPtr l)
         {
             int r;
             if (_metaCache.TryGetValue(t, out r)) return r;
-            r = FindMetaRef(t, true);
+            r = FindMetaRef(t, l);
             _metaCache[t] = r;
             return r;
         }
 
-        int FindMetaRef(Type t, bool usePreload)
+        /// <summary>l: the running thread, to load a preloaded type on (Zero: no preload).</summary>
+        int FindMetaRef(Type t, IntPtr l)
         {
             int r;
             for (Type x = t; x != null && x != typeof(object); x = x.BaseType)
@@ -305,10 +306,10 @@ namespace LuaInterface
                 if (_metaRefs.TryGetValue(x, out r)) return r;
                 if (x.IsGenericType && !x.IsGenericTypeDefinition && _metaRefs.TryGetValue(x.GetGenericTypeDefinition(), out r)) return r;
                 string pre;
-                if (usePreload && _preloadTypes.TryGetValue(x, out pre))
+                if (l != IntPtr.Zero && _preloadTypes.TryGetValue(x, out pre))
                 {
                     _preloadTypes.Remove(x);
-                    RequireQuiet(pre);
+                    RequireQuiet(l, pre);
                     if (_metaRefs.TryGetValue(x, out r)) return r;
                 }
             }
@@ -319,19 +320,19 @@ namespace LuaInterface
             return _metaRefs.TryGetValue(typeof(object), out r) ? r : 0;
         }
 
-        void RequireQuiet(string name)
+        static void RequireQuiet(IntPtr l, string name)
         {
-            int top = lua_gettop(L);
-            PushGlobal(L, "require");
-            PushString(L, name);
-            lua_pcall(L, 1, 0, 0);
-            lua_settop(L, top);
+            int top = lua_gettop(l);
+            PushGlobal(l, "require");
+            PushString(l, name);
+            lua_pcall(l, 1, 0, 0);
+            lua_settop(l, top);
         }
 
         public int GetMetaReference(Type t)
         {
             int r;
-            return _metaRefs.TryGetValue(t, out r) ? r : FindMetaRef(t, false);
+            return _metaRefs.TryGetValue(t, out r) ? r : FindMetaRef(t, IntPtr.Zero);
         }
 
         // ---- registration ----
@@ -461,7 +462,7 @@ namespace LuaInterface
         {
             foreach (var kv in _pendingBase)
             {
-                int b = FindMetaRef(kv.Key, false);
+                int b = FindMetaRef(kv.Key, IntPtr.Zero);
                 if (b > 0) foreach (int child in kv.Value) Link(child, b);
             }
         }
