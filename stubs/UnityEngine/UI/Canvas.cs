@@ -59,15 +59,66 @@ namespace UnityEngine
 
     public static class RectTransformUtility
     {
-        // There is no projection: screen x/y are world x/y, with or without a camera.
         public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
         {
-            return new Vector2(worldPoint.x, worldPoint.y);
+            if (cam == null) return new Vector2(worldPoint.x, worldPoint.y);
+            Vector3 p = cam.WorldToScreenPoint(worldPoint);
+            return new Vector2(p.x, p.y);
+        }
+
+        // The camera's ray through the screen point (the inverse of Camera.WorldToScreenPoint) met with the plane of
+        // the transform; without a camera (an overlay canvas) screen x/y are world x/y.
+        internal static bool ScreenPointToWorldPoint(Transform plane, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
+        {
+            Vector3 origin, dir;
+            if (cam == null)
+            {
+                origin = new Vector3(screenPoint.x, screenPoint.y, 0f);
+                dir = new Vector3(0f, 0f, 1f);
+            }
+            else
+            {
+                float nx = cam.pixelWidth > 0 ? screenPoint.x / cam.pixelWidth * 2f - 1f : 0f;
+                float ny = cam.pixelHeight > 0 ? screenPoint.y / cam.pixelHeight * 2f - 1f : 0f;
+                Vector3 lo, ld;
+                if (cam.orthographic)
+                {
+                    lo = new Vector3(nx * cam.orthographicSize * cam.aspect, ny * cam.orthographicSize, 0f);
+                    ld = new Vector3(0f, 0f, 1f);
+                }
+                else
+                {
+                    float t = Mathf.Tan(cam.fieldOfView * 0.5f * Mathf.Deg2Rad);
+                    lo = new Vector3(0f, 0f, 0f);
+                    ld = new Vector3(nx * t * cam.aspect, ny * t, 1f);
+                }
+                Transform ct = cam.transform;
+                origin = ct.TransformPoint(lo);
+                Vector3 end = ct.TransformPoint(new Vector3(lo.x + ld.x, lo.y + ld.y, lo.z + ld.z));
+                dir = new Vector3(end.x - origin.x, end.y - origin.y, end.z - origin.z);
+            }
+            Vector3 n = plane.rotation * new Vector3(0f, 0f, 1f);
+            Vector3 p = plane.position;
+            float denom = dir.x * n.x + dir.y * n.y + dir.z * n.z;
+            if (Mathf.Abs(denom) < 1e-6f)
+            {
+                worldPoint = new Vector3(0f, 0f, 0f);
+                return false;
+            }
+            float k = ((p.x - origin.x) * n.x + (p.y - origin.y) * n.y + (p.z - origin.z) * n.z) / denom;
+            worldPoint = new Vector3(origin.x + dir.x * k, origin.y + dir.y * k, origin.z + dir.z * k);
+            return true;
         }
 
         public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
         {
-            Vector3 local = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
+            Vector3 world;
+            if (!ScreenPointToWorldPoint(rect, screenPoint, cam, out world))
+            {
+                localPoint = new Vector2(0f, 0f);
+                return false;
+            }
+            Vector3 local = rect.InverseTransformPoint(world);
             localPoint = new Vector2(local.x, local.y);
             return true;
         }
@@ -75,7 +126,7 @@ namespace UnityEngine
         public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
         {
             Vector2 p;
-            ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out p);
+            if (!ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out p)) return false;
             Rect r = rect.rect;
             return p.x >= r.xMin && p.x <= r.xMax && p.y >= r.yMin && p.y <= r.yMax;
         }

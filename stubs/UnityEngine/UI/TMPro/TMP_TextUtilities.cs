@@ -25,12 +25,9 @@ namespace TMPro
         public static int FindIntersectingLink(TMP_Text text, Vector3 position, Camera camera) { return -1; }
         public static int FindNearestLink(TMP_Text text, Vector3 position, Camera camera) { return -1; }
 
-        // There is no projection: the screen point is taken as the world point at the transform's depth.
         public static bool ScreenPointToWorldPointInRectangle(Transform transform, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
         {
-            float z = transform != null ? transform.position.z : 0f;
-            worldPoint = new Vector3(screenPoint.x, screenPoint.y, z);
-            return true;
+            return RectTransformUtility.ScreenPointToWorldPoint(transform, screenPoint, cam, out worldPoint);
         }
 
         // Distance from the point to the segment between a and b.

@@ -25,7 +25,7 @@ namespace UnityEngine.UI
             {
                 if (s_DefaultUI == null)
                 {
-                    s_DefaultUI = new Material(new Shader { name = "UI/Default" });
+                    s_DefaultUI = new Material(Shader.Find("UI/Default"));
                     s_DefaultUI.name = "Default UI Material";
                 }
                 return s_DefaultUI;

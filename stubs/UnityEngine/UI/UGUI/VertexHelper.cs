@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.UI.VertexHelper: really holds the vertex streams and indices the UI mesh code builds;
-// FillMesh hands positions, uv0 and triangles to the Mesh.
+// FillMesh hands positions, colours, uv0 and triangles to the Mesh.
 using System;
 using System.Collections.Generic;
 
@@ -29,13 +29,16 @@ namespace UnityEngine.UI
             mesh.Clear();
             int n = m_Verts.Count;
             var pos = new Vector3[n];
+            var colors = new Color32[n];
             var uv = new Vector2[n];
             for (int i = 0; i < n; i++)
             {
                 pos[i] = m_Verts[i].position;
+                colors[i] = m_Verts[i].color;
                 uv[i] = new Vector2(m_Verts[i].uv0.x, m_Verts[i].uv0.y);
             }
             mesh.vertices = pos;
+            mesh.colors32 = colors;
             mesh.uv = uv;
             mesh.triangles = m_Indices.ToArray();
         }
