@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.TextGenerator: lays text out with simple metrics (a narrow glyph is half the font size wide,
-// any other glyph is as wide as the font size, a line is fontSize * lineSpacing high) and wraps at the extents' width.
+// a wide (CJK) glyph is as wide as the font size, a line is fontSize * lineSpacing high) and wraps at the extents'
+// width, between words where it can.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -18,8 +19,15 @@ namespace UnityEngine
         internal static float CharWidth(char c, int size, FontStyle style)
         {
             if (c == '\n' || c == '\r') return 0f;
-            float w = c < 0x2E80 ? size * 0.5f : size;
+            float w = IsWide(c) ? size : size * 0.5f;
             return style == FontStyle.Bold || style == FontStyle.BoldAndItalic ? w * 1.1f : w;
+        }
+
+        private static bool IsWide(char c) { return c >= 0x2E80; }
+
+        private static bool CanBreakBefore(string s, int i)
+        {
+            return char.IsWhiteSpace(s[i - 1]) || IsWide(s[i]) || IsWide(s[i - 1]);
         }
 
         private static float LineHeight(TextGenerationSettings s)
@@ -46,29 +54,60 @@ namespace UnityEngine
             float top = settings.generationExtents.y > 0f && settings.generationExtents.y < float.MaxValue
                 ? (1f - settings.pivot.y) * settings.generationExtents.y : 0f;
 
-            float x = 0f, y = top;
+            // Line starts: after a newline, and where a glyph would pass the width. A line is broken at the
+            // last break opportunity (after a space, before or after a wide glyph) and only inside a word
+            // when there is none; spaces may hang past the width.
+            var starts = new List<int> { 0 };
+            int lineStart = 0;
+            float x = 0f;
+            for (int i = 0; i < str.Length; i++)
+            {
+                char c = str[i];
+                if (c == '\n')
+                {
+                    x = 0f;
+                    lineStart = i + 1;
+                    starts.Add(lineStart);
+                    continue;
+                }
+                float w = CharWidth(c, settings.fontSize, settings.fontStyle);
+                if (x > 0f && x + w > maxWidth && !char.IsWhiteSpace(c))
+                {
+                    int j = i;
+                    while (j > lineStart && !CanBreakBefore(str, j)) j--;
+                    if (j == lineStart) j = i;
+                    starts.Add(j);
+                    lineStart = j;
+                    x = 0f;
+                    for (int k = j; k < i; k++) x += CharWidth(str[k], settings.fontSize, settings.fontStyle);
+                }
+                x += w;
+            }
+
+            float y = top;
+            int line = 0;
+            x = 0f;
             m_Width = 0f;
             m_Lines.Add(new UILineInfo { startCharIdx = 0, height = Mathf.RoundToInt(lineHeight), topY = y });
             for (int i = 0; i < str.Length; i++)
             {
-                char c = str[i];
-                float w = CharWidth(c, settings.fontSize, settings.fontStyle);
-                bool newLine = c == '\n' ? false : x > 0f && x + w > maxWidth;
-                if (newLine)
+                while (line + 1 < starts.Count && starts[line + 1] <= i)
                 {
+                    line++;
                     x = 0f;
                     y -= lineHeight;
-                    m_Lines.Add(new UILineInfo { startCharIdx = i, height = Mathf.RoundToInt(lineHeight), topY = y });
+                    m_Lines.Add(new UILineInfo { startCharIdx = starts[line], height = Mathf.RoundToInt(lineHeight), topY = y });
                 }
+                float w = CharWidth(str[i], settings.fontSize, settings.fontStyle);
                 m_Characters.Add(new UICharInfo { cursorPos = new Vector2(x0 + x, y), charWidth = w });
                 x += w;
                 if (x > m_Width) m_Width = x;
-                if (c == '\n')
-                {
-                    x = 0f;
-                    y -= lineHeight;
-                    m_Lines.Add(new UILineInfo { startCharIdx = i + 1, height = Mathf.RoundToInt(lineHeight), topY = y });
-                }
+            }
+            if (starts.Count > m_Lines.Count)
+            {
+                // A trailing newline opens an empty last line.
+                y -= lineHeight;
+                m_Lines.Add(new UILineInfo { startCharIdx = str.Length, height = Mathf.RoundToInt(lineHeight), topY = y });
             }
             return true;
         }
