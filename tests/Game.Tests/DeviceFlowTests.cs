@@ -1,0 +1,103 @@
+// Job 1, device flow (PlatformLaunch_App): a local folder stands in for the CDN; the newer manifest and
+// the changed Lua code bundle are downloaded and recorded, and Main comes from the downloaded bundle.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using LuaInterface;
+using UnityEngine;
+using Xunit;
+
+public class DeviceFlowTests
+{
+    internal static byte[] Zip(params string[] nameText)
+    {
+        using (var ms = new MemoryStream())
+        {
+            using (var zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            {
+                for (int i = 0; i < nameText.Length; i += 2)
+                {
+                    using (var writer = new StreamWriter(zip.CreateEntry(nameText[i]).Open())) writer.Write(nameText[i + 1]);
+                }
+            }
+            return ms.ToArray();
+        }
+    }
+
+    // A Lua code bundle: its LuaScriptsAsset holds Base/Main.lua.
+    internal static byte[] LuaBundle(string main)
+    {
+        return Zip("base.asset", "{\"exportScriptsPath\":[\"Base/Main.lua\"],\"exportScriptsContent\":[" + System.Text.Json.JsonSerializer.Serialize(main) + "]}");
+    }
+
+    internal static void Write(string path, byte[] bytes)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        File.WriteAllBytes(path, bytes);
+    }
+
+    static void Write(string path, string text) { Write(path, Encoding.UTF8.GetBytes(text)); }
+
+    static string Line(string path, byte[] bytes, int version)
+    {
+        return path + "," + MD5Util.BuildStringMd5(bytes) + "," + version + "," + bytes.Length + "\n";
+    }
+
+    [Fact]
+    public void DeviceStartDownloadsTheNewerBundleAndRunsItsMain()
+    {
+        // The shared editor game starts first; the statics this start replaces are put back at the end.
+        Assert.NotNull(TestWorld.Lua);
+        var saved = new[] { typeof(GameStart), typeof(LuaModule), typeof(LuaClient) }
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+        bool beZip = LuaFileUtils.Instance.beZip;
+        var canvases = new HashSet<Canvas>(UnityEngine.Object.FindObjectsOfType<Canvas>(true));
+
+        string root = TestWorld.NewTempDir();
+        string sa = root + "/Assets/StreamingAssets/", cdn = "file://" + root + "/cdn/", bundle = GameStart.luaBundleNameArchPrefix + "base.u";
+        byte[] oldBase = LuaBundle("function Main() end");
+        byte[] newBase = LuaBundle("function OnDestroyAction() end function Main(skip) HOT_MAIN = not skip end");
+        Write(sa + bundle, oldBase);
+        Write(sa + "md5/local_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
+        Write(sa + "md5/newest_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
+        Write(sa + "apk_cfg.xml", "<root><Version md5=\"1\" apk=\"0\" md5url=\"md5/newest_md5.zip\"/><RootCfg url=\"" + root + "/root_cfg.xml\"/></root>");
+        Write(root + "/root_cfg.xml", "<root><Version md5=\"2\" pioneerMd5=\"2\" md5url=\"md5/newest_md5.zip\"/><VersionPath url=\"" + cdn + "\" pioneerUrl=\"" + cdn + "\"/></root>");
+        Write(root + "/cdn/2/md5/newest_md5.zip", Zip("md5.txt", Line(bundle, newBase, 2)));
+        Write(root + "/cdn/2/" + bundle, newBase);
+        try
+        {
+            GameStart.serverRootXML = new CustomXmlDoc();
+            LuaModule.OnDestroyAction = null;
+            TestWorld.ResetAppUrls();
+            Host.SetFolders(root, RuntimePlatform.Android, false);
+            GameStart start = Host.BuildFirstScene();
+            Assert.True(Host.RunUntilStarted(3000), "the device flow did not start");
+
+            LuaState lua = LuaModule.OnDestroyAction.GetLuaState();
+            Assert.Equal(true, lua["HOT_MAIN"]);
+            Assert.Equal(newBase, File.ReadAllBytes(AppUrls.hotUpdateFilePath + bundle));
+            MD5Manager.instance.ClearInstance(); // saves the local records now
+            Assert.Contains(Line(bundle, newBase, 2), File.ReadAllText(GameStart.LocalMD5FilePath));
+
+            UnityEngine.Object.DestroyImmediate(start.GetComponent<LuaModule>());
+            UnityEngine.Object.DestroyImmediate(start);
+            lua.Dispose();
+        }
+        finally
+        {
+            foreach (var pair in saved) pair.Key.SetValue(null, pair.Value);
+            LuaFileUtils.Instance.beZip = beZip;
+            foreach (Canvas canvas in UnityEngine.Object.FindObjectsOfType<Canvas>(true))
+            {
+                if (!canvases.Contains(canvas)) UnityEngine.Object.DestroyImmediate(canvas.transform.root.gameObject);
+            }
+            Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
+            TestWorld.ResetAppUrls();
+        }
+    }
+}
