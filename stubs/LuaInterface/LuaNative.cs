@@ -24,7 +24,6 @@ namespace LuaInterface
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_checkstack(IntPtr L, int n);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_type(IntPtr L, int idx);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_isinteger(IntPtr L, int idx);
-        [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_isnumber(IntPtr L, int idx);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_isuserdata(IntPtr L, int idx);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern double lua_tonumberx(IntPtr L, int idx, int* isnum);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern long lua_tointegerx(IntPtr L, int idx, int* isnum);
@@ -41,7 +40,6 @@ namespace LuaInterface
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void lua_pushboolean(IntPtr L, int b);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void lua_pushcclosure(IntPtr L, IntPtr fn, int n);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void lua_pushlightuserdata(IntPtr L, IntPtr p);
-        [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void lua_setglobal(IntPtr L, string name);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_rawget(IntPtr L, int idx);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_rawgeti(IntPtr L, int idx, long n);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void lua_createtable(IntPtr L, int narr, int nrec);
@@ -56,7 +54,6 @@ namespace LuaInterface
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void luaL_unref(IntPtr L, int t, int r);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern void luaL_traceback(IntPtr L, IntPtr L1, string msg, int level);
         [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern long luaL_len(IntPtr L, int idx);
-        [DllImport(Lib, CallingConvention = CallingConvention.Cdecl)] public static extern int lua_next(IntPtr L, int idx);
 
         public static void lua_pop(IntPtr L, int n) { lua_settop(L, -n - 1); }
         public static void lua_insert(IntPtr L, int idx) { lua_rotate(L, idx, 1); }
@@ -68,12 +65,6 @@ namespace LuaInterface
             if (s == null) { lua_pushnil(L); return; }
             byte[] b = Encoding.UTF8.GetBytes(s);
             fixed (byte* p = b) lua_pushlstring(L, p, (UIntPtr)b.Length);
-        }
-
-        public static void PushBytes(IntPtr L, byte[] b)
-        {
-            if (b == null) { lua_pushnil(L); return; }
-            fixed (byte* p = b) lua_pushlstring(L, b.Length == 0 ? (byte*)1 : p, (UIntPtr)b.Length);
         }
 
         public static string ToStringRaw(IntPtr L, int idx)

@@ -21,7 +21,6 @@ namespace LuaInterface
             {
                 case string s: PushString(L, s); return;
                 case bool b: lua_pushboolean(L, b ? 1 : 0); return;
-                case Enum e: PushEnum(L, e); return;
                 case int i: lua_pushinteger(L, i); return;
                 case long l: lua_pushinteger(L, l); return;
                 case float f: PushNumber(L, f); return;
@@ -58,7 +57,7 @@ namespace LuaInterface
         }
 
         public static void Push(IntPtr L, UnityEngine.Object obj) { Push(L, (object)obj); }
-        public static void Push(IntPtr L, Enum e) { if (e == null) lua_pushnil(L); else PushEnum(L, e); }
+        public static void Push(IntPtr L, Enum e) { if (e == null) lua_pushnil(L); else PushUserObject(L, e); }
         public static void Push(IntPtr L, Delegate d) { if (d == null) lua_pushnil(L); else PushUserObject(L, d); }
         public static void Push(IntPtr L, Array a) { if (a == null) lua_pushnil(L); else PushUserObject(L, a); }
         public static void Push(IntPtr L, Type t) { if (t == null) lua_pushnil(L); else PushUserObject(L, t); }
@@ -68,11 +67,6 @@ namespace LuaInterface
         {
             if (r == null || !r.IsAlive) lua_pushnil(L);
             else lua_rawgeti(L, LUA_REGISTRYINDEX, r.GetReference());
-        }
-
-        static void PushEnum(IntPtr L, Enum e)
-        {
-            PushUserObject(L, e);
         }
 
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
