@@ -1,0 +1,115 @@
+// Job 8: Res.ResManager (through ResManagerLuaAPI from Lua) loads bundles from the streaming folder of a
+// player build, with their manifest dependencies, counts references, parks released items in
+// ResDelayCollector; ResCollection loads a group; in the editor, paths come from Resources.
+using System;
+using System.IO;
+using LuaInterface;
+using Res;
+using UnityEngine;
+using Xunit;
+
+public class ResourceTests : IDisposable
+{
+    readonly LuaState _lua = TestWorld.Lua;
+    readonly string _root = TestWorld.NewTempDir();
+
+    public ResourceTests()
+    {
+        Host.SetFolders(_root, RuntimePlatform.WindowsPlayer, false);
+        TestWorld.ResetAppUrls();
+    }
+
+    public void Dispose()
+    {
+        Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
+        TestWorld.ResetAppUrls();
+    }
+
+    // A bundle in the streaming folder holding one text asset.
+    void Bundle(string path, string text)
+    {
+        DeviceFlowTests.Write(Application.streamingAssetsPath + "/" + path + ".u", DeviceFlowTests.Zip("assets/" + Path.GetFileName(path) + ".txt", text));
+    }
+
+    [Fact]
+    public void LuaLoadsABundleWithItsDependencyThenReleasesAndCollectsIt()
+    {
+        DeviceFlowTests.Write(Application.streamingAssetsPath + "/manifest.u", DeviceFlowTests.Zip("manifest.xml",
+            "<root><item path=\"ui/prefab/luapanel\" hash=\"h1\"><dep path=\"ui/atlas_dep/luadep\"/></item></root>"));
+        Bundle("ui/prefab/luapanel", "PANEL");
+        Bundle("ui/atlas_dep/luadep", "DEP");
+        _lua.DoString("Res.ResManagerLuaAPI.LoadManifest()");
+        TestWorld.Frames(5);
+        _lua.DoString(@"Res.ResManagerLuaAPI.InitCallback(function(item) LOADED = item end, function(item) FAILED = item end)
+            HANDLE = Res.ResManagerLuaAPI.Load('ui/prefab/luapanel', Res.ResType.UI, Res.ResFormat.SINGLE_ASSET, 0, true, false)");
+        TestWorld.Frames(5);
+
+        var item = (ResItem)_lua["LOADED"];
+        Assert.Equal("PANEL", item.GetAsset<TextAsset>().text);
+        ResItem dep = Assert.Single(item.depList);
+        Assert.Equal(("ui/atlas_dep/luadep", ResItem.State.FINISH_LOAD, 1), (dep.path, dep.state, dep.refCount));
+
+        _lua.DoString("Res.ResManagerLuaAPI.ReleaseRes(HANDLE, true)");
+        Assert.Equal((0, 0), (item.refCount, dep.refCount));
+        Assert.NotNull(item.bundle); // parked in the collector
+        _lua.DoString("Res.ResManagerLuaAPI.CollectUnusedRes()");
+        Assert.Null(item.bundle);
+        Assert.Null(dep.bundle);
+    }
+
+    [Fact]
+    public void AReleasedItemIsTakenBackFromTheCollectorAndAnsweredAtOnce()
+    {
+        Bundle("ui/prefab/again", "AGAIN");
+        ResItem first = null, second = null;
+        ResHandle handle = ResManager.instance.Load("ui/prefab/again", ResType.UI, ResFormat.SINGLE_ASSET, it => first = it);
+        TestWorld.Frames(5);
+        ResManager.instance.ReleaseRes(handle);
+        ResManager.instance.ReleaseRes(handle); // a second release of the same handle is not counted
+        Assert.False(ResManager.instance.IsResItemActive(first));
+
+        handle = ResManager.instance.Load("ui/prefab/again", ResType.UI, ResFormat.SINGLE_ASSET, it => second = it);
+        Assert.Same(first, second);
+        Assert.Equal(1, second.refCount);
+        ResManager.instance.ReleaseRes(handle, false);
+        Assert.Null(second.bundle);
+    }
+
+    [Fact]
+    public void AMissingBundleCallsTheFailureCallback()
+    {
+        int succeeded = 0, failed = 0;
+        ResManager.instance.Load("ui/prefab/missing", ResType.UI, ResFormat.SINGLE_ASSET, it => succeeded++, it => failed++);
+        TestWorld.Frames(5);
+        Assert.Equal((0, 1), (succeeded, failed));
+    }
+
+    [Fact]
+    public void ACollectionAnswersOnceEveryMemberIsLoaded()
+    {
+        Bundle("ui/prefab/groupa", "A");
+        Bundle("ui/prefab/groupb", "B");
+        var collection = new ResCollection();
+        int answered = 0;
+        collection.Begin(c => answered++);
+        collection.LoadUI("groupa");
+        collection.Load("ui/prefab/groupb", ResType.UI, ResFormat.SINGLE_ASSET);
+        collection.End();
+        Assert.Equal(0, answered);
+        TestWorld.Frames(5);
+        Assert.Equal(1, answered);
+        Assert.Equal("B", collection.GetItem(1).GetAsset<TextAsset>().text);
+        collection.Destroy();
+    }
+
+    [Fact]
+    public void TheEditorReadsPathsWithNoBuiltBundleFromResources()
+    {
+        Application.isEditor = true;
+        DeviceFlowTests.Write(Resources.rootPath + "/cfg/editoronly.txt", System.Text.Encoding.UTF8.GetBytes("EDITOR"));
+        ResItem loaded = null;
+        ResManager.instance.Load("cfg/editoronly", ResType.TXT, ResFormat.SINGLE_ASSET, it => loaded = it);
+        TestWorld.Frames(3);
+        Assert.Equal("EDITOR", loaded.GetAsset<TextAsset>().text);
+    }
+}
