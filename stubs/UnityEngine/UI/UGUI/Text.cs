@@ -15,6 +15,7 @@ namespace UnityEngine.UI
         private const float m_LineSpacing = 1f;
         private TextGenerator m_TextCache;
         private TextGenerator m_TextCacheForLayout;
+        private int m_CacheOwnerId;
 
         public virtual string text
         {
@@ -44,9 +45,18 @@ namespace UnityEngine.UI
 
         public float pixelsPerUnit { get { return 1f; } }
 
+        // Instantiate copies a stand-in's fields as they are, so a clone makes its own generators.
+        private void OwnCaches()
+        {
+            if (m_CacheOwnerId == GetInstanceID() && m_TextCache != null) return;
+            m_CacheOwnerId = GetInstanceID();
+            m_TextCache = new TextGenerator();
+            m_TextCacheForLayout = new TextGenerator();
+        }
+
         public TextGenerator cachedTextGeneratorForLayout
         {
-            get { return m_TextCacheForLayout ?? (m_TextCacheForLayout = new TextGenerator()); }
+            get { OwnCaches(); return m_TextCacheForLayout; }
         }
 
         // Generated for the current text and rect when read, as the canvas rebuild would have done
@@ -55,7 +65,7 @@ namespace UnityEngine.UI
         {
             get
             {
-                if (m_TextCache == null) m_TextCache = new TextGenerator();
+                OwnCaches();
                 var rt = rectTransform;
                 Vector2 size = rt != null ? rt.rect.size : default(Vector2);
                 m_TextCache.Populate(m_Text, GetGenerationSettings(size));
