@@ -28,10 +28,10 @@ public class DeviceFlowTests
         }
     }
 
-    // A Lua code bundle: its LuaScriptsAsset holds Base/Main.lua.
-    internal static byte[] LuaBundle(string main)
+    // A Lua code bundle: its LuaScriptsAsset holds one script.
+    internal static byte[] LuaBundle(string script, string source)
     {
-        return Zip("base.asset", "{\"exportScriptsPath\":[\"Base/Main.lua\"],\"exportScriptsContent\":[" + System.Text.Json.JsonSerializer.Serialize(main) + "]}");
+        return Zip("code.asset", "{\"exportScriptsPath\":[\"" + script + "\"],\"exportScriptsContent\":[" + System.Text.Json.JsonSerializer.Serialize(source) + "]}");
     }
 
     internal static void Write(string path, byte[] bytes)
@@ -42,7 +42,7 @@ public class DeviceFlowTests
 
     static void Write(string path, string text) { Write(path, Encoding.UTF8.GetBytes(text)); }
 
-    static string Line(string path, byte[] bytes, int version)
+    internal static string Line(string path, byte[] bytes, int version)
     {
         return path + "," + MD5Util.BuildStringMd5(bytes) + "," + version + "," + bytes.Length + "\n";
     }
@@ -60,8 +60,8 @@ public class DeviceFlowTests
 
         string root = TestWorld.NewTempDir();
         string sa = root + "/Assets/StreamingAssets/", cdn = "file://" + root + "/cdn/", bundle = GameStart.luaBundleNameArchPrefix + "base.u";
-        byte[] oldBase = LuaBundle("function Main() end");
-        byte[] newBase = LuaBundle("function OnDestroyAction() end function Main(skip) HOT_MAIN = not skip end");
+        byte[] oldBase = LuaBundle("Base/Main.lua", "function Main() end");
+        byte[] newBase = LuaBundle("Base/Main.lua", "function OnDestroyAction() end function Main(skip) HOT_MAIN = not skip end");
         Write(sa + bundle, oldBase);
         Write(sa + "md5/local_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
         Write(sa + "md5/newest_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
@@ -81,8 +81,8 @@ public class DeviceFlowTests
             LuaState lua = LuaModule.OnDestroyAction.GetLuaState();
             Assert.Equal(true, lua["HOT_MAIN"]);
             Assert.Equal(newBase, File.ReadAllBytes(AppUrls.hotUpdateFilePath + bundle));
-            MD5Manager.instance.ClearInstance(); // saves the local records now
-            Assert.Contains(Line(bundle, newBase, 2), File.ReadAllText(GameStart.LocalMD5FilePath));
+            MD5Manager.instance.ClearInstance(); // saves the local records now, unless a save is under way
+            Assert.True(HotUpdateTests.Eventually(() => File.ReadAllText(GameStart.LocalMD5FilePath).Contains(Line(bundle, newBase, 2))));
 
             UnityEngine.Object.DestroyImmediate(start.GetComponent<LuaModule>());
             UnityEngine.Object.DestroyImmediate(start);
