@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine's canvas module: Canvas, CanvasRenderer, RenderMode, ICanvasRaycastFilter, RectTransformUtility.
-// Plain storage; Canvas.ForceUpdateCanvases (also run after each frame's LateUpdate) runs the pending UGUI rebuilds.
+// Canvas and CanvasRenderer are plain storage; Canvas.ForceUpdateCanvases (also run after each frame's LateUpdate) runs
+// the pending UGUI rebuilds. RectTransformUtility converts points through the camera's simple projection.
 namespace UnityEngine
 {
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }

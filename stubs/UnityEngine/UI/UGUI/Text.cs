@@ -12,7 +12,7 @@ namespace UnityEngine.UI
         private HorizontalWrapMode m_HorizontalOverflow;
         private VerticalWrapMode m_VerticalOverflow;
         private TextAnchor m_Alignment;
-        private const float m_LineSpacing = 1f;
+        private const float LineSpacing = 1f;
         private TextGenerator m_TextCache;
         private TextGenerator m_TextCacheForLayout;
         private int m_CacheOwnerId;
@@ -85,7 +85,7 @@ namespace UnityEngine.UI
             s.color = color;
             s.fontSize = m_FontSize;
             s.fontStyle = m_FontStyle;
-            s.lineSpacing = m_LineSpacing;
+            s.lineSpacing = LineSpacing;
             s.richText = m_RichText;
             s.scaleFactor = pixelsPerUnit;
             s.textAnchor = m_Alignment;
@@ -116,7 +116,7 @@ namespace UnityEngine.UI
             toFill.Clear();
             var gen = cachedTextGenerator;
             Color32 c = color;
-            float h = m_FontSize * m_LineSpacing;
+            float h = m_FontSize * LineSpacing;
             for (int i = 0; i < gen.characters.Count; i++)
             {
                 if (i < m_Text.Length && char.IsWhiteSpace(m_Text[i])) continue;
