@@ -16,7 +16,7 @@ public class LuaBindingTests
             buf.Position = 0
             bind_read = buf:ReadInt()
             bind_length = buf.Length
-            bind_layer = WindowLayer.Type.IntToEnum(0) == WindowLayer.Type.IntToEnum(0)
+            bind_layer = WindowLayer.Type.scenecontrol == WindowLayer.Type.IntToEnum(1)
             bind_ok, bind_err = pcall(function() return ByteArray.New(-1) end)
             bind_badarg = pcall(function() ByteArray.New(4):WriteInt('x') end)
         ");
