@@ -85,7 +85,7 @@ public class DeviceFlowTests
             Assert.True(HotUpdateTests.Eventually(() => File.ReadAllText(GameStart.LocalMD5FilePath).Contains(Line(bundle, newBase, 2))));
 
             UnityEngine.Object.DestroyImmediate(start.GetComponent<LuaModule>());
-            UnityEngine.Object.DestroyImmediate(start);
+            start.enabled = false; // not destroyed: that would close the shared log
             lua.Dispose();
         }
         finally
