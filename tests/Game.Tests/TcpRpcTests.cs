@@ -15,15 +15,15 @@ using Xunit;
 public class TcpRpcTests
 {
     // Lua records what reaches it (callbacks, RPC calls, and the printing NetworkError/ShowAlertUI of Base.Main).
-    const string WireLua = @"
+    internal static string WireLua(string client, string uplink) => @"
         netLog = ''
         local function log(s) netLog = netLog .. s .. ';' end
         if not print0 then print0 = print end
         print = function(s) log(tostring(s)) print0(s) end
-        local tcp = TcpSocket.instance
-        tcp.ConnectSuccess = function() log('success') end
-        tcp.ConnectFailed = function() log('failed') end
-        tcp.DisConnect = function() log('disconnect') end
+        local net = CLIENT.instance
+        net.ConnectSuccess = function() log('success') if OnSuccess then OnSuccess() end end
+        net.ConnectFailed = function() log('failed') end
+        net.DisConnect = function() log('disconnect') end
         LuaRpcCall.luaFunction = function(r)
             local idx, text = r:BeginMsg(), r:GetString()
             log('rpc ' .. idx .. ' ' .. #text .. ' ' .. text:sub(1, 5))
@@ -31,12 +31,12 @@ public class TcpRpcTests
         function Send(idx, text)
             local s = SendSerialBuf.New()
             s:BeginMsg(idx) s:PushString(text) s:PushInt(-3) s:EndMsg()
-            Protocol.TcpSocketUplinkCall(s)
-        end";
+            Protocol.UPLINK(s)
+        end".Replace("CLIENT", client).Replace("UPLINK", uplink);
 
     const string ConnectLua = "TcpSocket.instance:Connect('127.0.0.1', testPort)";
 
-    static bool RunUntil(string logged, int ms = 5000)
+    internal static bool RunUntil(string logged, int ms = 5000)
     {
         var watch = Stopwatch.StartNew();
         while (!NetLog.Contains(logged) && watch.ElapsedMilliseconds < ms)
@@ -47,12 +47,12 @@ public class TcpRpcTests
         return NetLog.Contains(logged);
     }
 
-    static string NetLog => (string)TestWorld.Lua["netLog"];
+    internal static string NetLog => (string)TestWorld.Lua["netLog"];
 
     static int Count(string text, string part) => text.Split(part).Length - 1;
 
     // The server's downlink: size, varint index, string tag, varint length, text (also past SendSerialBuf's 2048).
-    static byte[] Message(uint idx, string text)
+    internal static byte[] Message(uint idx, string text)
     {
         var body = new MemoryStream();
         body.Write(new byte[] { 0, 0, (byte)idx, (byte)SerialBuf.ValueType.VALUETYPE_STRING });
@@ -87,7 +87,7 @@ public class TcpRpcTests
         try
         {
             lua["testPort"] = ((IPEndPoint)listener.LocalEndpoint).Port;
-            lua.DoString(WireLua);
+            lua.DoString(WireLua("TcpSocket", "TcpSocketUplinkCall"));
             test(lua, listener);
         }
         finally
@@ -95,7 +95,7 @@ public class TcpRpcTests
             listener.Stop();
             UnityEngine.Object.DestroyImmediate(go);
             TcpSocket.instance = null;
-            lua.DoString("print = print0");
+            lua.DoString("print = print0 OnSuccess = nil");
         }
     }
 
