@@ -1,0 +1,85 @@
+// Job 12, scroll lists: Lua drives LuaScrollViewComDelegate on a list the prefab gives it (a vertical
+// ScrollRect 300x200 and an item template 80x50); the frame loop builds, drops and reuses the item
+// groups around the viewport and the Lua table fills each item.
+using System;
+using LuaInterface;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+public class ScrollListTests : IDisposable
+{
+    readonly LuaState _lua = TestWorld.Lua;
+    readonly GameObject _list = new GameObject("list");
+    readonly GameObject _item = new GameObject("item");
+
+    public ScrollListTests()
+    {
+        _list.AddComponent<RectTransform>().sizeDelta = new Vector2(300, 200);
+        _list.AddComponent<ScrollRect>().horizontal = false;
+        _item.AddComponent<RectTransform>().sizeDelta = new Vector2(80, 50);
+        _lua["scroll_go"] = _list;
+        _lua["scroll_item"] = _item;
+    }
+
+    public void Dispose()
+    {
+        UnityEngine.Object.Destroy(_list);
+        UnityEngine.Object.Destroy(_item);
+        TestWorld.Frames(1);
+    }
+
+    // The list as a Lua panel sets it up: itemsPerGroup items in a row, 10 apart, count data items.
+    void Setup(int itemsPerGroup, int count, bool autoSnap = false)
+    {
+        _lua.DoString(@"
+            scroll = LuaScrollViewComDelegate.Get(scroll_go)
+            scroll:SetGroupInfo(" + itemsPerGroup + ", " + (autoSnap ? "true" : "false") + @", 1, 0.25)
+            scroll:SetItemInfo(scroll_item, Vector2.New(10, 10), false)
+            scroll_t = { built = {} }
+            function scroll_t:UpdateItemCallback(index, go) table.insert(self.built, index) end
+            function scroll_t:WillAutoSnapToGroupCallback(group) self.snap = group end
+            scroll:SetTable(scroll_t)
+            scroll:EnableWillAutoSnapToGroupCallback(true)
+            scroll:Init(false, false)
+            scroll:SetDataCount(" + count + @")
+            scroll:ScrollToBegin(false)
+        ");
+    }
+
+    object Lua(string expr)
+    {
+        _lua.DoString("scroll_r = " + expr);
+        return _lua["scroll_r"];
+    }
+
+    int Int(string expr) => Convert.ToInt32(Lua(expr));
+
+    Transform Content => _list.transform.GetChild(0);
+
+    [Fact]
+    public void DraggingTheListBuildsLaterItemsInReusedGroups()
+    {
+        Setup(1, 40, true);
+        Assert.Equal("0,1,2,3,4", Lua("table.concat(scroll_t.built, ',')"));
+
+        var drag = new PointerEventData(EventSystem.current) { position = new Vector2(100, 100), pressPosition = new Vector2(100, 100) };
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.initializePotentialDrag);
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.beginDragHandler);
+        for (int i = 0; i < 20; i++)
+        {
+            drag.delta = new Vector2(0, 40);
+            drag.position += drag.delta;
+            ExecuteEvents.Execute(_list, drag, ExecuteEvents.dragHandler);
+            TestWorld.Frames(1);
+        }
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.endDragHandler);
+
+        Assert.True(Int("scroll:GetFirstGroupIndex()") > 0);
+        int last = Int("scroll:GetLastGroupIndex()");
+        Assert.Equal(last, Int("scroll_t.built[#scroll_t.built]"));
+        Assert.True(Content.childCount < last, Content.childCount + " groups for " + last);
+        Assert.NotNull(Lua("scroll_t.snap"));
+    }
+}
