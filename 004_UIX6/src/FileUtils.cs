@@ -83,14 +83,14 @@ public class FileUtils
         Directory.CreateDirectory(path);
     }
 
-    public static void ExistsDir(string path)
+    public static bool ExistsDir(string path)
     {
-        Directory.Exists(path);
+        return Directory.Exists(path);
     }
 
-    public static void ExistsFile(string path)
+    public static bool ExistsFile(string path)
     {
-        File.Exists(path);
+        return File.Exists(path);
     }
 
     public static void CopyDirectory(string srcPath, string desPath, string excludeDirName = null)

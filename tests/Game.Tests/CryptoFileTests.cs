@@ -102,7 +102,7 @@ public class CryptoFileTests
         string dir = TestWorld.NewTempDir();
         Assert.Equal("empty bytes", FileUtils.SaveFile(new byte[0], Path.Combine(dir, "e.bin")));
         Assert.Equal("empty bytes", FileUtils.SaveFile("", Path.Combine(dir, "e.txt")));
-        Assert.False(File.Exists(Path.Combine(dir, "e.bin")));
+        Assert.False(FileUtils.ExistsFile(Path.Combine(dir, "e.bin")));
         Assert.Null(FileUtils.ReadAllString(Path.Combine(dir, "e.txt")));
 
         string src = Path.Combine(dir, "src");
@@ -113,7 +113,8 @@ public class CryptoFileTests
 
         Assert.Equal(new byte[] { 1 }, FileUtils.FileReadAllBytes(Path.Combine(dir, "dst", "a.bin")));
         Assert.Equal("y", File.ReadAllText(Path.Combine(dir, "dst", "keep", "c.txt")));
-        Assert.False(Directory.Exists(Path.Combine(dir, "dst", "skip")));
+        Assert.True(FileUtils.ExistsDir(Path.Combine(dir, "dst", "keep")));
+        Assert.False(FileUtils.ExistsDir(Path.Combine(dir, "dst", "skip")));
     }
 
     [Fact]
