@@ -82,4 +82,53 @@ public class ScrollListTests : IDisposable
         Assert.True(Content.childCount < last, Content.childCount + " groups for " + last);
         Assert.NotNull(Lua("scroll_t.snap"));
     }
+
+    [Fact]
+    public void ItemsFillGroupsInRowsAndTheLastGroupOnlyUpToTheDataCount()
+    {
+        Setup(3, 7);
+
+        Assert.Equal("0,1,2,3,4,5,6", Lua("table.concat(scroll_t.built, ',')"));
+        Assert.Equal(2, Int("scroll:GetLastGroupIndex()"));
+        Assert.Equal(2, Int("scroll:DataIndex2GroupIndex(7)"));
+        var four = (GameObject)Lua("scroll:GetGameObjectByIndex(4)");
+        // slot 1 of its row: one item (80) and the gap (10) in, centred on its pivot
+        Assert.Equal(new Vector2(130, -25), ((RectTransform)four.transform).anchoredPosition);
+        Assert.False(((GameObject)Lua("scroll:GetGameObjectByIndex(7)")).activeSelf);
+        var icon = new GameObject("icon");
+        icon.transform.SetParent(four.transform);
+        _lua["scroll_icon"] = icon.transform;
+        Assert.Equal(4, Int("scroll:GetTransformParentIndex(scroll_icon)"));
+        Assert.Equal(new Vector2(260, 170), (Vector2)Lua("scroll.contentRealSize"));
+    }
+
+    [Fact]
+    public void SnapsSpringTheContentToAShownGroup()
+    {
+        Setup(1, 40);
+        float top = Content.localPosition.y;
+
+        Assert.Equal(1, Int("scroll:SnapToNext()"));
+        for (int i = 0; i < 30; i++) StubPlayer.RunFrame(0.1f);
+        Assert.Equal(top + 60, Content.localPosition.y, 3);
+
+        Assert.Equal(false, Lua("scroll:SnapToGroup(30)"));
+        Assert.Equal(true, Lua("scroll:SnapToGroup(3)"));
+        for (int i = 0; i < 30; i++) StubPlayer.RunFrame(0.1f);
+        Assert.Equal(top + 180, Content.localPosition.y, 3);
+    }
+
+    [Fact]
+    public void RefreshesCallBackOnlyShownItemsAndDropGroupsPastTheData()
+    {
+        Setup(1, 40);
+        _lua.DoString("scroll_t.built = {} scroll:InplaceRefreshWithIndex(2, 30)");
+        Assert.Equal("2", Lua("table.concat(scroll_t.built, ',')"));
+
+        _lua.DoString("scroll:SetDataCount(3) scroll:InplaceRefresh()");
+        Assert.Equal(2, Int("scroll:GetLastGroupIndex()"));
+
+        _lua.DoString("scroll:SetDataCount(0) scroll:ScrollToBegin(false)");
+        Assert.Equal(-1, Int("scroll:GetFirstGroupIndex()"));
+    }
 }
