@@ -206,13 +206,13 @@ public class CLuaComponentMgr : DestroyNotifyBehaviour {
 
     /// <summary>
     /// _awaked is set before replaying Awake, so components added from inside a script's Awake are
-    /// awakened once by AddLuaComponent.
+    /// awakened once by AddLuaComponent; the loop runs over a copy, which they do not join.
     /// </summary>
     protected override void Awake() {
         base.Awake();
         _awaked = true;
 
-        var itr = _componentDict.GetEnumerator();
+        var itr = new Dictionary<int, CLuaComponent>(_componentDict).GetEnumerator();
         while (itr.MoveNext()) {
             var luaCom = itr.Current;
             luaCom.Value.Awake();

@@ -49,10 +49,10 @@ public class LuaAwakeDestroyDelegate : MonoBehaviour
         _table.Dispose();
         _table = null;
 
-        _funcAwake.Dispose();
+        _funcAwake?.Dispose();
         _funcAwake = null;
 
-        _funcOnDestroy.Dispose();
+        _funcOnDestroy?.Dispose();
         _funcOnDestroy = null;
     }
 

@@ -97,19 +97,19 @@ public class LuaDragEventDelegate : LuaBehaviourDelegate, IBeginDragHandler, IIn
     {
         base.ReleaseTable();
 
-        // Only _onDrag is checked, so the other three are assumed to exist whenever it does.
+        // Only _onDrag gates the release; any of the other three the table lacks is null.
         if (_onDrag != null)
         {
-            _onInitializePotentialDrag.Dispose();
+            _onInitializePotentialDrag?.Dispose();
             _onInitializePotentialDrag = null;
 
-            _onBeginDrag.Dispose();
+            _onBeginDrag?.Dispose();
             _onBeginDrag = null;
             
             _onDrag.Dispose();
             _onDrag = null;
             
-            _onEndDrag.Dispose();
+            _onEndDrag?.Dispose();
             _onEndDrag = null;
         }
     }

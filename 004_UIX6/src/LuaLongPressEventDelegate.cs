@@ -74,19 +74,19 @@ public class LuaLongPressEventDelegate : LongPressListener
     {
         base.ReleaseTable();
 
-        // _funcOnClick stands as the test for all four being present.
+        // Only _funcOnClick gates the release; any of the other three the table lacks is null.
         if (_funcOnClick != null)
         {
             _funcOnClick.Dispose();
             _funcOnClick = null;
             
-            _funcOnLongPress.Dispose();
+            _funcOnLongPress?.Dispose();
             _funcOnLongPress = null;
             
-            _onPointerUp.Dispose();
+            _onPointerUp?.Dispose();
             _onPointerUp = null;
             
-            _onPointerDown.Dispose();
+            _onPointerDown?.Dispose();
             _onPointerDown = null;
         }
     }

@@ -163,20 +163,20 @@ public class LuaPointerEventDelegate
     {
         base.ReleaseTable();
 
-        // Each function is disposed without a null check.
-        _onPointerClick.Dispose();
+        // A handler the table lacks is null and skipped.
+        _onPointerClick?.Dispose();
         _onPointerClick = null;
 
-        _onPointerDown.Dispose();
+        _onPointerDown?.Dispose();
         _onPointerDown = null;
 
-        _onPointerUp.Dispose();
+        _onPointerUp?.Dispose();
         _onPointerUp = null;
 
-        _onPointerEnter.Dispose();
+        _onPointerEnter?.Dispose();
         _onPointerEnter = null;
 
-        _onPointerExit.Dispose();
+        _onPointerExit?.Dispose();
         _onPointerExit = null;
     }
 
