@@ -88,6 +88,8 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             var go = CloneTree(srcGo, map);
             foreach (var v in new List<Object>(map.Values)) RepointFields(v, map);
+            foreach (var v in new List<Object>(map.Values))
+                if (v is Component && v is ISerializationCallbackReceiver after) Guard(after.OnAfterDeserialize);
             go.name = srcGo.name + "(Clone)";
             go.m_Building = true;
             if (parent != null) go.transform.SetParent(parent, worldStays);
@@ -95,6 +97,11 @@ namespace UnityEngine
             go.m_Building = false;
             go.ActivateTree();
             return original is GameObject ? go : map[original];
+        }
+
+        static void Guard(Action a)
+        {
+            try { a(); } catch (Exception e) { Debug.LogException(e); }
         }
 
         internal Object CloneShallow()
@@ -112,6 +119,7 @@ namespace UnityEngine
             foreach (var c in src.m_Components)
             {
                 if (c.m_Destroyed) continue;
+                if (c is ISerializationCallbackReceiver before) Guard(before.OnBeforeSerialize);
                 var cc = c is Transform ? (Component)c.CloneShallow() : (Component)c.CloneComponent();
                 cc.ResetForClone(go);
                 if (cc is Transform t) go.ReplaceTransform(t);
