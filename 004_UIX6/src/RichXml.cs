@@ -395,13 +395,13 @@ public class RichXml : RichText
                 }
             case "p":
                 {
-                    ParagraphChangeLine();
-
                     // The parent settings come from the enclosing paragraph, or null when the
                     // stack is empty. ParparagraphSettings reads parent fields, so the stack must
                     // never be empty here.
                     ParagraphSettings curSetting = new ParagraphSettings((_alignStack.Count > 0 ? _alignStack.Peek() : null), ele);
                     PushParagraphSettings(curSetting);
+                    // Pushed first, so the paragraph's own first line takes its settings.
+                    ParagraphChangeLine();
 
                     if (curSetting.top > 0)
                     {
@@ -412,15 +412,14 @@ public class RichXml : RichText
                     // 一个段落内显示的文字 自动会先进行一次换行 
                     RenderChildNodes(ele, parentSetting);
 
+                    // Popped first, so the line after the paragraph takes the parent's settings.
+                    _alignStack.Pop();
                     ParagraphChangeLine();
 
                     if (curSetting.bottom > 0)
                     {
                         lastLine.topY = lastLine.topY - curSetting.bottom;
                     }
-                    // The pop matches the push above, so nested paragraphs restore their parent's
-                    // alignment.
-                    _alignStack.Pop();
                     break;
                 }
             case "rect":
