@@ -92,8 +92,9 @@ public class FileUtilsWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			string arg0 = ToLua.CheckString(L, 1);
-			FileUtils.ExistsDir(arg0);
-			return 0;
+			bool o = FileUtils.ExistsDir(arg0);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
 		}
 		catch (Exception e)
 		{
@@ -108,8 +109,9 @@ public class FileUtilsWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			string arg0 = ToLua.CheckString(L, 1);
-			FileUtils.ExistsFile(arg0);
-			return 0;
+			bool o = FileUtils.ExistsFile(arg0);
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
 		}
 		catch (Exception e)
 		{
