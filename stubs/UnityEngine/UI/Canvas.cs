@@ -52,7 +52,16 @@ namespace UnityEngine
         private Texture m_Texture;
         private Color m_Color = new Color(1f, 1f, 1f, 1f);
 
-        public void SetMesh(Mesh mesh) { m_Mesh = mesh; }
+        // Keeps a copy of the mesh data, as the engine does: UGUI fills one shared mesh for every graphic.
+        public void SetMesh(Mesh mesh)
+        {
+            if (mesh == null) { m_Mesh = null; return; }
+            m_Mesh = new Mesh();
+            if (mesh.vertices != null) m_Mesh.vertices = (Vector3[])mesh.vertices.Clone();
+            if (mesh.uv != null) m_Mesh.uv = (Vector2[])mesh.uv.Clone();
+            if (mesh.colors32 != null) m_Mesh.colors32 = (Color32[])mesh.colors32.Clone();
+            if (mesh.triangles != null) m_Mesh.triangles = (int[])mesh.triangles.Clone();
+        }
         public void SetMaterial(Material material, Texture texture) { m_Material = material; m_Texture = texture; }
         public void SetColor(Color color) { m_Color = color; }
         public Color GetColor() { return m_Color; }
