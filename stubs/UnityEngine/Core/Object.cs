@@ -151,7 +151,7 @@ namespace UnityEngine
                     if (IsUnityEvent(f.FieldType)) continue;
                     if (!stub && !IsSerialized(f)) continue;
                     var v = f.GetValue(this);
-                    f.SetValue(c, stub ? v : CopyValue(v, 0));
+                    f.SetValue(c, stub ? CopyContainer(v) : CopyValue(v, 0));
                 }
             }
             c.m_InstanceID = id;
@@ -163,6 +163,17 @@ namespace UnityEngine
         {
             for (; t != null; t = t.BaseType) if (t.FullName == "UnityEngine.Events.UnityEventBase") return true;
             return false;
+        }
+
+        // Stand-in fields: lists, arrays and dictionaries get their own container, other values are shared.
+        static object CopyContainer(object v)
+        {
+            if (v is Array a) return a.Clone();
+            if ((v is System.Collections.IList || v is System.Collections.IDictionary) && v.GetType().IsGenericType)
+            {
+                try { return Activator.CreateInstance(v.GetType(), v); } catch (Exception) { }
+            }
+            return v;
         }
 
         static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
