@@ -70,4 +70,43 @@ public class RichTextTests : System.IDisposable
         Assert.Equal("shop", clicked);
         Assert.False(hello.GetComponent<Button>().enabled);
     }
+
+    [Fact]
+    public void WithBreakableSpacesAPieceBacksOffToAWordAndOnlyAnOverlongWordIsCut()
+    {
+        _rich.forceNoneBreakSpace = false;
+        _rich.defaultTextSettings.size = 20; // 10 wide a letter: 20 letters a line
+        _rich.text = "<a>Hello</a><a>wonderful worlds</a><a>abcdefghijklmnopq</a><a>abcdefghijklmnopqrstuvwxyz</a>";
+        Assert.Equal("text:Hello 0,-22.5 | text:wonderful 50,-22.5 | text:worlds 0,-67.5 | text:abcdefghijklmnopq 0,-112.5" +
+            " | text:abcdefghijklmnopqrst 0,-157.5 | text:uvwxyz 0,-202.5", Layout());
+    }
+
+    [Fact]
+    public void ALabelPresetFromLuaComesThroughEncodedMarkup()
+    {
+        _lua.DoString(@"LabelTypeConfig.PatchOrNewType(40, { fontColor = '336699', fontStyle = UnityEngine.FontStyle.Bold,
+                effectType = UILabel.EffectType.Shadow, effectDistance = {3, 4} })
+            lt_has = tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type40)) .. ',' .. tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type10))");
+        Assert.Equal("true,false", _lua["lt_has"]); // Type10 shares the placeholder preset
+
+        _rich.text = RichTextUtils.EncodeText("Deal", UILabel.LabelType.Type40, 30, "buy");
+        var label = _rich.transform.GetChild(0).GetComponent<UILabel>();
+        Assert.Equal(new Color(0x33 / 255f, 0x66 / 255f, 0x99 / 255f), label.color);
+        Assert.Equal((30, FontStyle.Bold, UILabel.EffectType.Shadow, new Vector2(3, 4), Color.black),
+            (label.fontSize, label.fontStyle, label.effectType, label.effectDistance, label.effectColor)); // effectColor from the default preset
+        Assert.True(label.GetComponent<Button>().enabled);
+
+        Assert.Equal("7F00FFFF", RichTextUtils.Color2HexString(new Color(0.5f, 0, 1))); // floored
+        Assert.Equal("<img atlas='icon.item' name='sword' width='40' height='40' ></img>", RichTextUtils.EncodeItemIcon("icon.item.sword", 40, 40));
+    }
+
+    [Fact]
+    public void TheHelperMeasuresWithTheUIFont()
+    {
+        RichTextHelper helper = RichTextHelper.instance;
+        Assert.Equal((30f, 33f), (helper.GetTextWidth("abc", 20, FontStyle.Normal), Mathf.Round(helper.GetTextWidth("abc", 20, FontStyle.Bold))));
+        Assert.Equal(0, helper.WrapText("abc", 20, FontStyle.Normal, 9)); // not even the first letter fits
+        Assert.Equal(2, helper.WrapText("\u4E2D\u6587\u5B57", 20, FontStyle.Normal, 45)); // wide glyphs are a full size wide
+        Assert.Equal(3, helper.WrapText("abc", 20, FontStyle.Normal, 30));
+    }
 }
