@@ -77,6 +77,7 @@ public class WhiteOutline : MonoBehaviour, IMeshModifier, IMaterialModifier
     /// </summary>
     public virtual Material GetModifiedMaterial (Material baseMaterial)
     {
+        if (!isActiveAndEnabled) return baseMaterial;
         DestroyMat();
         _whiteMat = new Material(baseMaterial);
         _whiteMat.hideFlags = HideFlags.DontSave;
@@ -92,6 +93,7 @@ public class WhiteOutline : MonoBehaviour, IMeshModifier, IMaterialModifier
 
     public virtual void ModifyMesh (VertexHelper toFill)
     {
+        if (!isActiveAndEnabled) return;
         _cacheVbo.Clear();
         // The stream is a triangle list, three vertices per triangle, matching
         // AddUIVertexTriangleStream.

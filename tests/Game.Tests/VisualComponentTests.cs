@@ -95,6 +95,12 @@ public class VisualComponentTests : IDisposable
         // The ramp curve at 0.5 s: 0.5 + 0.5 * (1 - 0.5).
         Assert.Equal(0.75f, ring.transform.localScale.y, 3);
         Assert.Equal(0.5f, ring.GetComponent<MeshRenderer>().material.GetFloat("_InternalAlpha"));
+
+        // Disabled, the outline leaves the Image's own quad and material.
+        outlined.GetComponent<WhiteOutline>().enabled = false;
+        StubPlayer.RunFrame(0.1f);
+        Assert.Equal(4, Rendered<Mesh>(outlined, "m_Mesh").vertices.Length);
+        Assert.Same(outlined.material, Rendered<Material>(outlined, "m_Material"));
     }
 
     [Theory]
