@@ -41,12 +41,12 @@ namespace UnityEngine
         MaterialPropertyBlock _block;
 
         Material _material;
-        bool _ownMaterial;
+        Renderer _materialOwner;    // the renderer the material was copied for (a clone copies the field, not the ownership)
 
         public Material sharedMaterial
         {
             get { return _material; }
-            set { _material = value; _ownMaterial = false; }
+            set { _material = value; _materialOwner = null; }
         }
 
         public Material[] sharedMaterials { get; set; } = new Material[0];
@@ -56,10 +56,10 @@ namespace UnityEngine
         {
             get
             {
-                if (_material != null && !_ownMaterial) { _material = new Material(_material); _ownMaterial = true; }
+                if (_material != null && _materialOwner != this) { _material = new Material(_material); _materialOwner = this; }
                 return _material;
             }
-            set { _material = value; _ownMaterial = value != null; }
+            set { _material = value; _materialOwner = value != null ? this : null; }
         }
 
         public Material[] materials
@@ -68,10 +68,11 @@ namespace UnityEngine
             set { sharedMaterials = value ?? new Material[0]; }
         }
 
+        // Keeps a fresh copy each time, so a cloned renderer never writes into the original's block.
         public void SetPropertyBlock(MaterialPropertyBlock properties)
         {
             if (properties == null) { _block = null; return; }
-            if (_block == null) _block = new MaterialPropertyBlock();
+            _block = new MaterialPropertyBlock();
             _block.CopyFrom(properties);
         }
 
