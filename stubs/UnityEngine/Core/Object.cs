@@ -221,7 +221,7 @@ namespace UnityEngine
                     if (f.Name == nameof(Component.m_GameObject)) continue;
                     var v = f.GetValue(o);
                     if (v is Object ov) { if (map.TryGetValue(ov, out var nv)) f.SetValue(o, nv); }
-                    else if (v is System.Collections.IList list && t.Assembly != typeof(Object).Assembly && IsSerialized(f))
+                    else if (v is System.Collections.IList list && !list.IsReadOnly)
                     {
                         for (int i = 0; i < list.Count; i++)
                             if (list[i] is Object e && map.TryGetValue(e, out var ne)) list[i] = ne;
