@@ -88,6 +88,8 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             var go = CloneTree(srcGo, map);
             foreach (var v in new List<Object>(map.Values)) RepointFields(v, map);
+            foreach (var v in new List<Object>(map.Values))
+                if (v is Component && v is ISerializationCallbackReceiver after) Guard(after.OnAfterDeserialize);
             go.name = srcGo.name + "(Clone)";
             go.m_Building = true;
             if (parent != null) go.transform.SetParent(parent, worldStays);
@@ -95,6 +97,11 @@ namespace UnityEngine
             go.m_Building = false;
             go.ActivateTree();
             return original is GameObject ? go : map[original];
+        }
+
+        static void Guard(Action a)
+        {
+            try { a(); } catch (Exception e) { Debug.LogException(e); }
         }
 
         internal Object CloneShallow()
@@ -112,6 +119,7 @@ namespace UnityEngine
             foreach (var c in src.m_Components)
             {
                 if (c.m_Destroyed) continue;
+                if (c is ISerializationCallbackReceiver before) Guard(before.OnBeforeSerialize);
                 var cc = c is Transform ? (Component)c.CloneShallow() : (Component)c.CloneComponent();
                 cc.ResetForClone(go);
                 if (cc is Transform t) go.ReplaceTransform(t);
@@ -143,7 +151,7 @@ namespace UnityEngine
                     if (IsUnityEvent(f.FieldType)) continue;
                     if (!stub && !IsSerialized(f)) continue;
                     var v = f.GetValue(this);
-                    f.SetValue(c, stub ? v : CopyValue(v, 0));
+                    f.SetValue(c, stub ? CopyContainer(v) : CopyValue(v, 0));
                 }
             }
             c.m_InstanceID = id;
@@ -155,6 +163,17 @@ namespace UnityEngine
         {
             for (; t != null; t = t.BaseType) if (t.FullName == "UnityEngine.Events.UnityEventBase") return true;
             return false;
+        }
+
+        // Stand-in fields: lists, arrays and dictionaries get their own container, other values are shared.
+        static object CopyContainer(object v)
+        {
+            if (v is Array a) return a.Clone();
+            if ((v is System.Collections.IList || v is System.Collections.IDictionary) && v.GetType().IsGenericType)
+            {
+                try { return Activator.CreateInstance(v.GetType(), v); } catch (Exception) { }
+            }
+            return v;
         }
 
         static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -202,7 +221,7 @@ namespace UnityEngine
                     if (f.Name == nameof(Component.m_GameObject)) continue;
                     var v = f.GetValue(o);
                     if (v is Object ov) { if (map.TryGetValue(ov, out var nv)) f.SetValue(o, nv); }
-                    else if (v is System.Collections.IList list && t.Assembly != typeof(Object).Assembly && IsSerialized(f))
+                    else if (v is System.Collections.IList list && !list.IsReadOnly)
                     {
                         for (int i = 0; i < list.Count; i++)
                             if (list[i] is Object e && map.TryGetValue(e, out var ne)) list[i] = ne;
