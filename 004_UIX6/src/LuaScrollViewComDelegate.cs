@@ -790,6 +790,11 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
             {
                 deltaPos.y = deltaPos.y - (childBounds.min.y - scrollRect.yMin);
             }
+            else
+            {
+                // Otherwise the group itself meets the leading edge (AutoSnapGroup relies on it).
+                deltaPos = isHorizontal ? new Vector3(scrollRect.xMin + _contentOffsetLeft - bound.min.x, 0, 0) : new Vector3(0, scrollRect.yMax - _contentOffsetTop - bound.max.y, 0);
+            }
         }
         else
         {

@@ -20,7 +20,9 @@ public class LuaComponentTests : IDisposable
         _lua["comp_go"] = _go;
         _lua.DoString(@"
             comp_log = {}
-            function comp_handler(name) return function(self, arg) table.insert(comp_log, name) end end
+            function comp_handler(name)
+                return function(self, arg) table.insert(comp_log, type(arg) == 'string' and name .. '(' .. arg .. ')' or name) end
+            end
             function comp_table(...) local t = {} for _, name in ipairs({...}) do t[name] = comp_handler(name) end return t end
         ");
     }
@@ -45,9 +47,9 @@ public class LuaComponentTests : IDisposable
         return (string)_lua["comp_r"];
     }
 
-    static PointerEventData Pointer(int id = 0)
+    static PointerEventData Pointer()
     {
-        return new PointerEventData(EventSystem.current) { pointerId = id };
+        return new PointerEventData(EventSystem.current);
     }
 
     [Fact]
@@ -138,6 +140,7 @@ public class LuaComponentTests : IDisposable
     public void AHeldPressIsALongPressNotAClick()
     {
         _lua.DoString("LuaLongPressEventDelegate.Create(comp_go, comp_table('OnPointerLongPress', 'OnPointerClick'))");
+        // held past LONG_PRESS_TIME (1 s), then a short press
         ExecuteEvents.Execute(_go, Pointer(), ExecuteEvents.pointerDownHandler);
         for (int i = 0; i < 4; i++) StubPlayer.RunFrame(0.3f);
         ExecuteEvents.Execute(_go, Pointer(), ExecuteEvents.pointerUpHandler);
@@ -193,6 +196,6 @@ public class LuaComponentTests : IDisposable
         UnityEngine.Object.Destroy(_go);
         TestWorld.Frames(1);
 
-        Assert.Equal("Awake,Show,OnDestroy", Log());
+        Assert.Equal("Awake,Show(a:b),OnDestroy", Log());
     }
 }

@@ -80,7 +80,10 @@ public class ScrollListTests : IDisposable
         int last = Int("scroll:GetLastGroupIndex()");
         Assert.Equal(last, Int("scroll_t.built[#scroll_t.built]"));
         Assert.True(Content.childCount < last, Content.childCount + " groups for " + last);
-        Assert.NotNull(Lua("scroll_t.snap"));
+        // released between groups: the list springs the group it names to the top of the viewport
+        for (int i = 0; i < 30; i++) StubPlayer.RunFrame(0.1f);
+        ScrollViewGroup snapped = _list.GetComponent<LuaScrollViewComDelegate>().GetGroupByIndex(Int("scroll_t.snap"));
+        Assert.Equal(100f, ScrollViewUtils.GetRectRelativeBounds(_list.transform, snapped.go.transform).max.y, 3);
     }
 
     [Fact]
