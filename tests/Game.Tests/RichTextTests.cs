@@ -69,6 +69,14 @@ public class RichTextTests : System.IDisposable
         ExecuteEvents.Execute(buy, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
         Assert.Equal("shop", clicked);
         Assert.False(hello.GetComponent<Button>().enabled);
+
+        // New text gives the pieces back to the pool; a reused label has lost its old link.
+        clicked = null;
+        _rich.text = "<a>A</a><a>B</a><a>C</a>";
+        Assert.Equal("text:A 0,-22.5 | text:B 12,-22.5 | text:C 24,-22.5", Layout());
+        Assert.Same(_rich.transform, buy.transform.parent);
+        ExecuteEvents.Execute(buy, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler);
+        Assert.Null(clicked);
     }
 
     [Fact]
