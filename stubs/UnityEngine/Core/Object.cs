@@ -151,7 +151,7 @@ namespace UnityEngine
                     if (IsUnityEvent(f.FieldType)) continue;
                     if (!stub && !IsSerialized(f)) continue;
                     var v = f.GetValue(this);
-                    f.SetValue(c, stub ? v : CopyValue(v, 0));
+                    f.SetValue(c, stub ? CopyContainer(v) : CopyValue(v, 0));
                 }
             }
             c.m_InstanceID = id;
@@ -163,6 +163,17 @@ namespace UnityEngine
         {
             for (; t != null; t = t.BaseType) if (t.FullName == "UnityEngine.Events.UnityEventBase") return true;
             return false;
+        }
+
+        // Stand-in fields: lists, arrays and dictionaries get their own container, other values are shared.
+        static object CopyContainer(object v)
+        {
+            if (v is Array a) return a.Clone();
+            if ((v is System.Collections.IList || v is System.Collections.IDictionary) && v.GetType().IsGenericType)
+            {
+                try { return Activator.CreateInstance(v.GetType(), v); } catch (Exception) { }
+            }
+            return v;
         }
 
         static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -210,7 +221,7 @@ namespace UnityEngine
                     if (f.Name == nameof(Component.m_GameObject)) continue;
                     var v = f.GetValue(o);
                     if (v is Object ov) { if (map.TryGetValue(ov, out var nv)) f.SetValue(o, nv); }
-                    else if (v is System.Collections.IList list && t.Assembly != typeof(Object).Assembly && IsSerialized(f))
+                    else if (v is System.Collections.IList list && !list.IsReadOnly)
                     {
                         for (int i = 0; i < list.Count; i++)
                             if (list[i] is Object e && map.TryGetValue(e, out var ne)) list[i] = ne;
