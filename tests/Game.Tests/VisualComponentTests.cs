@@ -172,7 +172,7 @@ public class VisualComponentTests : IDisposable
     }
 
     [Fact]
-    public void VertexAnimatorWritesTheClipRangeAndStartTimeIntoThePropertyBlock()
+    public void VertexAnimatorWritesTheClipRangeAndStartTimeAlsoFromAnInstantiatedCopy()
     {
         GameObject go = New("model", null, typeof(MeshRenderer));
         var animator = go.AddComponent<VertexAnimator>();
@@ -187,6 +187,13 @@ public class VisualComponentTests : IDisposable
         Assert.True(new Vector4(30, 90, start, start + 0.1f) == Block(go.GetComponent<MeshRenderer>()).GetVector("_AnimaParams"));
         Assert.True(animator.IsPlaying("Run"));
         Assert.Equal(2f, animator.GetPlayingClipLength());
+
+        // A copy gets its clips back from the two serialized lists and plays on its own renderer.
+        GameObject copy = UnityEngine.Object.Instantiate(go);
+        _roots.Add(copy);
+        copy.GetComponent<VertexAnimator>().Play("Idle");
+        Assert.Equal(30f, Block(copy.GetComponent<MeshRenderer>()).GetVector("_AnimaParams").y);
+        Assert.Equal(90f, Block(go.GetComponent<MeshRenderer>()).GetVector("_AnimaParams").y);
     }
 
     [Fact]
