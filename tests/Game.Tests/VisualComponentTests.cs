@@ -245,20 +245,35 @@ public class VisualComponentTests : IDisposable
     }
 
     [Fact]
-    public void SpineAnimReplayCtrlReplaysTheStartingAnimationOnEveryEnable()
+    public void SpineAnimReplayCtrlReplaysTheStartingAnimationAndDrawsThroughItsQuickMask()
     {
-        GameObject go = New("spine", null);
+        GameObject mask = New("mask", null, typeof(RectTransform), typeof(QuickMask));
+        mask.GetComponent<RectTransform>().sizeDelta = new Vector2(100, 50);
+        GameObject go = New("spine", mask.transform);
         go.SetActive(false);
         var skeleton = go.AddComponent<Spine.Unity.SkeletonAnimation>();
+        var atlas = ScriptableObject.CreateInstance<Spine.Unity.SpineAtlasAsset>();
+        atlas.materials = new[] { new Material(Shader.Find("Spine/Skeleton")) };
         skeleton.skeletonDataAsset = ScriptableObject.CreateInstance<Spine.Unity.SkeletonDataAsset>();
+        skeleton.skeletonDataAsset.atlasAssets = new Spine.Unity.AtlasAssetBase[] { atlas };
         skeleton.AnimationName = "attack";
-        go.AddComponent<SpineAnimReplayCtrl>();
+        go.AddComponent<MeshRenderer>();
+        go.AddComponent<SpineAnimReplayCtrl>().useQuickMask = true;
         go.SetActive(true);
 
         skeleton.AnimationName = "walk";
         go.SetActive(false);
         go.SetActive(true);
         Assert.Equal("attack", skeleton.AnimationName);
+
+        // The renderer draws a copy of the atlas material clipped to the mask's world rect, which follows the mask.
+        Material masked = Assert.Single(go.GetComponent<MeshRenderer>().materials);
+        Assert.Same(masked, skeleton.CustomMaterialOverride[atlas.materials[0]]);
+        mask.transform.position = new Vector3(10, 0, 0);
+        StubPlayer.RunFrame(0.1f);
+        Assert.True(new Vector4(-40, -25, 60, 25) == masked.GetVector("_ClipRect"));
+        UnityEngine.Object.DestroyImmediate(go.GetComponent<SpineAnimReplayCtrl>());
+        Assert.Same(atlas.materials[0], go.GetComponent<MeshRenderer>().materials[0]);
     }
 
     [Fact]
