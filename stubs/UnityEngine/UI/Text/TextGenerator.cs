@@ -25,9 +25,12 @@ namespace UnityEngine
 
         private static bool IsWide(char c) { return c >= 0x2E80; }
 
+        // No-break spaces are not break opportunities.
+        private static bool IsBreakingSpace(char c) { return char.IsWhiteSpace(c) && c != '\u00A0' && c != '\u2007' && c != '\u202F'; }
+
         private static bool CanBreakBefore(string s, int i)
         {
-            return char.IsWhiteSpace(s[i - 1]) || IsWide(s[i]) || IsWide(s[i - 1]);
+            return IsBreakingSpace(s[i - 1]) || IsWide(s[i]) || IsWide(s[i - 1]);
         }
 
         private static float LineHeight(TextGenerationSettings s)
@@ -71,7 +74,7 @@ namespace UnityEngine
                     continue;
                 }
                 float w = CharWidth(c, settings.fontSize, settings.fontStyle);
-                if (x > 0f && x + w > maxWidth && !char.IsWhiteSpace(c))
+                if (x > 0f && x + w > maxWidth && !IsBreakingSpace(c))
                 {
                     int j = i;
                     while (j > lineStart && !CanBreakBefore(str, j)) j--;
