@@ -24,6 +24,7 @@ public class CryptoFileTests
                 RESULT_DES = DESUtils.Decrypt(enc, 'k3y!')
                 RESULT_SAVE = FileUtils.SaveFile('saved text', TEST_PATH)
                 RESULT_READ = FileUtils.ReadAllString(TEST_PATH)
+                RESULT_EXISTS = FileUtils.ExistsFile(TEST_PATH)
                 AppUrls.releaseVersionCdnPath = 'http://cdn.test/'
                 AppUrls.pioneerVersionCdnPath = 'http://pioneer.test/'
                 AppUrls.InitVersionCdnPath()
@@ -37,6 +38,7 @@ public class CryptoFileTests
             Assert.Equal("hello world", lua["RESULT_DES"]);
             Assert.Null(lua["RESULT_SAVE"]);
             Assert.Equal("saved text", lua["RESULT_READ"]);
+            Assert.Equal(true, lua["RESULT_EXISTS"]);
             Assert.Equal("http://cdn.test/12/md5/a.zip", lua["RESULT_URL"]);
             Assert.Equal("w", ((System.Collections.Generic.Dictionary<string, string>)lua["RESULT_DICT"])["k"]);
             Assert.Equal(false, lua["RESULT_DUPLICATE"]);
