@@ -8,6 +8,7 @@ public class CUIToolsWrap
 		L.BeginStaticLibs("CUITools");
 		L.RegFunction("AddChild", new LuaCSFunction(AddChild));
 		L.RegFunction("TrySetActive", new LuaCSFunction(TrySetActive));
+		L.RegFunction("TryParseHexColor", new LuaCSFunction(TryParseHexColor));
 		L.RegFunction("MakeRectFitChildren", new LuaCSFunction(MakeRectFitChildren));
 		L.EndStaticLibs();
 	}
@@ -63,6 +64,25 @@ public class CUIToolsWrap
 			bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
 			CUITools.TrySetActive(arg0, arg1);
 			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int TryParseHexColor(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			string arg0 = ToLua.CheckString(L, 1);
+			UnityEngine.Color arg1;
+			bool o = CUITools.TryParseHexColor(arg0, out arg1);
+			LuaDLL.lua_pushboolean(L, o);
+			ToLua.Push(L, arg1);
+			return 2;
 		}
 		catch (Exception e)
 		{

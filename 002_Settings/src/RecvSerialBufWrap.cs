@@ -8,6 +8,7 @@ public class RecvSerialBufWrap
 		L.BeginClass(typeof(RecvSerialBuf), typeof(SerialBuf), "RecvSerialBuf");
 		L.RegFunction("SetData", new LuaCSFunction(SetData));
 		L.RegFunction("ResetData", new LuaCSFunction(ResetData));
+		L.RegFunction("Read", new LuaCSFunction(Read));
 		L.RegFunction("ReadHead", new LuaCSFunction(ReadHead));
 		L.RegFunction("SetBufSize", new LuaCSFunction(SetBufSize));
 		L.RegFunction("GetBufSize", new LuaCSFunction(GetBufSize));
@@ -54,6 +55,40 @@ public class RecvSerialBufWrap
 			RecvSerialBuf obj = (RecvSerialBuf)ToLua.CheckObject<RecvSerialBuf>(L, 1);
 			obj.ResetData();
 			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int Read(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2 && TypeChecker.CheckTypes<RecvSerialBuf, ulong>(L, 1))
+			{
+				RecvSerialBuf obj = (RecvSerialBuf)ToLua.CheckObject<RecvSerialBuf>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				obj.Read(ref arg0);
+				LuaDLL.tolua_pushuint64(L, arg0);
+				return 1;
+			}
+			else if (count == 2 && TypeChecker.CheckTypes<RecvSerialBuf, string>(L, 1))
+			{
+				RecvSerialBuf obj = (RecvSerialBuf)ToLua.CheckObject<RecvSerialBuf>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				obj.Read(ref arg0);
+				LuaDLL.lua_pushstring(L, arg0);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: RecvSerialBuf.Read");
+			}
 		}
 		catch (Exception e)
 		{

@@ -15,6 +15,7 @@ public class System_Collections_Generic_Dictionary_string_stringWrap
 		L.RegFunction("Remove", new LuaCSFunction(Remove));
 		L.RegFunction("TrimExcess", new LuaCSFunction(TrimExcess));
 		L.RegFunction("TryAdd", new LuaCSFunction(TryAdd));
+		L.RegFunction("TryGetValue", new LuaCSFunction(TryGetValue));
 		L.RegFunction("New", new LuaCSFunction(_CreateSystem_Collections_Generic_Dictionary_string_string));
 		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
 		L.RegVar("Comparer", new LuaCSFunction(get_Comparer), null);
@@ -137,12 +138,30 @@ public class System_Collections_Generic_Dictionary_string_stringWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			System.Collections.Generic.Dictionary<string, string> obj = (System.Collections.Generic.Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(System.Collections.Generic.Dictionary<string, string>));
-			string arg0 = ToLua.CheckString(L, 2);
-			bool o = obj.Remove(arg0);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				System.Collections.Generic.Dictionary<string, string> obj = (System.Collections.Generic.Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(System.Collections.Generic.Dictionary<string, string>));
+				string arg0 = ToLua.CheckString(L, 2);
+				bool o = obj.Remove(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				System.Collections.Generic.Dictionary<string, string> obj = (System.Collections.Generic.Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(System.Collections.Generic.Dictionary<string, string>));
+				string arg0 = ToLua.CheckString(L, 2);
+				string arg1;
+				bool o = obj.Remove(arg0, out arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				LuaDLL.lua_pushstring(L, arg1);
+				return 2;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: System.Collections.Generic.Dictionary<string, string>.Remove");
+			}
 		}
 		catch (Exception e)
 		{
@@ -193,6 +212,26 @@ public class System_Collections_Generic_Dictionary_string_stringWrap
 			bool o = obj.TryAdd(arg0, arg1);
 			LuaDLL.lua_pushboolean(L, o);
 			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int TryGetValue(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 3);
+			System.Collections.Generic.Dictionary<string, string> obj = (System.Collections.Generic.Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(System.Collections.Generic.Dictionary<string, string>));
+			string arg0 = ToLua.CheckString(L, 2);
+			string arg1;
+			bool o = obj.TryGetValue(arg0, out arg1);
+			LuaDLL.lua_pushboolean(L, o);
+			LuaDLL.lua_pushstring(L, arg1);
+			return 2;
 		}
 		catch (Exception e)
 		{

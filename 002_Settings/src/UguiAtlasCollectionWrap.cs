@@ -11,6 +11,7 @@ public class UguiAtlasCollectionWrap
 		L.RegFunction("AddAtlasAsset", new LuaCSFunction(AddAtlasAsset));
 		L.RegFunction("MergeAtlasCollection", new LuaCSFunction(MergeAtlasCollection));
 		L.RegFunction("SetImageSprite", new LuaCSFunction(SetImageSprite));
+		L.RegFunction("GetSprite", new LuaCSFunction(GetSprite));
 		L.RegFunction("GetAtlas", new LuaCSFunction(GetAtlas));
 		L.RegFunction("GetAllAtlas", new LuaCSFunction(GetAllAtlas));
 		L.RegFunction("New", new LuaCSFunction(_CreateUguiAtlasCollection));
@@ -116,6 +117,28 @@ public class UguiAtlasCollectionWrap
 			{
 				return LuaDLL.luaL_throw(L, "invalid arguments to method: UguiAtlasCollection.SetImageSprite");
 			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetSprite(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 4);
+			UguiAtlasCollection obj = (UguiAtlasCollection)ToLua.CheckObject<UguiAtlasCollection>(L, 1);
+			string arg0 = ToLua.CheckString(L, 2);
+			UnityEngine.Material arg1;
+			UnityEngine.Sprite arg2;
+			UguiAtlasAsset o = obj.GetSprite(arg0, out arg1, out arg2);
+			ToLua.PushObject(L, o);
+			ToLua.Push(L, arg1);
+			ToLua.Push(L, arg2);
+			return 3;
 		}
 		catch (Exception e)
 		{
