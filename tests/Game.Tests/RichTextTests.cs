@@ -96,6 +96,8 @@ public class RichTextTests : System.IDisposable
                 effectType = UILabel.EffectType.Shadow, effectDistance = {3, 4} })
             lt_has = tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type40)) .. ',' .. tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type10))");
         Assert.Equal("true,false", _lua["lt_has"]); // Type10 shares the placeholder preset
+        _lua.DoString("lt_ok, lt_color = CUITools.TryParseHexColor('#ff000080', nil) lt_bad = CUITools.TryParseHexColor('ff00', nil)");
+        Assert.Equal((true, new Color(1, 0, 0, 0x80 / 255f), false), (_lua["lt_ok"], (Color)_lua["lt_color"], _lua["lt_bad"]));
 
         _rich.text = RichTextUtils.EncodeText("Deal", UILabel.LabelType.Type40, 30, "buy");
         var label = _rich.transform.GetChild(0).GetComponent<UILabel>();
