@@ -64,6 +64,8 @@ public class GameStart : MonoBehaviour
         ServerMD5FilePath = root + MD5_DIR_NEWEST + NEWEST_MD5_FILE;
         LoadIndexFilePath = root + LOAD_INDEX_FILE.ToLower();
 
+        // Applies the player's saved language before the launch shows any text.
+        _ = CLanguageMgr.Instance;
         Debugger.logger = LogManager.instance;
         Settings.TabFileUtils.UseLoadTabFile = LoadTabFile;
         ToLuaInitBridge.Init();
