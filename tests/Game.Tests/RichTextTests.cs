@@ -90,6 +90,18 @@ public class RichTextTests : System.IDisposable
     }
 
     [Fact]
+    public void ByDefaultSpacesDoNotBreakSoALineIsFilledAndANewlineBreaksIt()
+    {
+        _rich.defaultTextSettings.size = 20;
+        _rich.text = "<a>Hello</a><a>wonderful worlds</a><a>one\ntwo</a>";
+        Assert.Equal("text:Hello 0,-22.5 | text:wonderful\u00A0world 50,-22.5 | text:s 0,-67.5 | text:one 10,-67.5 | text:two 0,-112.5", Layout());
+
+        _rich.maxLineWidth = 5; // not one letter fits: gives up instead of adding lines for ever
+        _rich.text = "<a>x</a>";
+        Assert.Equal(0, _rich.transform.childCount);
+    }
+
+    [Fact]
     public void ALabelPresetFromLuaComesThroughEncodedMarkup()
     {
         _lua.DoString(@"LabelTypeConfig.PatchOrNewType(40, { fontColor = '336699', fontStyle = UnityEngine.FontStyle.Bold,
