@@ -86,7 +86,7 @@ public class PoolTests : IDisposable
         ObjectPool pool = ObjectPool.instance;
         var owner = new object();
         PoolableLabel label = pool.Retain<PoolableLabel>(owner);
-        Button button = label.gameObject.AddComponent<Button>();
+        Button button = label.gameObject.AddMissingComponent<Button>();
         int clicks = 0;
         button.onClick.AddListener(() => clicks++);
         PoolableNoEventImage image = pool.Retain<PoolableNoEventImage>();
