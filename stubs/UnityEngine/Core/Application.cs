@@ -49,13 +49,6 @@ namespace UnityEngine
             set { s_IsEditor = value; }
         }
         public static bool isPlaying { get; set; } = true;
-        public static bool isFocused { get; set; } = true;
-        public static bool isMobilePlatform
-        {
-            get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; }
-        }
-        public static bool isConsolePlatform { get { return false; } }
-        public static bool isBatchMode { get; set; }
 
         static string Under(string sub) { return Path.Combine(Directory.GetCurrentDirectory(), sub).Replace('\\', '/'); }
         static string s_DataPath, s_PersistentDataPath, s_StreamingAssetsPath, s_TemporaryCachePath;
@@ -63,51 +56,25 @@ namespace UnityEngine
         public static string persistentDataPath { get { return s_PersistentDataPath ?? Under("PersistentData"); } set { s_PersistentDataPath = value; } }
         public static string streamingAssetsPath { get { return s_StreamingAssetsPath ?? dataPath + "/StreamingAssets"; } set { s_StreamingAssetsPath = value; } }
         public static string temporaryCachePath { get { return s_TemporaryCachePath ?? Under("Temp"); } set { s_TemporaryCachePath = value; } }
-        public static string consoleLogPath { get { return ""; } }
 
-        public static string productName { get; set; } = "Game";
-        public static string companyName { get; set; } = "Company";
         public static string identifier { get; set; } = "com.company.game";
         public static string version { get; set; } = "1.0";
-        public static string unityVersion { get { return "2021.3.0f1"; } }
-        public static string buildGUID { get { return ""; } }
-        public static bool genuine { get { return true; } }
-        public static bool genuineCheckAvailable { get { return false; } }
-        public static string absoluteURL { get; set; } = "";
-        public static int targetFrameRate { get; set; } = -1;
-        public static bool runInBackground { get; set; }
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.ChineseSimplified;
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
-        public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
 
         // True once Quit was called.
         public static bool isQuitting { get; private set; }
-        public static int exitCode { get; private set; }
 
         public static event LogCallback logMessageReceived;
-        public static event LogCallback logMessageReceivedThreaded;
         public static event Action quitting;
-        public static event Func<bool> wantsToQuit;
-        public static event LowMemoryCallback lowMemory;
-        public static event Action<bool> focusChanged;
-        public static event Action unloading;
 
-        public static void Quit() { Quit(0); }
-        public static void Quit(int exitCode)
+        public static void Quit()
         {
             if (isQuitting) return;
-            if (wantsToQuit != null)
-                foreach (Func<bool> f in wantsToQuit.GetInvocationList()) if (!f()) return;
             isQuitting = true;
-            Application.exitCode = exitCode;
             StubPlayer.Broadcast("OnApplicationQuit");
             quitting?.Invoke();
         }
-        public static void OpenURL(string url) { Console.WriteLine("[Application.OpenURL] " + url); }
-        public static bool RequestAdvertisingIdentifierAsync(AdvertisingIdentifierCallback delegateMethod) { return false; }
-        public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }
-        public static bool HasUserAuthorization(UserAuthorization mode) { return true; }
-        public static AsyncOperation RequestUserAuthorization(UserAuthorization mode) { return AsyncOperation.Done(); }
 
         [ThreadStatic] static bool t_InLog;
         // logMessageReceived is raised on the frame loop's thread; messages from other threads are queued to it.
@@ -117,7 +84,6 @@ namespace UnityEngine
             t_InLog = true;
             try
             {
-                logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
                 if (StubPlayer.IsMainThread) logMessageReceived?.Invoke(condition, stackTrace, type);
                 else StubPlayer.Post(() => Raise2(condition, stackTrace, type));
             }
@@ -135,8 +101,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static bool isDebugBuild { get; set; } = true;
-        public static bool developerConsoleVisible { get; set; }
 
         static void Write(LogType type, object message, string stackTrace = null)
         {
@@ -150,12 +114,8 @@ namespace UnityEngine
 
         public static void Log(object message) { Write(LogType.Log, message); }
         public static void Log(object message, Object context) { Write(LogType.Log, message); }
-        public static void LogFormat(string format, params object[] args) { Write(LogType.Log, F(format, args)); }
-        public static void LogFormat(Object context, string format, params object[] args) { Write(LogType.Log, F(format, args)); }
         public static void LogWarning(object message) { Write(LogType.Warning, message); }
         public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
-        public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, F(format, args)); }
-        public static void LogWarningFormat(Object context, string format, params object[] args) { Write(LogType.Warning, F(format, args)); }
         public static void LogError(object message) { Write(LogType.Error, message); }
         public static void LogError(object message, Object context) { Write(LogType.Error, message); }
         public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, F(format, args)); }
@@ -165,14 +125,10 @@ namespace UnityEngine
         {
             Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "");
         }
-        public static void LogAssertion(object message) { Write(LogType.Assert, message); }
-        public static void LogAssertionFormat(string format, params object[] args) { Write(LogType.Assert, F(format, args)); }
         public static void Assert(bool condition) { if (!condition) Write(LogType.Assert, "Assertion failed"); }
         public static void Assert(bool condition, object message) { if (!condition) Write(LogType.Assert, message); }
         public static void Assert(bool condition, string message) { if (!condition) Write(LogType.Assert, message); }
-        public static void AssertFormat(bool condition, string format, params object[] args) { if (!condition) Write(LogType.Assert, F(format, args)); }
         public static void Break() { }
-        public static void ClearDeveloperConsole() { }
         public static void DrawLine(Vector3 start, Vector3 end) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
@@ -193,12 +149,9 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) { s_Values[key] = value; }
         public static float GetFloat(string key) { return GetFloat(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { return s_Values.TryGetValue(key, out var v) && v is float f ? f : defaultValue; }
-        public static void SetString(string key, string value) { s_Values[key] = value ?? ""; }
         public static string GetString(string key) { return GetString(key, ""); }
         public static string GetString(string key, string defaultValue) { return s_Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue; }
-        public static bool HasKey(string key) { return s_Values.ContainsKey(key); }
         public static void DeleteKey(string key) { s_Values.Remove(key); }
-        public static void DeleteAll() { s_Values.Clear(); }
         public static void Save() { }
     }
 }

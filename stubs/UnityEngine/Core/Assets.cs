@@ -18,7 +18,6 @@ namespace UnityEngine
         internal TextAsset(byte[] bytes) { m_Bytes = bytes ?? new byte[0]; }
         public byte[] bytes { get { return m_Bytes; } }
         public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
-        public long dataSize { get { return m_Bytes.Length; } }
         public override string ToString() { return text; }
     }
 
@@ -243,7 +242,6 @@ namespace UnityEngine
         }
         public static AsyncOperation UnloadUnusedAssets() { return AsyncOperation.Done(); }
         public static T GetBuiltinResource<T>(string path) where T : Object { return AssetFactory.Create(path, () => new byte[0], typeof(T)) as T; }
-        public static Object GetBuiltinResource(Type type, string path) { return AssetFactory.Create(path, () => new byte[0], type); }
     }
 
     public class AssetBundle : Object
@@ -252,7 +250,6 @@ namespace UnityEngine
         ZipArchive m_Zip;
         readonly Dictionary<string, Object> m_Assets = new Dictionary<string, Object>(StringComparer.OrdinalIgnoreCase);
 
-        public bool isStreamedSceneAssetBundle { get { return false; } }
 
         public static AssetBundle LoadFromFile(string path) { return LoadFromFile(path, 0, 0); }
         public static AssetBundle LoadFromFile(string path, uint crc) { return LoadFromFile(path, crc, 0); }
@@ -277,25 +274,12 @@ namespace UnityEngine
         }
         public static AssetBundle LoadFromMemory(byte[] binary) { return LoadFromMemory(binary, 0); }
         public static AssetBundle LoadFromMemory(byte[] binary, uint crc) { return Open(binary, "memory"); }
-        public static AssetBundle LoadFromStream(Stream stream)
-        {
-            var ms = new MemoryStream();
-            stream.CopyTo(ms);
-            return Open(ms.ToArray(), "stream");
-        }
 
         public static AssetBundleCreateRequest LoadFromFileAsync(string path) { return LoadFromFileAsync(path, 0, 0); }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc) { return LoadFromFileAsync(path, crc, 0); }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
         {
             var r = new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path, crc, offset) };
-            r.CompleteNextFrame();
-            return r;
-        }
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) { return LoadFromMemoryAsync(binary, 0); }
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary, uint crc)
-        {
-            var r = new AssetBundleCreateRequest { m_Bundle = LoadFromMemory(binary, crc) };
             r.CompleteNextFrame();
             return r;
         }
@@ -313,11 +297,6 @@ namespace UnityEngine
             catch (InvalidDataException) { return null; }
         }
 
-        public static AssetBundle[] GetAllLoadedAssetBundles() { s_Loaded.RemoveAll(a => !a); return s_Loaded.ToArray(); }
-        public static void UnloadAllAssetBundles(bool unloadAllObjects)
-        {
-            foreach (var ab in s_Loaded.ToArray()) ab.Unload(unloadAllObjects);
-        }
 
         IEnumerable<ZipArchiveEntry> Entries()
         {
@@ -367,7 +346,6 @@ namespace UnityEngine
             foreach (var e in Entries()) l.Add(e.FullName.ToLowerInvariant());
             return l.ToArray();
         }
-        public string[] GetAllScenePaths() { return new string[0]; }
 
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return LoadAsset(name, typeof(T)) as T; }
@@ -395,8 +373,6 @@ namespace UnityEngine
             }
             return l.ToArray();
         }
-        public Object[] LoadAssetWithSubAssets(string name) { var o = LoadAsset(name); return o != null ? new[] { o } : new Object[0]; }
-        public Object[] LoadAssetWithSubAssets(string name, Type type) { var o = LoadAsset(name, type); return o != null ? new[] { o } : new Object[0]; }
 
         public AssetBundleRequest LoadAssetAsync(string name) { return LoadAssetAsync(name, typeof(Object)); }
         public AssetBundleRequest LoadAssetAsync<T>(string name) { return LoadAssetAsync(name, typeof(T)); }
@@ -404,8 +380,6 @@ namespace UnityEngine
         public AssetBundleRequest LoadAllAssetsAsync() { return Request(LoadAllAssets()); }
         public AssetBundleRequest LoadAllAssetsAsync<T>() { return Request(LoadAllAssets(typeof(T))); }
         public AssetBundleRequest LoadAllAssetsAsync(Type type) { return Request(LoadAllAssets(type)); }
-        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name) { return LoadAssetAsync(name); }
-        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name, Type type) { return LoadAssetAsync(name, type); }
         static AssetBundleRequest Request(Object[] assets)
         {
             var r = new AssetBundleRequest { m_Assets = assets[0] == null && assets.Length == 1 ? new Object[0] : assets };
@@ -423,7 +397,6 @@ namespace UnityEngine
             s_Loaded.Remove(this);
             m_Destroyed = true;
         }
-        public AsyncOperation UnloadAsync(bool unloadAllLoadedObjects) { Unload(unloadAllLoadedObjects); return AsyncOperation.Done(); }
     }
 
     public class AssetBundleCreateRequest : AsyncOperation
@@ -444,6 +417,5 @@ namespace UnityEngine
         public static bool ClearCache() { return true; }
         public static bool ClearCache(int expiration) { return true; }
         public static bool ready { get { return true; } }
-        public static bool compressionEnabled { get; set; }
     }
 }

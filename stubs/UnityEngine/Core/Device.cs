@@ -26,21 +26,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1280;
         public static int height { get; set; } = 720;
-        public static float dpi { get; set; } = 96f;
-        public static bool fullScreen { get; set; }
-        public static FullScreenMode fullScreenMode { get; set; } = FullScreenMode.Windowed;
-        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
-        public static bool autorotateToPortrait { get; set; }
-        public static bool autorotateToPortraitUpsideDown { get; set; }
-        public static bool autorotateToLandscapeLeft { get; set; } = true;
-        public static bool autorotateToLandscapeRight { get; set; } = true;
-        public static Rect safeArea { get { return new Rect(0, 0, width, height); } }
-        public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
-        public static Resolution[] resolutions { get { return new[] { currentResolution }; } }
-        public static void SetResolution(int width, int height, bool fullscreen) { Screen.width = width; Screen.height = height; fullScreen = fullscreen; }
-        public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate) { SetResolution(width, height, fullscreen); }
-        public static void SetResolution(int width, int height, FullScreenMode mode) { SetResolution(width, height, mode != FullScreenMode.Windowed); fullScreenMode = mode; }
     }
 
     public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
@@ -85,64 +70,15 @@ namespace UnityEngine
     public static class Input
     {
         public static readonly HashSet<KeyCode> pressedKeys = new HashSet<KeyCode>();
-        public static Vector3 mousePosition { get; set; }
-        public static Vector2 mouseScrollDelta { get; set; }
-        public static Touch[] touches { get; set; } = new Touch[0];
-        public static int touchCount { get { return touches.Length; } }
-        public static bool touchSupported { get; set; }
-        public static bool multiTouchEnabled { get; set; } = true;
-        public static bool simulateMouseWithTouches { get; set; } = true;
-        public static bool mousePresent { get; set; } = true;
-        public static bool anyKey { get { return pressedKeys.Count > 0; } }
-        public static bool anyKeyDown { get { return false; } }
-        public static string inputString { get; set; } = "";
-        public static string compositionString { get; set; } = "";
-        public static Vector2 compositionCursorPos { get; set; }
-        public static Vector3 acceleration { get; set; }
-        public static Touch GetTouch(int index) { return touches[index]; }
-        public static bool GetKey(KeyCode key) { return pressedKeys.Contains(key); }
-        public static bool GetKey(string name) { return Enum.TryParse(name, true, out KeyCode k) && GetKey(k); }
-        public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyDown(string name) { return false; }
-        public static bool GetKeyUp(KeyCode key) { return false; }
-        public static bool GetKeyUp(string name) { return false; }
-        public static bool GetMouseButton(int button) { return pressedKeys.Contains(KeyCode.Mouse0 + button); }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
-        public static bool GetButton(string buttonName) { return false; }
-        public static bool GetButtonDown(string buttonName) { return false; }
-        public static bool GetButtonUp(string buttonName) { return false; }
-        public static float GetAxis(string axisName) { return 0f; }
-        public static float GetAxisRaw(string axisName) { return 0f; }
-        public static void ResetInputAxes() { }
     }
 
     public enum DeviceType { Unknown = 0, Handheld = 1, Console = 2, Desktop = 3 }
 
     public static class SystemInfo
     {
-        public const string unsupportedIdentifier = "n/a";
         public static string deviceName { get; set; } = Environment.MachineName;
-        public static string deviceModel { get; set; } = "PC";
-        public static string deviceUniqueIdentifier { get; set; } = "00000000000000000000000000000000";
-        public static DeviceType deviceType { get; set; } = DeviceType.Desktop;
         public static string operatingSystem { get; set; } = Environment.OSVersion.ToString();
-        public static int systemMemorySize { get; set; } = 8192;
-        public static int graphicsMemorySize { get; set; } = 1024;
-        public static int processorCount { get { return Environment.ProcessorCount; } }
-        public static string processorType { get; set; } = "cpu";
-        public static int processorFrequency { get; set; } = 2000;
-        public static string graphicsDeviceName { get; set; } = "null";
-        public static string graphicsDeviceVendor { get; set; } = "null";
-        public static string graphicsDeviceVersion { get; set; } = "null";
-        public static int graphicsShaderLevel { get; set; } = 50;
-        public static int maxTextureSize { get; set; } = 8192;
-        public static bool supportsInstancing { get; set; } = true;
-        public static bool supportsComputeShaders { get; set; } = true;
-        public static bool supportsShadows { get; set; } = true;
-        public static float batteryLevel { get; set; } = -1f;
         public static UnityEngine.Experimental.Rendering.GraphicsFormat GetCompatibleFormat(UnityEngine.Experimental.Rendering.GraphicsFormat format, UnityEngine.Experimental.Rendering.FormatUsage usage) { return format; }
-        public static bool IsFormatSupported(UnityEngine.Experimental.Rendering.GraphicsFormat format, UnityEngine.Experimental.Rendering.FormatUsage usage) { return true; }
     }
 
     public static class ScreenCapture
@@ -180,8 +116,6 @@ namespace UnityEngine
         public void Set<FieldType>(string fieldName, FieldType val) { Log("set " + fieldName, new object[] { val }); }
         public FieldType GetStatic<FieldType>(string fieldName) { Log("get " + fieldName, null); return default(FieldType); }
         public void SetStatic<FieldType>(string fieldName, FieldType val) { Log("set " + fieldName, new object[] { val }); }
-        public IntPtr GetRawObject() { return IntPtr.Zero; }
-        public IntPtr GetRawClass() { return IntPtr.Zero; }
         public void Dispose() { }
     }
 
@@ -215,7 +149,5 @@ namespace UnityEngine.Profiling
         public static void BeginSample(string name) { }
         public static void BeginSample(string name, Object targetObject) { }
         public static void EndSample() { }
-        public static long GetTotalAllocatedMemoryLong() { return GC.GetTotalMemory(false); }
-        public static long GetMonoUsedSizeLong() { return GC.GetTotalMemory(false); }
     }
 }

@@ -10,8 +10,6 @@ namespace UnityEngine
     {
         internal bool m_Awoken, m_Started, m_On, m_StartCalling;
 
-        public bool useGUILayout { get; set; }
-        public bool runInEditMode { get; set; }
 
         internal override void ResetForClone(GameObject go)
         {
@@ -76,7 +74,6 @@ namespace UnityEngine
             if (co != null) co.m_MethodName = methodName;
             return co;
         }
-        [Obsolete] public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
         public void StopCoroutine(IEnumerator routine)
         {
             foreach (var co in StubPlayer.s_Coroutines.ToArray())

@@ -31,13 +31,11 @@ namespace UnityEngine.Networking
 
     public sealed class DownloadHandlerBuffer : DownloadHandler
     {
-        public static string GetContent(UnityWebRequest www) { return www.downloadHandler?.text; }
     }
 
     public sealed class DownloadHandlerFile : DownloadHandler
     {
         readonly string m_Path;
-        public bool removeFileOnAbort { get; set; }
         public DownloadHandlerFile(string path) { m_Path = path; }
         public DownloadHandlerFile(string path, bool append) { m_Path = path; }
         protected override byte[] GetData() { throw new NotSupportedException("Raw data access is not supported"); }
@@ -66,7 +64,6 @@ namespace UnityEngine.Networking
             if (m_Bundle == null) error = "Failed to decompress data for the AssetBundle '" + url + "'.";
             m_Done = true;
         }
-        public static AssetBundle GetContent(UnityWebRequest www) { return (www.downloadHandler as DownloadHandlerAssetBundle)?.assetBundle; }
     }
 
     // Gives a blank Texture2D placeholder named after the URL.
@@ -81,7 +78,6 @@ namespace UnityEngine.Networking
             base.Complete(body, url);
             m_Texture = AssetFactory.Create(url, () => body, typeof(Texture2D)) as Texture2D;
         }
-        public static Texture2D GetContent(UnityWebRequest www) { return (www.downloadHandler as DownloadHandlerTexture)?.texture; }
     }
 
     // Gives a blank AudioClip placeholder named after the URL.
@@ -91,14 +87,11 @@ namespace UnityEngine.Networking
         public DownloadHandlerAudioClip(string url, AudioType audioType) { }
         public DownloadHandlerAudioClip(Uri uri, AudioType audioType) { }
         public AudioClip audioClip { get { return m_Clip; } }
-        public bool streamAudio { get; set; }
-        public bool compressed { get; set; }
         internal override void Complete(byte[] body, string url)
         {
             base.Complete(body, url);
             m_Clip = AssetFactory.Create(url, () => body, typeof(AudioClip)) as AudioClip;
         }
-        public static AudioClip GetContent(UnityWebRequest www) { return (www.downloadHandler as DownloadHandlerAudioClip)?.audioClip; }
     }
 
     public class UploadHandler : IDisposable
@@ -151,10 +144,6 @@ namespace UnityEngine.Networking
 
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, kHttpVerbGET, new DownloadHandlerBuffer(), null); }
         public static UnityWebRequest Get(Uri uri) { return Get(uri.AbsoluteUri); }
-        public static UnityWebRequest Head(string uri) { return new UnityWebRequest(uri, kHttpVerbHEAD); }
-        public static UnityWebRequest Delete(string uri) { return new UnityWebRequest(uri, kHttpVerbDELETE); }
-        public static UnityWebRequest Put(string uri, byte[] bodyData) { return new UnityWebRequest(uri, kHttpVerbPUT, new DownloadHandlerBuffer(), new UploadHandlerRaw(bodyData)); }
-        public static UnityWebRequest Put(string uri, string bodyData) { return Put(uri, Encoding.UTF8.GetBytes(bodyData)); }
         public static UnityWebRequest Post(string uri, string postData)
         {
             var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")));
@@ -179,21 +168,14 @@ namespace UnityEngine.Networking
             foreach (var kv in formFields) f.AddField(kv.Key, kv.Value);
             return Post(uri, f);
         }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s ?? ""); }
 
         public string url { get; set; }
         public Uri uri { get { return new Uri(url); } set { url = value.AbsoluteUri; } }
         public string method { get; set; }
         public int timeout { get; set; }
-        public int redirectLimit { get; set; } = 32;
-        public bool chunkedTransfer { get; set; }
-        public bool useHttpContinue { get; set; } = true;
         public bool disposeDownloadHandlerOnDispose { get; set; } = true;
-        public bool disposeUploadHandlerOnDispose { get; set; } = true;
         public DownloadHandler downloadHandler { get; set; }
         public UploadHandler uploadHandler { get; set; }
-        public bool isModifiable { get { return m_Task == null && !m_Done; } }
         public bool isDone { get { Poll(); return m_Done; } }
         public Result result { get; private set; } = Result.InProgress;
         [Obsolete] public bool isNetworkError { get { return result == Result.ConnectionError; } }
@@ -201,19 +183,9 @@ namespace UnityEngine.Networking
         public string error { get; private set; }
         public long responseCode { get; private set; }
         public ulong downloadedBytes { get; private set; }
-        public ulong uploadedBytes { get; private set; }
         public float downloadProgress { get { return isDone ? 1f : m_Task == null ? -1f : 0f; } }
-        public float uploadProgress { get { return isDone ? 1f : 0f; } }
 
         public void SetRequestHeader(string name, string value) { m_RequestHeaders[name] = value; }
-        public string GetRequestHeader(string name) { return m_RequestHeaders.TryGetValue(name, out var v) ? v : null; }
-        public string GetResponseHeader(string name)
-        {
-            if (m_ResponseHeaders == null) return null;
-            foreach (var kv in m_ResponseHeaders) if (string.Equals(kv.Key, name, StringComparison.OrdinalIgnoreCase)) return kv.Value;
-            return null;
-        }
-        public Dictionary<string, string> GetResponseHeaders() { return m_ResponseHeaders; }
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
@@ -249,7 +221,7 @@ namespace UnityEngine.Networking
                     if (uploadHandler?.data != null)
                     {
                         req.Content = new ByteArrayContent(uploadHandler.data);
-                        string ctype = uploadHandler.contentType ?? GetRequestHeader("Content-Type");
+                        string ctype = uploadHandler.contentType;
                         if (ctype != null) req.Content.Headers.TryAddWithoutValidation("Content-Type", ctype);
                     }
                     foreach (var h in m_RequestHeaders)
@@ -286,7 +258,6 @@ namespace UnityEngine.Networking
             error = err;
             result = res;
             downloadedBytes = (ulong)body.Length;
-            uploadedBytes = (ulong)(uploadHandler?.data?.Length ?? 0);
             if (res != Result.ConnectionError && downloadHandler != null && !m_Disposed)
             {
                 try
@@ -300,15 +271,6 @@ namespace UnityEngine.Networking
             m_Op.SetDone();
         }
 
-        public void Abort()
-        {
-            if (m_Done) return;
-            m_Cancel?.Cancel();
-            error = "Request aborted";
-            result = Result.ConnectionError;
-            m_Done = true;
-            m_Op?.SetDone();
-        }
 
         public void Dispose()
         {
@@ -316,7 +278,6 @@ namespace UnityEngine.Networking
             m_Disposed = true;
             if (!m_Done) m_Cancel?.Cancel();
             if (disposeDownloadHandlerOnDispose) downloadHandler?.Dispose();
-            if (disposeUploadHandlerOnDispose) uploadHandler?.Dispose();
         }
     }
 }
@@ -398,10 +359,6 @@ namespace UnityEngine
             foreach (var h in headers) m_Request.SetRequestHeader(h.Key, h.Value);
             m_Request.SendWebRequest();
         }
-        public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
-        public static WWW LoadFromCacheOrDownload(string url, int version, uint crc) { return new WWW(url); }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s ?? ""); }
         public override bool keepWaiting { get { return !m_Request.isDone; } }
         public bool isDone { get { return m_Request.isDone; } }
         public string url { get { return m_Request.url; } }
@@ -409,8 +366,6 @@ namespace UnityEngine
         public string error { get { return m_Request.error; } }
         public byte[] bytes { get { return m_Request.result == Networking.UnityWebRequest.Result.Success ? m_Request.downloadHandler.data : new byte[0]; } }
         public string text { get { return m_Request.result == Networking.UnityWebRequest.Result.Success ? m_Request.downloadHandler.text : ""; } }
-        public int bytesDownloaded { get { return (int)m_Request.downloadedBytes; } }
-        public Dictionary<string, string> responseHeaders { get { return m_Request.GetResponseHeaders() ?? new Dictionary<string, string>(); } }
         public AssetBundle assetBundle { get { return AssetBundle.LoadFromMemory(bytes); } }
         public void Dispose() { m_Request.Dispose(); }
     }

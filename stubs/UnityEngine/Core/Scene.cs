@@ -13,7 +13,6 @@ namespace UnityEngine
         public bool isDone { get { Poll(); return m_Done; } }
         public virtual float progress { get { return isDone ? 1f : 0f; } }
         public int priority { get; set; }
-        public bool allowSceneActivation { get; set; } = true;
         public event Action<AsyncOperation> completed
         {
             add { if (isDone) value?.Invoke(this); else m_Completed += value; }
@@ -65,7 +64,6 @@ namespace UnityEngine.SceneManagement
         public int buildIndex { get { return 0; } }
         public bool isLoaded { get { return m_Handle != 0; } }
         public bool isDirty { get { return false; } }
-        public int rootCount { get { return GetRootGameObjects().Length; } }
         public bool IsValid() { return m_Handle != 0; }
         public GameObject[] GetRootGameObjects()
         {
@@ -89,12 +87,7 @@ namespace UnityEngine.SceneManagement
         public static event Action<Scene> sceneUnloaded;
         public static event Action<Scene, Scene> activeSceneChanged;
 
-        public static int sceneCount { get { return 1; } }
-        public static int sceneCountInBuildSettings { get { return 1; } }
         public static Scene GetActiveScene() { return s_Active; }
-        public static bool SetActiveScene(Scene scene) { var old = s_Active; s_Active = scene; activeSceneChanged?.Invoke(old, scene); return true; }
-        public static Scene GetSceneAt(int index) { return s_Active; }
-        public static Scene GetSceneByName(string name) { return s_Active.name == name ? s_Active : default(Scene); }
 
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
         public static void LoadScene(int sceneBuildIndex) { LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single); }

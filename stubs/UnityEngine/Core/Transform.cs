@@ -64,8 +64,6 @@ namespace UnityEngine
         public Vector3 up { get { return rotation * Vector3.up; } set { rotation = Quaternion.FromToRotation(Vector3.up, value); } }
         public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
 
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation) { this.position = position; this.rotation = rotation; }
-        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation) { this.localPosition = localPosition; this.localRotation = localRotation; }
 
         public Vector3 TransformPoint(Vector3 position) { return localToWorldMatrix.MultiplyPoint3x4(position); }
         public Vector3 TransformPoint(float x, float y, float z) { return TransformPoint(new Vector3(x, y, z)); }
@@ -100,12 +98,6 @@ namespace UnityEngine
             var q = Quaternion.AngleAxis(angle, axis);
             if (relativeTo == Space.Self) localRotation = m_LocalRotation * q;
             else rotation = q * rotation;
-        }
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            var q = Quaternion.AngleAxis(angle, axis);
-            position = point + q * (position - point);
-            rotation = q * rotation;
         }
         public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
         public void LookAt(Transform target, Vector3 worldUp) { LookAt(target.position, worldUp); }
@@ -167,10 +159,6 @@ namespace UnityEngine
             if (m_Destroyed) return;
             var list = p != null ? p.m_Children : s_Roots;
             if (index < 0 || index > list.Count) list.Add(this); else list.Insert(index, this);
-        }
-        public void DetachChildren()
-        {
-            foreach (var c in m_Children.ToArray()) c.SetParent(null, true);
         }
         public bool IsChildOf(Transform parent)
         {
@@ -253,7 +241,6 @@ namespace UnityEngine
                 SizeCheck(s);
             }
         }
-        public Object drivenByObject { get; set; }
 
         Vector2 ParentSize() { return m_Parent is RectTransform p ? p.rect.size : Vector2.zero; }
         Vector2 AnchorReference()
@@ -292,18 +279,6 @@ namespace UnityEngine
             sd[i] = size - ParentSize()[i] * (m_AnchorMax[i] - m_AnchorMin[i]);
             sizeDelta = sd;
         }
-        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
-        {
-            int i = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
-            bool end = edge == Edge.Top || edge == Edge.Right;
-            float a = end ? 1 : 0;
-            var min = m_AnchorMin; min[i] = a; anchorMin = min;
-            var max = m_AnchorMax; max[i] = a; anchorMax = max;
-            var sd = m_SizeDelta; sd[i] = size; sizeDelta = sd;
-            var p = m_AnchoredPosition;
-            p[i] = end ? -inset - size * (1 - m_Pivot[i]) : inset + size * m_Pivot[i];
-            m_AnchoredPosition = p;
-        }
         public void GetLocalCorners(Vector3[] fourCornersArray)
         {
             var r = rect;
@@ -332,6 +307,5 @@ namespace UnityEngine
                 if (c is RectTransform rc && rc.m_AnchorMin != rc.m_AnchorMax) rc.DimensionsChanged();
         }
 
-        public void ForceUpdateRectTransforms() { reapplyDrivenProperties?.Invoke(this); }
     }
 }
