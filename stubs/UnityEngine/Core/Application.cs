@@ -97,11 +97,8 @@ namespace UnityEngine
         }
     }
 
-    public enum UserAuthorization { WebCam = 1, Microphone = 2 }
-
     public static class Debug
     {
-
         static void Write(LogType type, object message, string stackTrace = null)
         {
             string text = message == null ? "Null" : message is Object o && !o ? "null" : message.ToString();

@@ -204,14 +204,6 @@ namespace UnityEngine
             if (o != null) s_Loaded[key] = o;
             return o;
         }
-        public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
-        public static ResourceRequest LoadAsync(string path, Type type)
-        {
-            var r = new ResourceRequest { m_Asset = Load(path, type) };
-            r.CompleteNextFrame();
-            return r;
-        }
         public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
         public static T[] LoadAll<T>(string path) where T : Object
         {
@@ -249,7 +241,6 @@ namespace UnityEngine
         static readonly List<AssetBundle> s_Loaded = new List<AssetBundle>();
         ZipArchive m_Zip;
         readonly Dictionary<string, Object> m_Assets = new Dictionary<string, Object>(StringComparer.OrdinalIgnoreCase);
-
 
         public static AssetBundle LoadFromFile(string path) { return LoadFromFile(path, 0, 0); }
         public static AssetBundle LoadFromFile(string path, uint crc) { return LoadFromFile(path, crc, 0); }
@@ -296,7 +287,6 @@ namespace UnityEngine
             }
             catch (InvalidDataException) { return null; }
         }
-
 
         IEnumerable<ZipArchiveEntry> Entries()
         {

@@ -10,7 +10,6 @@ namespace UnityEngine
     {
         internal bool m_Awoken, m_Started, m_On, m_StartCalling;
 
-
         internal override void ResetForClone(GameObject go)
         {
             base.ResetForClone(go);

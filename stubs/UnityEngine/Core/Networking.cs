@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Networking (UnityWebRequest, download/upload handlers), WWW and WWWForm.
+// Stand-in for UnityEngine.Networking (UnityWebRequest, download/upload handlers) and WWWForm.
 // file:// reads the file; http(s) goes through HttpClient and completes on the frame loop.
 using System;
 using System.Collections.Generic;
@@ -54,7 +54,6 @@ namespace UnityEngine.Networking
         AssetBundle m_Bundle;
         public DownloadHandlerAssetBundle(string url, uint crc) { }
         public DownloadHandlerAssetBundle(string url, uint version, uint crc) { }
-        public DownloadHandlerAssetBundle(string url, Hash128 hash, uint crc) { }
         public AssetBundle assetBundle { get { return m_Bundle; } }
         protected override byte[] GetData() { throw new NotSupportedException("Raw data access is not supported for asset bundles"); }
         protected override string GetText() { throw new NotSupportedException("String access is not supported for asset bundles"); }
@@ -102,11 +101,6 @@ namespace UnityEngine.Networking
         public float progress { get { return 1f; } }
         public void Dispose() { }
     }
-    public sealed class UploadHandlerRaw : UploadHandler
-    {
-        public UploadHandlerRaw(byte[] data) { m_Data = data; }
-    }
-
     public class UnityWebRequestAsyncOperation : AsyncOperation
     {
         public UnityWebRequest webRequest { get; internal set; }
@@ -144,36 +138,10 @@ namespace UnityEngine.Networking
 
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, kHttpVerbGET, new DownloadHandlerBuffer(), null); }
         public static UnityWebRequest Get(Uri uri) { return Get(uri.AbsoluteUri); }
-        public static UnityWebRequest Post(string uri, string postData)
-        {
-            var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")));
-            r.uploadHandler.contentType = "application/x-www-form-urlencoded";
-            return r;
-        }
-        public static UnityWebRequest Post(string uri, string postData, string contentType)
-        {
-            var r = Post(uri, postData);
-            r.uploadHandler.contentType = contentType;
-            return r;
-        }
-        public static UnityWebRequest Post(string uri, WWWForm formData)
-        {
-            var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(formData.data));
-            foreach (var h in formData.headers) r.SetRequestHeader(h.Key, h.Value);
-            return r;
-        }
-        public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)
-        {
-            var f = new WWWForm();
-            foreach (var kv in formFields) f.AddField(kv.Key, kv.Value);
-            return Post(uri, f);
-        }
-
         public string url { get; set; }
         public Uri uri { get { return new Uri(url); } set { url = value.AbsoluteUri; } }
         public string method { get; set; }
         public int timeout { get; set; }
-        public bool disposeDownloadHandlerOnDispose { get; set; } = true;
         public DownloadHandler downloadHandler { get; set; }
         public UploadHandler uploadHandler { get; set; }
         public bool isDone { get { Poll(); return m_Done; } }
@@ -271,13 +239,12 @@ namespace UnityEngine.Networking
             m_Op.SetDone();
         }
 
-
         public void Dispose()
         {
             if (m_Disposed) return;
             m_Disposed = true;
             if (!m_Done) m_Cancel?.Cancel();
-            if (disposeDownloadHandlerOnDispose) downloadHandler?.Dispose();
+            downloadHandler?.Dispose();
         }
     }
 }
@@ -286,87 +253,7 @@ namespace UnityEngine
 {
     public enum AudioType { UNKNOWN = 0, ACC = 1, AIFF = 2, IT = 10, MOD = 12, MPEG = 13, OGGVORBIS = 14, S3M = 17, WAV = 20, XM = 21, XMA = 22, VAG = 23, AUDIOQUEUE = 24 }
 
-    public struct Hash128
-    {
-        public static Hash128 Parse(string hashString) { return new Hash128(); }
-    }
-
     public class WWWForm
     {
-        readonly List<(string name, byte[] data, string fileName, string mime)> m_Fields = new List<(string, byte[], string, string)>();
-        bool m_Multipart;
-        readonly string m_Boundary = "----StubBoundary" + Guid.NewGuid().ToString("N");
-
-        public void AddField(string fieldName, string value) { m_Fields.Add((fieldName, Encoding.UTF8.GetBytes(value ?? ""), null, null)); }
-        public void AddField(string fieldName, string value, Encoding e) { m_Fields.Add((fieldName, e.GetBytes(value ?? ""), null, null)); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-        public void AddBinaryData(string fieldName, byte[] contents) { AddBinaryData(fieldName, contents, "file.dat", "application/octet-stream"); }
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName) { AddBinaryData(fieldName, contents, fileName, "application/octet-stream"); }
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
-        {
-            m_Multipart = true;
-            m_Fields.Add((fieldName, contents, fileName ?? "file.dat", mimeType ?? "application/octet-stream"));
-        }
-        public Dictionary<string, string> headers
-        {
-            get
-            {
-                return new Dictionary<string, string> { { "Content-Type", m_Multipart ? "multipart/form-data; boundary=\"" + m_Boundary + "\"" : "application/x-www-form-urlencoded" } };
-            }
-        }
-        public byte[] data
-        {
-            get
-            {
-                var ms = new MemoryStream();
-                if (!m_Multipart)
-                {
-                    var sb = new StringBuilder();
-                    foreach (var f in m_Fields)
-                    {
-                        if (sb.Length > 0) sb.Append('&');
-                        sb.Append(Uri.EscapeDataString(f.name)).Append('=').Append(Uri.EscapeDataString(Encoding.UTF8.GetString(f.data)));
-                    }
-                    return Encoding.UTF8.GetBytes(sb.ToString());
-                }
-                foreach (var f in m_Fields)
-                {
-                    var head = "--" + m_Boundary + "\r\nContent-Disposition: form-data; name=\"" + f.name + "\"" +
-                        (f.fileName != null ? "; filename=\"" + f.fileName + "\"\r\nContent-Type: " + f.mime : "") + "\r\n\r\n";
-                    var hb = Encoding.UTF8.GetBytes(head);
-                    ms.Write(hb, 0, hb.Length);
-                    ms.Write(f.data, 0, f.data.Length);
-                    ms.Write(new byte[] { 13, 10 }, 0, 2);
-                }
-                var end = Encoding.UTF8.GetBytes("--" + m_Boundary + "--\r\n");
-                ms.Write(end, 0, end.Length);
-                return ms.ToArray();
-            }
-        }
-    }
-
-    // The old download API, over UnityWebRequest.
-    [Obsolete]
-    public class WWW : CustomYieldInstruction, IDisposable
-    {
-        readonly Networking.UnityWebRequest m_Request;
-        public WWW(string url) { m_Request = Networking.UnityWebRequest.Get(url); m_Request.SendWebRequest(); }
-        public WWW(string url, WWWForm form) { m_Request = Networking.UnityWebRequest.Post(url, form); m_Request.SendWebRequest(); }
-        public WWW(string url, byte[] postData) : this(url, postData, new Dictionary<string, string>()) { }
-        public WWW(string url, byte[] postData, Dictionary<string, string> headers)
-        {
-            m_Request = new Networking.UnityWebRequest(url, postData == null ? "GET" : "POST", new Networking.DownloadHandlerBuffer(), postData == null ? null : new Networking.UploadHandlerRaw(postData));
-            foreach (var h in headers) m_Request.SetRequestHeader(h.Key, h.Value);
-            m_Request.SendWebRequest();
-        }
-        public override bool keepWaiting { get { return !m_Request.isDone; } }
-        public bool isDone { get { return m_Request.isDone; } }
-        public string url { get { return m_Request.url; } }
-        public float progress { get { return m_Request.downloadProgress < 0 ? 0 : m_Request.downloadProgress; } }
-        public string error { get { return m_Request.error; } }
-        public byte[] bytes { get { return m_Request.result == Networking.UnityWebRequest.Result.Success ? m_Request.downloadHandler.data : new byte[0]; } }
-        public string text { get { return m_Request.result == Networking.UnityWebRequest.Result.Success ? m_Request.downloadHandler.text : ""; } }
-        public AssetBundle assetBundle { get { return AssetBundle.LoadFromMemory(bytes); } }
-        public void Dispose() { m_Request.Dispose(); }
     }
 }

@@ -229,20 +229,12 @@ namespace UnityEngine
                 }
         }
 
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object { return (T)FindObjectOfType(typeof(T), includeInactive); }
         public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType<T>(false); }
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object
         {
             var l = new List<T>();
             foreach (var o in FindAll(typeof(T), includeInactive)) l.Add((T)o);
             return l.ToArray();
-        }
-        public static Object FindObjectOfType(Type type) { return FindObjectOfType(type, false); }
-        public static Object FindObjectOfType(Type type, bool includeInactive)
-        {
-            foreach (var o in FindAll(type, includeInactive)) return o;
-            return null;
         }
         public static Object[] FindObjectsOfType(Type type) { return new List<Object>(FindAll(type, false)).ToArray(); }
         public static Object[] FindObjectsOfType(Type type, bool includeInactive) { return new List<Object>(FindAll(type, includeInactive)).ToArray(); }

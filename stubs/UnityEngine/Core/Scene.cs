@@ -65,13 +65,6 @@ namespace UnityEngine.SceneManagement
         public bool isLoaded { get { return m_Handle != 0; } }
         public bool isDirty { get { return false; } }
         public bool IsValid() { return m_Handle != 0; }
-        public GameObject[] GetRootGameObjects()
-        {
-            var l = new List<GameObject>();
-            foreach (var t in Transform.s_Roots) if (!t.gameObject.m_Destroyed) l.Add(t.gameObject);
-            return l.ToArray();
-        }
-        public void GetRootGameObjects(List<GameObject> rootGameObjects) { rootGameObjects.Clear(); rootGameObjects.AddRange(GetRootGameObjects()); }
         public static bool operator ==(Scene a, Scene b) { return a.m_Handle == b.m_Handle; }
         public static bool operator !=(Scene a, Scene b) { return a.m_Handle != b.m_Handle; }
         public override bool Equals(object o) { return o is Scene s && s == this; }
@@ -84,8 +77,6 @@ namespace UnityEngine.SceneManagement
         static int s_NextHandle = 2;
 
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
-        public static event Action<Scene> sceneUnloaded;
-        public static event Action<Scene, Scene> activeSceneChanged;
 
         public static Scene GetActiveScene() { return s_Active; }
 
@@ -94,14 +85,11 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) { LoadScene("Scene" + sceneBuildIndex, mode); }
         public static void LoadScene(string sceneName, LoadSceneMode mode)
         {
-            var old = s_Active;
             if (mode == LoadSceneMode.Single)
             {
                 foreach (var t in Transform.s_Roots.ToArray())
                     if (!t.gameObject.m_DontDestroyOnLoad) Object.DestroyImmediate(t.gameObject);
-                sceneUnloaded?.Invoke(old);
                 s_Active = new Scene { m_Handle = s_NextHandle++, m_Name = sceneName };
-                activeSceneChanged?.Invoke(old, s_Active);
             }
             sceneLoaded?.Invoke(mode == LoadSceneMode.Single ? s_Active : new Scene { m_Handle = s_NextHandle++, m_Name = sceneName }, mode);
         }
@@ -113,7 +101,5 @@ namespace UnityEngine.SceneManagement
             LoadScene(sceneName, mode);
             return AsyncOperation.Done();
         }
-        public static AsyncOperation UnloadSceneAsync(string sceneName) { return AsyncOperation.Done(); }
-        public static AsyncOperation UnloadSceneAsync(Scene scene) { return AsyncOperation.Done(); }
     }
 }
