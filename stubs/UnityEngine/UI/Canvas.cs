@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine's canvas module: Canvas, CanvasRenderer, RenderMode, ICanvasRaycastFilter, RectTransformUtility.
-// Canvas and CanvasRenderer are plain storage; Canvas.ForceUpdateCanvases (also run after each frame's LateUpdate) runs
-// the pending UGUI rebuilds. RectTransformUtility converts points through the camera's simple projection.
+// Canvas and CanvasRenderer are plain storage; after each frame's LateUpdate the canvas update runs the pending UGUI
+// rebuilds. RectTransformUtility converts points through the camera's simple projection.
 namespace UnityEngine
 {
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
@@ -14,7 +14,7 @@ namespace UnityEngine
     public sealed class Canvas : Behaviour
     {
         public delegate void WillRenderCanvases();
-        public static event WillRenderCanvases willRenderCanvases;
+        internal static event WillRenderCanvases willRenderCanvases;
 
         // Canvases are updated once per frame after LateUpdate, as the player does before rendering.
         static Canvas() { StubPlayer.FrameLateUpdate += ForceUpdateCanvases; }
@@ -38,7 +38,7 @@ namespace UnityEngine
         }
 
         // Runs the queued layout and graphic rebuilds (UGUI's CanvasUpdateRegistry listens here).
-        public static void ForceUpdateCanvases()
+        internal static void ForceUpdateCanvases()
         {
             var h = willRenderCanvases;
             if (h != null) h();
@@ -49,7 +49,6 @@ namespace UnityEngine
     {
         private Mesh m_Mesh;
         private Material m_Material;
-        private Texture m_Texture;
         private Color m_Color = new Color(1f, 1f, 1f, 1f);
 
         // Keeps a copy of the mesh data, as the engine does: UGUI fills one shared mesh for every graphic.
@@ -62,7 +61,7 @@ namespace UnityEngine
             if (mesh.colors32 != null) m_Mesh.colors32 = (Color32[])mesh.colors32.Clone();
             if (mesh.triangles != null) m_Mesh.triangles = (int[])mesh.triangles.Clone();
         }
-        public void SetMaterial(Material material, Texture texture) { m_Material = material; m_Texture = texture; }
+        internal void SetMaterial(Material material) { m_Material = material; }
         public void SetColor(Color color) { m_Color = color; }
         public Color GetColor() { return m_Color; }
     }
@@ -133,7 +132,7 @@ namespace UnityEngine
             return true;
         }
 
-        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
+        internal static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
         {
             Vector2 p;
             if (!ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out p)) return false;

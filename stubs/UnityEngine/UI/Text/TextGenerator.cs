@@ -91,7 +91,7 @@ namespace UnityEngine
             int line = 0;
             x = 0f;
             m_Width = 0f;
-            m_Lines.Add(new UILineInfo { startCharIdx = 0, height = Mathf.RoundToInt(lineHeight), topY = y });
+            m_Lines.Add(new UILineInfo { startCharIdx = 0 });
             for (int i = 0; i < str.Length; i++)
             {
                 while (line + 1 < starts.Count && starts[line + 1] <= i)
@@ -99,7 +99,7 @@ namespace UnityEngine
                     line++;
                     x = 0f;
                     y -= lineHeight;
-                    m_Lines.Add(new UILineInfo { startCharIdx = starts[line], height = Mathf.RoundToInt(lineHeight), topY = y });
+                    m_Lines.Add(new UILineInfo { startCharIdx = starts[line] });
                 }
                 float w = CharWidth(str[i], settings.fontSize, settings.fontStyle);
                 m_Characters.Add(new UICharInfo { cursorPos = new Vector2(x0 + x, y), charWidth = w });
@@ -110,7 +110,7 @@ namespace UnityEngine
             {
                 // A trailing newline opens an empty last line.
                 y -= lineHeight;
-                m_Lines.Add(new UILineInfo { startCharIdx = str.Length, height = Mathf.RoundToInt(lineHeight), topY = y });
+                m_Lines.Add(new UILineInfo { startCharIdx = str.Length });
             }
             return true;
         }
@@ -121,14 +121,14 @@ namespace UnityEngine
             lines.AddRange(m_Lines);
         }
 
-        public float GetPreferredWidth(string str, TextGenerationSettings settings)
+        internal float GetPreferredWidth(string str, TextGenerationSettings settings)
         {
             settings.horizontalOverflow = HorizontalWrapMode.Overflow;
             Populate(str, settings);
             return m_Width;
         }
 
-        public float GetPreferredHeight(string str, TextGenerationSettings settings)
+        internal float GetPreferredHeight(string str, TextGenerationSettings settings)
         {
             Populate(str, settings);
             return string.IsNullOrEmpty(str) ? 0f : m_Lines.Count * LineHeight(settings);

@@ -35,19 +35,12 @@ namespace UnityEngine
     public struct TextGenerationSettings
     {
         public Font font;
-        public Color color;
         public int fontSize;
         public float lineSpacing;
-        public bool richText;
-        public float scaleFactor;
         public FontStyle fontStyle;
-        public TextAnchor textAnchor;
-        public bool updateBounds;
-        public VerticalWrapMode verticalOverflow;
         public HorizontalWrapMode horizontalOverflow;
         public Vector2 generationExtents;
         public Vector2 pivot;
-        public bool generateOutOfBounds;
     }
 
     public struct UICharInfo
@@ -59,9 +52,6 @@ namespace UnityEngine
     public struct UILineInfo
     {
         public int startCharIdx;
-        public int height;
-        public float topY;
-        public float leading;
     }
 
     public struct UIVertex

@@ -36,7 +36,7 @@ namespace UnityEngine.UI
 
         protected CanvasUpdateRegistry() { Canvas.willRenderCanvases += PerformUpdate; }
 
-        public static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element)
+        internal static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element)
         {
             if (element != null && !s_Instance.m_LayoutQueue.Contains(element)) s_Instance.m_LayoutQueue.Add(element);
         }

@@ -60,8 +60,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public virtual Texture mainTexture { get { return null; } }
-
         public RectTransform rectTransform { get { return GetComponent<RectTransform>(); } }
 
         public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
@@ -125,7 +123,7 @@ namespace UnityEngine.UI
 
         protected virtual void UpdateMaterial()
         {
-            canvasRenderer.SetMaterial(materialForRendering, mainTexture);
+            canvasRenderer.SetMaterial(materialForRendering);
         }
 
         // The default mesh: one quad over the rect in the graphic's colour.

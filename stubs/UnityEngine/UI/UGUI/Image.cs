@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Image and RawImage: sprite/texture and fill settings kept as plain storage; the mesh is a
+// Stand-in for UnityEngine.UI.Image and RawImage: sprite and fill settings kept as plain storage; the Image mesh is a
 // single quad over the rect with the sprite's outer UVs.
 namespace UnityEngine.UI
 {
@@ -25,11 +25,6 @@ namespace UnityEngine.UI
         public Type type { get; set; }
         public bool preserveAspect { get; set; }
         public bool fillCenter { get; set; } = true;
-
-        public override Texture mainTexture
-        {
-            get { var s = overrideSprite; return s != null ? s.texture : null; }
-        }
 
         public float pixelsPerUnit
         {
@@ -75,16 +70,5 @@ namespace UnityEngine.UI
         public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera) { return true; }
     }
 
-    public class RawImage : MaskableGraphic
-    {
-        [SerializeField] private Texture m_Texture;
-
-        public Texture texture
-        {
-            get { return m_Texture; }
-            set { if (m_Texture != value) { m_Texture = value; SetAllDirty(); } }
-        }
-
-        public override Texture mainTexture { get { return m_Texture; } }
-    }
+    public class RawImage : MaskableGraphic { }
 }

@@ -18,7 +18,6 @@ namespace UnityEngine.UI
     {
         public RectTransform rectTransform { get { return GetComponent<RectTransform>(); } }
 
-        public virtual void CalculateLayoutInputHorizontal() { }
         public abstract void CalculateLayoutInputVertical();
         public abstract void SetLayoutHorizontal();
         public abstract void SetLayoutVertical();
@@ -71,7 +70,7 @@ namespace UnityEngine.UI
         public Transform transform { get { return m_Target; } }
         public bool IsDestroyed() { return m_Target == null; }
 
-        public static void MarkLayoutForRebuild(RectTransform rect)
+        internal static void MarkLayoutForRebuild(RectTransform rect)
         {
             s_Queued.RemoveAll(r => r == null);
             if (rect == null || s_Queued.Contains(rect)) return;
@@ -79,10 +78,9 @@ namespace UnityEngine.UI
             CanvasUpdateRegistry.RegisterCanvasElementForLayoutRebuild(new LayoutRebuilder(rect));
         }
 
-        public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot)
+        internal static void ForceRebuildLayoutImmediate(RectTransform layoutRoot)
         {
             var groups = layoutRoot.GetComponents<LayoutGroup>();
-            foreach (var g in groups) if (g.isActiveAndEnabled) g.CalculateLayoutInputHorizontal();
             foreach (var g in groups) if (g.isActiveAndEnabled) g.SetLayoutHorizontal();
             foreach (var g in groups) if (g.isActiveAndEnabled) g.CalculateLayoutInputVertical();
             foreach (var g in groups) if (g.isActiveAndEnabled) g.SetLayoutVertical();

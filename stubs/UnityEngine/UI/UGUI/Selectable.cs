@@ -58,13 +58,11 @@ namespace UnityEngine.UI
             set { if (m_Interactable != value) { m_Interactable = value; EvaluateAndTransitionToSelectionState(); } }
         }
 
-        public virtual bool IsInteractable() { return m_Interactable; }
-
         protected SelectionState currentSelectionState
         {
             get
             {
-                if (!IsInteractable()) return SelectionState.Disabled;
+                if (!m_Interactable) return SelectionState.Disabled;
                 if (m_PointerDown) return SelectionState.Pressed;
                 if (m_PointerInside) return SelectionState.Highlighted;
                 return SelectionState.Normal;
@@ -145,7 +143,7 @@ namespace UnityEngine.UI
 
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (!IsActive() || !IsInteractable()) return;
+            if (!IsActive() || !interactable) return;
             m_OnClick.Invoke();
         }
     }

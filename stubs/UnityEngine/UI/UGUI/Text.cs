@@ -73,8 +73,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public override Texture mainTexture { get { return null; } }
-
         public TextGenerationSettings GetGenerationSettings(Vector2 extents)
         {
             var s = new TextGenerationSettings();
@@ -82,17 +80,10 @@ namespace UnityEngine.UI
             var rt = rectTransform;
             s.pivot = rt != null ? rt.pivot : new Vector2(0.5f, 0.5f);
             s.font = m_Font;
-            s.color = color;
             s.fontSize = m_FontSize;
             s.fontStyle = m_FontStyle;
             s.lineSpacing = LineSpacing;
-            s.richText = m_RichText;
-            s.scaleFactor = pixelsPerUnit;
-            s.textAnchor = m_Alignment;
             s.horizontalOverflow = m_HorizontalOverflow;
-            s.verticalOverflow = m_VerticalOverflow;
-            s.updateBounds = false;
-            s.generateOutOfBounds = true;
             return s;
         }
 

@@ -1,11 +1,10 @@
 // Stand-in for UnityEngine.UI.VertexHelper: really holds the vertex streams and indices the UI mesh code builds;
 // FillMesh hands positions, colours, uv0 and triangles to the Mesh.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.UI
 {
-    public class VertexHelper : IDisposable
+    public class VertexHelper
     {
         private readonly List<UIVertex> m_Verts = new List<UIVertex>();
         private readonly List<int> m_Indices = new List<int>();
@@ -19,10 +18,6 @@ namespace UnityEngine.UI
         }
 
         public int currentVertCount { get { return m_Verts.Count; } }
-        public int currentIndexCount { get { return m_Indices.Count; } }
-
-        public void PopulateUIVertex(ref UIVertex vertex, int i) { vertex = m_Verts[i]; }
-        public void SetUIVertex(UIVertex vertex, int i) { m_Verts[i] = vertex; }
 
         public void FillMesh(Mesh mesh)
         {
@@ -43,8 +38,6 @@ namespace UnityEngine.UI
             mesh.triangles = m_Indices.ToArray();
         }
 
-        public void Dispose() { Clear(); }
-
         public void AddVert(Vector3 position, Color32 color, Vector2 uv0)
         {
             var v = new UIVertex();
@@ -54,27 +47,11 @@ namespace UnityEngine.UI
             m_Verts.Add(v);
         }
 
-        public void AddVert(UIVertex v) { m_Verts.Add(v); }
-
         public void AddTriangle(int idx0, int idx1, int idx2)
         {
             m_Indices.Add(idx0);
             m_Indices.Add(idx1);
             m_Indices.Add(idx2);
-        }
-
-        public void AddUIVertexQuad(UIVertex[] verts)
-        {
-            int start = currentVertCount;
-            for (int i = 0; i < 4; i++) AddVert(verts[i]);
-            AddTriangle(start, start + 1, start + 2);
-            AddTriangle(start + 2, start + 3, start);
-        }
-
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices)
-        {
-            if (verts != null) m_Verts.AddRange(verts);
-            if (indices != null) m_Indices.AddRange(indices);
         }
 
         public void AddUIVertexTriangleStream(List<UIVertex> verts)
