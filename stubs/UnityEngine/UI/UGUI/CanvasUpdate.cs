@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.UI's rebuild interfaces and queue: ICanvasElement, CanvasUpdate, CanvasUpdateRegistry,
-// IMeshModifier, IMaterialModifier. Queued elements are rebuilt when Canvas.ForceUpdateCanvases runs.
+// IMeshModifier, IMaterialModifier. Queued elements are rebuilt at the canvas update after each frame's LateUpdate.
 using System;
 using System.Collections.Generic;
 
