@@ -158,8 +158,7 @@ public class CryptoFileTests
         }
         finally
         {
-            Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
-            TestWorld.ResetAppUrls();
+            TestWorld.UseEditorFolders();
         }
     }
 

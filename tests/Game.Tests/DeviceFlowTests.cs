@@ -73,8 +73,7 @@ public class DeviceFlowTests
         {
             GameStart.serverRootXML = new CustomXmlDoc();
             LuaModule.OnDestroyAction = null;
-            TestWorld.ResetAppUrls();
-            Host.SetFolders(root, RuntimePlatform.Android, false);
+            TestWorld.UseFolders(root, RuntimePlatform.Android, false);
             GameStart start = Host.BuildFirstScene();
             Assert.True(Host.RunUntilStarted(3000), "the device flow did not start");
 
@@ -96,8 +95,7 @@ public class DeviceFlowTests
             {
                 if (!canvases.Contains(canvas)) UnityEngine.Object.DestroyImmediate(canvas.transform.root.gameObject);
             }
-            Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
-            TestWorld.ResetAppUrls();
+            TestWorld.UseEditorFolders();
         }
     }
 }

@@ -22,8 +22,7 @@ public class HotUpdateTests : IDisposable
 
     public HotUpdateTests()
     {
-        Host.SetFolders(_root, RuntimePlatform.WindowsPlayer, false);
-        TestWorld.ResetAppUrls();
+        TestWorld.UseFolders(_root, RuntimePlatform.WindowsPlayer, false);
         AppUrls.releaseVersionCdnPath = "file://" + Cdn;
         AppUrls.InitVersionCdnPath();
     }
@@ -38,8 +37,7 @@ public class HotUpdateTests : IDisposable
         LuaFileUtils.Instance.beZip = _beZip;
         ResStandardLoader.openHotUpdate = _openHotUpdate;
         DownloadMgr.MAX_RETRY_COUNT = _retries;
-        Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
-        TestWorld.ResetAppUrls();
+        TestWorld.UseEditorFolders();
     }
 
     /// <summary>Runs frames until the condition holds (at most about two seconds).</summary>

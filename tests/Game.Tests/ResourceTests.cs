@@ -15,14 +15,12 @@ public class ResourceTests : IDisposable
 
     public ResourceTests()
     {
-        Host.SetFolders(_root, RuntimePlatform.WindowsPlayer, false);
-        TestWorld.ResetAppUrls();
+        TestWorld.UseFolders(_root, RuntimePlatform.WindowsPlayer, false);
     }
 
     public void Dispose()
     {
-        Host.SetFolders(TestWorld.ProjectRoot, RuntimePlatform.WindowsEditor, true);
-        TestWorld.ResetAppUrls();
+        TestWorld.UseEditorFolders();
     }
 
     // A bundle in the streaming folder holding one text asset.

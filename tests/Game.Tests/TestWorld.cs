@@ -36,6 +36,23 @@ public static class TestWorld
     }
 
     /// <summary>
+    /// Points the Unity stand-in at other folders and lets AppUrls compute its paths again.
+    /// </summary>
+    public static void UseFolders(string root, RuntimePlatform platform, bool isEditor)
+    {
+        Host.SetFolders(root, platform, isEditor);
+        ResetAppUrls();
+    }
+
+    /// <summary>
+    /// Back to the editor folders of the project, as the shared game runs.
+    /// </summary>
+    public static void UseEditorFolders()
+    {
+        UseFolders(ProjectRoot, RuntimePlatform.WindowsEditor, true);
+    }
+
+    /// <summary>
     /// The game's LuaState after an editor start (GameStart, LuaModule, Base.Main), started once.
     /// </summary>
     public static LuaState Lua
@@ -44,8 +61,7 @@ public static class TestWorld
         {
             if (_lua == null)
             {
-                ResetAppUrls();
-                Host.SetFolders(ProjectRoot, RuntimePlatform.WindowsEditor, true);
+                UseEditorFolders();
                 Host.BuildFirstScene();
                 Assert.True(Host.RunUntilStarted(2000), "the game did not start");
                 _lua = GameStart.luaState;
