@@ -200,6 +200,9 @@ public class GameStart : MonoBehaviour
     void StartLua()
     {
         Logger.Log("GameStart.StartLua");
+        // The network objects (each with its LuaRpcCall) are there before Lua's Main runs.
+        gameObject.AddComponent<TcpSocket>();
+        gameObject.AddComponent<WebSocketClient>();
         gameObject.AddComponent<LuaModule>();
         luaState = LuaState.Get(IntPtr.Zero);
     }

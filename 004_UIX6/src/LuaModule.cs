@@ -85,10 +85,35 @@ public class LuaModule : LuaClient
 		ShowNetworkAlertUI.EndPCall();
 	}
 
+	// Lua answers an alert with its id and the choice (true for yes); the callback runs once.
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int AnswerNetworkAlert(System.IntPtr L)
+	{
+		try
+		{
+			int index = (int)LuaDLL.luaL_checknumber(L, 1);
+			bool isYes = LuaDLL.luaL_checkboolean(L, 2);
+			System.Action<bool> callback;
+			if (alertCallbackMap.TryGetValue(index, out callback))
+			{
+				alertCallbackMap.Remove(index);
+				callback(isYes);
+			}
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
 	protected override void Bind()
     {
 		luaState.BeginModule(null);
 		LuaRpcCall.Register(luaState);
+		luaState.BeginStaticLibs("LuaModule");
+		luaState.RegFunction("AnswerNetworkAlert", AnswerNetworkAlert);
+		luaState.EndStaticLibs();
 		luaState.EndModule();
 		base.Bind();
     }

@@ -121,6 +121,7 @@ public class TcpSocket : MonoBehaviour
     void Awake()
     {
         Logger.Info("TcpSocket.Awake================");
+        instance = this;
         //Scene初始化的时候，需要将这个script添加上去，类似AddComponent<TcpSocket>,在里面就会实例化LuaRpcCall
         luaRpcCall = gameObject.AddComponent<LuaRpcCall>();
         thread = new Thread(DoNetwork);

@@ -40,6 +40,7 @@ public class WebSocketClient : MonoBehaviour
 
     void Awake()
     {
+        instance = this;
         luaRpcCall = gameObject.AddComponent<LuaRpcCall>();
     }
     private void InitWebSocket(string url)

@@ -17,6 +17,7 @@ public static class Host
         Application.dataPath = Path.Combine(projectRoot, "Assets");
         Application.streamingAssetsPath = Path.Combine(Application.dataPath, "StreamingAssets");
         Application.persistentDataPath = Path.Combine(projectRoot, "Build", "persistent");
+        Directory.CreateDirectory(Application.persistentDataPath);
         Resources.rootPath = Path.Combine(Application.dataPath, "Resources");
     }
 
@@ -29,7 +30,14 @@ public static class Host
         GameObject canvasObject = new GameObject("Canvas");
         canvasObject.transform.SetParent(ui.transform);
         Canvas canvas = canvasObject.AddComponent<Canvas>();
-        canvas.worldCamera = new GameObject("UICamera").AddComponent<Camera>();
+        // The UI camera: orthographic, in front of the canvas, which fills its view as a camera canvas does.
+        Camera camera = new GameObject("UICamera").AddComponent<Camera>();
+        camera.orthographic = true;
+        camera.transform.position = new Vector3(0f, 0f, -100f);
+        canvas.renderMode = RenderMode.ScreenSpaceCamera;
+        canvas.worldCamera = camera;
+        ((RectTransform)canvasObject.transform).sizeDelta = new Vector2(camera.pixelWidth, camera.pixelHeight);
+        canvasObject.transform.localScale = Vector3.one * (2f * camera.orthographicSize / camera.pixelHeight);
         return new GameObject("GameStart").AddComponent<GameStart>();
     }
 

@@ -52,7 +52,7 @@ public class DeviceFlowTests
     {
         // The shared editor game starts first; the statics this start replaces are put back at the end.
         Assert.NotNull(TestWorld.Lua);
-        var saved = new[] { typeof(GameStart), typeof(LuaModule), typeof(LuaClient) }
+        var saved = new[] { typeof(GameStart), typeof(LuaModule), typeof(LuaClient), typeof(TcpSocket), typeof(WebSocketClient) }
             .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
             .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
         bool beZip = LuaFileUtils.Instance.beZip;
@@ -84,6 +84,8 @@ public class DeviceFlowTests
             Assert.True(HotUpdateTests.Eventually(() => File.ReadAllText(GameStart.LocalMD5FilePath).Contains(Line(bundle, newBase, 2))));
 
             UnityEngine.Object.DestroyImmediate(start.GetComponent<LuaModule>());
+            UnityEngine.Object.DestroyImmediate(start.GetComponent<TcpSocket>());
+            UnityEngine.Object.DestroyImmediate(start.GetComponent<WebSocketClient>());
             start.enabled = false; // not destroyed: that would close the shared log
             lua.Dispose();
         }

@@ -77,13 +77,15 @@ public class TcpRpcTests
         return body;
     }
 
-    static void Run(Action<LuaState, TcpListener> test)
+    // The job test connects the TcpSocket the start added; the others connect one of their own.
+    static void Run(Action<LuaState, TcpListener> test, bool ownSocket = true)
     {
         LuaState lua = TestWorld.Lua;
+        TcpSocket started = TcpSocket.instance;
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         var go = new GameObject("Net");
-        TcpSocket.instance = go.AddComponent<TcpSocket>();
+        if (ownSocket) go.AddComponent<TcpSocket>();
         try
         {
             lua["testPort"] = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -94,7 +96,7 @@ public class TcpRpcTests
         {
             listener.Stop();
             UnityEngine.Object.DestroyImmediate(go);
-            TcpSocket.instance = null;
+            TcpSocket.instance = started;
             lua.DoString("print = print0 OnSuccess = nil");
         }
     }
@@ -109,10 +111,11 @@ public class TcpRpcTests
     }
 
     [Fact]
-    public void LuaCallsTheServerGetsItsMessageAndIsAlertedAfterRetriesOnceTheLinkIsLost()
+    public void LuaCallsTheServerGetsItsMessageAndAnswersTheAlertAfterRetriesOnceTheLinkIsLost()
     {
         Run((lua, listener) =>
         {
+            Assert.Same(GameStart.instance.GetComponent<TcpSocket>(), TcpSocket.instance);
             lua.DoString(ConnectLua);
             Assert.True(RunUntil("success"), NetLog);
             lua.DoString("Send(7, 'hello')");
@@ -139,9 +142,13 @@ public class TcpRpcTests
             // Lua asks to reconnect, as its NetworkError handler does: 5 retries, then the alert.
             lua.DoString("TcpSocket.instance:NeedReconnectForLua()");
             Assert.True(RunUntil("ShowAlertUI: "), NetLog);
-            Assert.Contains("自动重连服务器失败", NetLog);
             Assert.Equal(5, Count(NetLog, "failed;"));
-        });
+
+            // The player answers the alert: its callback runs once and sends Lua back to login.
+            string id = System.Text.RegularExpressions.Regex.Match(NetLog, "ShowAlertUI: (\\d+) 自动重连服务器失败").Groups[1].Value;
+            lua.DoString("LuaModule.AnswerNetworkAlert(" + id + ", true) LuaModule.AnswerNetworkAlert(" + id + ", true)");
+            Assert.Equal(1, Count(NetLog, "GoToLoginUI;"));
+        }, false);
     }
 
     [Fact]

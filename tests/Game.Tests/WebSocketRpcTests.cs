@@ -55,8 +55,9 @@ public class WebSocketRpcTests
         var http = new HttpListener();
         http.Prefixes.Add("http://127.0.0.1:" + port + "/");
         http.Start();
+        WebSocketClient started = WebSocketClient.instance;
         var go = new GameObject("Net");
-        WebSocketClient.instance = go.AddComponent<WebSocketClient>();
+        go.AddComponent<WebSocketClient>();
         try
         {
             lua.DoString(TcpRpcTests.WireLua("WebSocketClient", "UplinkCall"));
@@ -66,7 +67,7 @@ public class WebSocketRpcTests
         {
             http.Close();
             UnityEngine.Object.DestroyImmediate(go);
-            WebSocketClient.instance = null;
+            WebSocketClient.instance = started;
             lua.DoString("print = print0 OnSuccess = nil");
         }
     }

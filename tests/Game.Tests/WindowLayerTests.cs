@@ -220,6 +220,9 @@ public class WindowLayerTests
         pos.SetUIOffset(new Vector2(30, -20));
         TestWorld.Frames(1);
         Assert.Equal(new Vector3(30, -20, 0), element.transform.localPosition);
+        pos.BindScenePos(new Vector3(101, 0, 10)); // to the right: as far right in canvas pixels as on screen
+        TestWorld.Frames(1);
+        Assert.Equal(30 + 1920 / (2 * 10 * Mathf.Tan(30 * Mathf.Deg2Rad) * 16 / 9), element.transform.localPosition.x, 2);
         pos.BindScenePos(new Vector3(100, 0, -10)); // behind the camera: moved off screen
         TestWorld.Frames(1);
         Assert.Equal(-100000f, element.transform.localPosition.x);

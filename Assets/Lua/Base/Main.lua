@@ -20,4 +20,5 @@ function ShowAlertUI(index, info, yesText, noText)
 end
 
 function GoToLoginUI()
+	print("GoToLoginUI")
 end

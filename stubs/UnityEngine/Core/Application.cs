@@ -74,6 +74,8 @@ namespace UnityEngine
             isQuitting = true;
             StubPlayer.Broadcast("OnApplicationQuit");
             quitting?.Invoke();
+            // As the engine does on quit, the scene's objects are destroyed (OnDisable, OnDestroy).
+            foreach (var root in Transform.s_Roots.ToArray()) Object.DestroyImmediate(root.gameObject);
         }
 
         [ThreadStatic] static bool t_InLog;

@@ -24,11 +24,11 @@ namespace UnityEngine
         public int pixelWidth { get; set; } = 1920;
         public int pixelHeight { get; set; } = 1080;
 
-        // A simple projection over the camera's transform (no clipping): orthographic or perspective,
-        // with the screen centre at the camera's forward axis.
+        // A simple projection over the camera's position and rotation (its scale, as in the engine, plays no
+        // part; no clipping): orthographic or perspective, with the screen centre at the camera's forward axis.
         public Vector3 WorldToScreenPoint(Vector3 position)
         {
-            Vector3 local = transform != null ? transform.InverseTransformPoint(position) : position;
+            Vector3 local = transform != null ? Quaternion.Inverse(transform.rotation) * (position - transform.position) : position;
             float halfH = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * Mathf.Max(local.z, 1e-5f);
             if (halfH == 0f) halfH = 1f;
             float halfW = halfH * aspect;

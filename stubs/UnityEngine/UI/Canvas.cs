@@ -102,9 +102,8 @@ namespace UnityEngine
                     ld = new Vector3(nx * t * cam.aspect, ny * t, 1f);
                 }
                 Transform ct = cam.transform;
-                origin = ct.TransformPoint(lo);
-                Vector3 end = ct.TransformPoint(new Vector3(lo.x + ld.x, lo.y + ld.y, lo.z + ld.z));
-                dir = new Vector3(end.x - origin.x, end.y - origin.y, end.z - origin.z);
+                origin = ct.position + ct.rotation * lo;
+                dir = ct.rotation * ld;
             }
             Vector3 n = plane.rotation * new Vector3(0f, 0f, 1f);
             Vector3 p = plane.position;
