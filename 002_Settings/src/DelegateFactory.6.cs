@@ -1008,4 +1008,28 @@ public partial class DelegateFactory
 	{
 		ToLua.Push(L, o);
 	}
+
+	public System.Action<CanvasOverrideSortCtrl> System_Action_CanvasOverrideSortCtrl(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			System.Action<CanvasOverrideSortCtrl> fn = delegate (CanvasOverrideSortCtrl param0) { };
+			return fn;
+		}
+
+		if (!flag)
+		{
+			System_Action_CanvasOverrideSortCtrl_Event target = new System_Action_CanvasOverrideSortCtrl_Event(func);
+			System.Action<CanvasOverrideSortCtrl> d = target.Call;
+			target.method = d.Method;
+			return d;
+		}
+		else
+		{
+			System_Action_CanvasOverrideSortCtrl_Event target = new System_Action_CanvasOverrideSortCtrl_Event(func, self);
+			System.Action<CanvasOverrideSortCtrl> d = target.CallWithSelf;
+			target.method = d.Method;
+			return d;
+		}
+	}
 }

@@ -2447,4 +2447,27 @@ public partial class DelegateFactory
 			func.EndPCall();
 		}
 	}
+
+	class System_Action_CanvasOverrideSortCtrl_Event : LuaDelegate
+	{
+		public System_Action_CanvasOverrideSortCtrl_Event(LuaFunction func) : base(func) { }
+		public System_Action_CanvasOverrideSortCtrl_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(CanvasOverrideSortCtrl param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+
+		public void CallWithSelf(CanvasOverrideSortCtrl param0)
+		{
+			func.BeginPCall();
+			func.Push(self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
 }

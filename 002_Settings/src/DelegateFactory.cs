@@ -139,6 +139,7 @@ public partial class DelegateFactory
         dict.Add(typeof(Cinemachine.CinemachineVirtualCamera.CreatePipelineDelegate), new DelegateFactory.DelegateCreate(factory.Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate));
         dict.Add(typeof(Cinemachine.CinemachineVirtualCamera.DestroyPipelineDelegate), new DelegateFactory.DelegateCreate(factory.Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate));
         dict.Add(typeof(WebGLSupport.KeyboardEventHandler), new DelegateFactory.DelegateCreate(factory.WebGLSupport_KeyboardEventHandler));
+        dict.Add(typeof(System.Action<CanvasOverrideSortCtrl>), new DelegateFactory.DelegateCreate(factory.System_Action_CanvasOverrideSortCtrl));
 
         LuaInterface.DelegateTraits<System.Action>.Init(new LuaInterface.DelegateTraits<System.Action>.DelegateCreate(factory.System_Action));
         LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction>.Init(new LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction>.DelegateCreate(factory.UnityEngine_Events_UnityAction));

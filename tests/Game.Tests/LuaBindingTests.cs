@@ -41,5 +41,19 @@ public class LuaBindingTests
         Assert.Equal(0L, System.Convert.ToInt64(lua["bind_calls"]));
         TestWorld.Frames(1);
         Assert.Equal(1L, System.Convert.ToInt64(lua["bind_calls"]));
+
+        // an event's + and - from Lua: the function is called while it is subscribed
+        var ctrl = new GameObject("sortctrl").AddComponent<CanvasOverrideSortCtrl>();
+        lua["bind_ctrl"] = ctrl;
+        lua.DoString(@"
+            bind_sorted = 0
+            local fn = function(c) if c == bind_ctrl then bind_sorted = bind_sorted + 1 end end
+            bind_ctrl.onOrderUpdated = bind_ctrl.onOrderUpdated + fn
+            bind_ctrl:NotifyOrderUpdateListeners()
+            bind_ctrl.onOrderUpdated = bind_ctrl.onOrderUpdated - fn
+            bind_ctrl:NotifyOrderUpdateListeners()
+        ");
+        Assert.Equal(1L, System.Convert.ToInt64(lua["bind_sorted"]));
+        UnityEngine.Object.DestroyImmediate(ctrl.gameObject);
     }
 }
