@@ -33,7 +33,8 @@ public class ResourceTests : IDisposable
     public void LuaLoadsABundleWithItsDependencyThenReleasesAndCollectsIt()
     {
         DeviceFlowTests.Write(Application.streamingAssetsPath + "/manifest.u", DeviceFlowTests.Zip("manifest.xml",
-            "<root><item path=\"ui/prefab/luapanel\" hash=\"h1\"><dep path=\"ui/atlas_dep/luadep\"/></item></root>"));
+            "<root><item path=\"ui/prefab/luapanel\" hash=\"h1\"><dep path=\"ui/atlas_dep/luadep\"/></item>" +
+            "<item path=\"ui/prefab/luasync\"><dep path=\"ui/atlas_dep/luasyncdep\"/></item></root>"));
         Bundle("ui/prefab/luapanel", "PANEL");
         Bundle("ui/atlas_dep/luadep", "DEP");
         _lua.DoString("Res.ResManagerLuaAPI.LoadManifest()");
@@ -53,6 +54,18 @@ public class ResourceTests : IDisposable
         _lua.DoString("Res.ResManagerLuaAPI.CollectUnusedRes()");
         Assert.Null(item.bundle);
         Assert.Null(dep.bundle);
+
+        // a sync load answers inside the call, its dependency or source bundle not loaded yet
+        Bundle("ui/prefab/luasync", "SYNC");
+        Bundle("ui/atlas_dep/luasyncdep", "SDEP");
+        Bundle("ui/prefab/luasrc", "SRC");
+        _lua.DoString(@"LOADED = nil
+            Res.ResManagerLuaAPI.Load('ui/prefab/luasync', Res.ResType.UI, Res.ResFormat.SINGLE_ASSET, 0, false, false)
+            SYNC_ITEM, LOADED = LOADED, nil
+            Res.ResManagerLuaAPI.Load('ui/prefab/luasrc/luasrc', Res.ResType.UI, Res.ResFormat.MULTI_LOAD_ASSET, 0, false, false)
+            SRC_ITEM = LOADED");
+        Assert.Equal("SYNC", (_lua["SYNC_ITEM"] as ResItem)?.GetAsset<TextAsset>().text);
+        Assert.Equal("SRC", (_lua["SRC_ITEM"] as ResItem)?.GetAsset<TextAsset>().text);
     }
 
     [Fact]

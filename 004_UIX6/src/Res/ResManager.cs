@@ -198,12 +198,14 @@ namespace Res
 			return item;
 		}
 
-		protected ResItem AddDepRef(string path, ResType type, ResFormat format, int priority)
+		// A sync load starts what it depends on synchronously too.
+		protected ResItem AddDepRef(string path, ResType type, ResFormat format, int priority, bool useAsyncLoad = true)
 		{
 			ResItem dep = GetOrCreateItem(path, type, format);
 			dep.refCount++;
 			if (dep.state == ResItem.State.BEFORE_LOAD)
 			{
+				dep.useAsyncLoad = useAsyncLoad;
 				StartLoad(dep, priority);
 			}
 			return dep;
@@ -232,7 +234,7 @@ namespace Res
 				for (int i = 0; i < deps.Count; i++)
 				{
 					string depPath = deps[i];
-					ResItem dep = AddDepRef(depPath, ResConfig.GetDepentResType(depPath), ResConfig.GetDepentResFormat(depPath), priority);
+					ResItem dep = AddDepRef(depPath, ResConfig.GetDepentResType(depPath), ResConfig.GetDepentResFormat(depPath), priority, item.useAsyncLoad);
 					item.depList.Add(dep);
 					if (dep.state == ResItem.State.FINISH_LOAD)
 					{
@@ -250,9 +252,10 @@ namespace Res
 				// 从其他AB中读取单个资源
 				item.loadAssetName = ResUtils.BaseName(item.path);
 				string bundlePath = ResUtils.DirName(item.path);
-				ResItem abItem = ABLoadAssetAddRef ? AddDepRef(bundlePath, item.type, ResFormat.DEPENT_ASSET, priority) : GetOrCreateItem(bundlePath, item.type, ResFormat.DEPENT_ASSET);
+				ResItem abItem = ABLoadAssetAddRef ? AddDepRef(bundlePath, item.type, ResFormat.DEPENT_ASSET, priority, item.useAsyncLoad) : GetOrCreateItem(bundlePath, item.type, ResFormat.DEPENT_ASSET);
 				if (abItem.state == ResItem.State.BEFORE_LOAD)
 				{
+					abItem.useAsyncLoad = item.useAsyncLoad;
 					StartLoad(abItem, priority);
 				}
 				item.loadAssetItem = abItem;
