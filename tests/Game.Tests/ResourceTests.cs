@@ -122,5 +122,12 @@ public class ResourceTests : IDisposable
         ResManager.instance.Load("cfg/editoronly", ResType.TXT, ResFormat.SINGLE_ASSET, it => loaded = it);
         TestWorld.Frames(3);
         Assert.Equal("EDITOR", loaded.GetAsset<TextAsset>().text);
+
+        // Lua asks which loader read an item: the editor loader for Resources, not for a built bundle
+        Bundle("ui/prefab/built", "BUILT");
+        _lua["EDITOR_ITEM"] = loaded;
+        _lua["BUILT_ITEM"] = ResManager.instance.Load("ui/prefab/built", ResType.UI, ResFormat.SINGLE_ASSET, null).item;
+        _lua.DoString("EDITOR_USED, BUILT_USED = Res.ResManagerLuaAPI.IsResUseEditorLoader(EDITOR_ITEM), Res.ResManagerLuaAPI.IsResUseEditorLoader(BUILT_ITEM)");
+        Assert.Equal((true, false), ((bool)_lua["EDITOR_USED"], (bool)_lua["BUILT_USED"]));
     }
 }

@@ -211,7 +211,7 @@ namespace Res
 			return dep;
 		}
 
-		protected ResLoader GetLoader(ResItem item)
+		public ResLoader GetLoader(ResItem item)
 		{
 			if (Application.isEditor && !File.Exists(AppUrls.streamingLoadFromFilePath + item.path + ResStandardLoader.ASSET_EXTENSION))
 			{

@@ -114,7 +114,7 @@ namespace Res
 
         public static bool IsResUseEditorLoader(ResItem item)
         {
-            return ResLoader.Get(item.type).loaderType == ResLoader.LoaderType.EDITOR;    
+            return ResManager.instance.GetLoader(item).loaderType == ResLoader.LoaderType.EDITOR;
         }
 
         public static void CSharpGC()
