@@ -58,23 +58,31 @@ public class ScrollListTests : IDisposable
 
     Transform Content => _list.transform.GetChild(0);
 
+    // Drags the list up in steps moves of dy, a frame each, then lets it go.
+    void Drag(int steps, float dy)
+    {
+        var drag = new PointerEventData(EventSystem.current) { position = new Vector2(100, 100), pressPosition = new Vector2(100, 100) };
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.initializePotentialDrag);
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.beginDragHandler);
+        for (int i = 0; i < steps; i++)
+        {
+            drag.delta = new Vector2(0, dy);
+            drag.position += drag.delta;
+            ExecuteEvents.Execute(_list, drag, ExecuteEvents.dragHandler);
+            TestWorld.Frames(1);
+        }
+        ExecuteEvents.Execute(_list, drag, ExecuteEvents.endDragHandler);
+    }
+
+    Bounds InList(Transform t) => ScrollViewUtils.GetRectRelativeBounds(_list.transform, t);
+
     [Fact]
     public void DraggingTheListBuildsLaterItemsInReusedGroups()
     {
         Setup(1, 40, true);
         Assert.Equal("0,1,2,3,4", Lua("table.concat(scroll_t.built, ',')"));
 
-        var drag = new PointerEventData(EventSystem.current) { position = new Vector2(100, 100), pressPosition = new Vector2(100, 100) };
-        ExecuteEvents.Execute(_list, drag, ExecuteEvents.initializePotentialDrag);
-        ExecuteEvents.Execute(_list, drag, ExecuteEvents.beginDragHandler);
-        for (int i = 0; i < 20; i++)
-        {
-            drag.delta = new Vector2(0, 40);
-            drag.position += drag.delta;
-            ExecuteEvents.Execute(_list, drag, ExecuteEvents.dragHandler);
-            TestWorld.Frames(1);
-        }
-        ExecuteEvents.Execute(_list, drag, ExecuteEvents.endDragHandler);
+        Drag(20, 40);
 
         Assert.True(Int("scroll:GetFirstGroupIndex()") > 0);
         int last = Int("scroll:GetLastGroupIndex()");
@@ -83,7 +91,7 @@ public class ScrollListTests : IDisposable
         // released between groups: the list springs the group it names to the top of the viewport
         for (int i = 0; i < 30; i++) StubPlayer.RunFrame(0.1f);
         ScrollViewGroup snapped = _list.GetComponent<LuaScrollViewComDelegate>().GetGroupByIndex(Int("scroll_t.snap"));
-        Assert.Equal(100f, ScrollViewUtils.GetRectRelativeBounds(_list.transform, snapped.go.transform).max.y, 3);
+        Assert.Equal(100f, InList(snapped.go.transform).max.y, 3);
     }
 
     [Fact]
@@ -133,5 +141,18 @@ public class ScrollListTests : IDisposable
 
         _lua.DoString("scroll:SetDataCount(0) scroll:ScrollToBegin(false)");
         Assert.Equal(-1, Int("scroll:GetFirstGroupIndex()"));
+    }
+
+    [Fact]
+    public void GroupsBuiltByADragAreLaidOutAndTheNormalizedPositionFollowsTheContent()
+    {
+        Setup(3, 40);
+        Drag(9, 20);
+        // the content holds the groups the drag added (from 280 down to -190) without a SetLayoutDirty from Lua
+        Assert.Equal((-190f, 280f), (InList(Content).min.y, InList(Content).max.y));
+        // 180 of the 270 hidden below the top: 1 is the top, 0 the bottom
+        Assert.Equal(1f / 3, Convert.ToSingle(Lua("scroll:GetNormalizedPosition()")), 3);
+        _lua.DoString("scroll:SetNormalizedPosition(0)");
+        Assert.Equal(-100f, InList(Content).min.y, 3);
     }
 }

@@ -34,6 +34,11 @@ namespace UnityEngine.UI
             SetDirty();
         }
 
+        protected virtual void OnTransformChildrenChanged()
+        {
+            SetDirty();
+        }
+
         protected void SetDirty()
         {
             if (!IsActive()) return;
