@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// Instances of one prefab. Every object handed out is tracked until ResetUseList.
+/// Instances of one prefab. Every object handed out is tracked until PutGo or ResetUseList.
 /// </summary>
 public class GameObjectPool
 {
@@ -49,8 +49,7 @@ public class GameObjectPool
 
     public void PutGo(GameObject go)
     {
-        // The object is not removed from the use list. Calling ResetUseList afterwards would cache
-        // it again.
+        _useList.Remove(go);
         _cacheList.Add(go);
         go.SetActive(false);
         if (_cacheParent)
@@ -63,9 +62,9 @@ public class GameObjectPool
     {
         if (reuse)
         {
-            for (int i = 0; i < _useList.Count; i++)
+            while (_useList.Count > 0)
             {
-                PutGo(_useList[i]);
+                PutGo(_useList[0]);
             }
         }
         // With reuse false, the used objects are forgotten without being cached or destroyed.

@@ -137,6 +137,9 @@ public class PoolTests : IDisposable
         Assert.False(first.activeInHierarchy);
         Assert.Same(first, pool.GetGo());
         Assert.True(first.activeSelf);
+        pool.PutGo(first);
+        pool.ResetUseList(); // first is cached once, not handed out twice
+        Assert.NotSame(pool.GetGo(), pool.GetGo());
 
         pool.ResetUseList(false);
         Assert.NotSame(first, pool.GetGo());
