@@ -9,8 +9,8 @@ using LuaInterface;
 public class LabelTypeConfig
 {
 	/// <summary>
-	/// Shared by every unused type; IsTypeHasConfig tells such types apart by reference, so
-	/// patching one of them changes all of them.
+	/// Shared by every unused type; IsTypeHasConfig tells such types apart by reference, and
+	/// PatchOrNewType gives a patched one its own entry.
 	/// </summary>
 	static Dictionary<string, object> invalidType = new Dictionary<string, object>()
 	{
@@ -182,7 +182,7 @@ public class LabelTypeConfig
 	public static void PatchOrNewType(int t, LuaTable tab)
 	{
 		Dictionary<string, object> dict = null;
-		if (!typeConfigMap.TryGetValue((UILabel.LabelType)t, out dict))
+		if (!typeConfigMap.TryGetValue((UILabel.LabelType)t, out dict) || dict == invalidType)
 		{
 			dict = new Dictionary<string, object>();
 			typeConfigMap[(UILabel.LabelType)t] = dict;

@@ -118,11 +118,12 @@ public class RichTextHelper : SingletonBase
             int count = lines[1].startCharIdx;
             // 需要考虑中文字符
             var textElements = StringInfo.ParseCombiningCharacters(str);
-            if (count < textElements.Length)
+            if (count < str.Length)
             {
-                // Treats count as a text-element index and maps it to the char index where that
-                // element starts, so a surrogate pair or combining sequence is never split.
-                return textElements[count];
+                // count is a char index; inside a surrogate pair or combining sequence it moves back
+                // to where that element starts, so the element is never split.
+                int element = System.Array.BinarySearch(textElements, count);
+                return element >= 0 ? count : textElements[~element - 1];
             }
             else
             {

@@ -106,8 +106,11 @@ public class RichTextTests : System.IDisposable
     {
         _lua.DoString(@"LabelTypeConfig.PatchOrNewType(40, { fontColor = '336699', fontStyle = UnityEngine.FontStyle.Bold,
                 effectType = UILabel.EffectType.Shadow, effectDistance = {3, 4} })
-            lt_has = tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type40)) .. ',' .. tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type10))");
-        Assert.Equal("true,false", _lua["lt_has"]); // Type10 shares the placeholder preset
+            LabelTypeConfig.PatchOrNewType(20, { fontColor = '0000ff' })
+            lt_has = tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type40)) .. ',' .. tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type10))
+                .. ',' .. tostring(LabelTypeConfig.IsTypeHasConfig(UILabel.LabelType.Type20))");
+        Assert.Equal("true,false,true", _lua["lt_has"]); // Type10 shares the placeholder preset, which patching Type20 leaves red
+        Assert.Equal(Color.red, LabelTypeUtils.GetProperty(LabelTypeUtils.GetConfig(UILabel.LabelType.Type21), "fontColor"));
         _lua.DoString("lt_ok, lt_color = CUITools.TryParseHexColor('#ff000080', nil) lt_bad = CUITools.TryParseHexColor('ff00', nil)");
         Assert.Equal((true, new Color(1, 0, 0, 0x80 / 255f), false), (_lua["lt_ok"], (Color)_lua["lt_color"], _lua["lt_bad"]));
 
@@ -130,5 +133,6 @@ public class RichTextTests : System.IDisposable
         Assert.Equal(0, helper.WrapText("abc", 20, FontStyle.Normal, 9)); // not even the first letter fits
         Assert.Equal(2, helper.WrapText("\u4E2D\u6587\u5B57", 20, FontStyle.Normal, 45)); // wide glyphs are a full size wide
         Assert.Equal(3, helper.WrapText("abc", 20, FontStyle.Normal, 30));
+        Assert.Equal(4, helper.WrapText("ab\U0001F600cdefgh", 20, FontStyle.Normal, 60)); // "ab" and the emoji's two chars
     }
 }
