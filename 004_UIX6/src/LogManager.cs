@@ -76,15 +76,15 @@ public class LogManager : LuaInterface.ILogger
                 File.Delete(logPath);
             }
 
-            // Deletes whatever sits at each path with its first "/../" dropped; for a path without
-            // "/../" that is the same file.
+            // Deletes whatever sits at each path with its first "/../" dropped, when that is another
+            // file.
             string refPath = Utils.ReplaceFirst(logPath, "/../", "/");
-            if (File.Exists(refPath))
+            if (refPath != logPath && File.Exists(refPath))
             {
                 File.Delete(refPath);
             }
             refPath = Utils.ReplaceFirst(lastLogPath, "/../", "/");
-            if (File.Exists(refPath))
+            if (refPath != lastLogPath && File.Exists(refPath))
             {
                 File.Delete(refPath);
             }

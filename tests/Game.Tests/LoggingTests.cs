@@ -22,7 +22,6 @@ public class LoggingTests : IDisposable
     readonly Action<int, string> _savedHandler;
     readonly HqLogLevel _savedLevel;
     readonly bool _savedIsEditor;
-    readonly string _savedDataPath;
     LogManager _log;
 
     public LoggingTests()
@@ -34,7 +33,6 @@ public class LoggingTests : IDisposable
         _savedHandler = Logger.LogHandler;
         _savedLevel = Logger.logLevel;
         _savedIsEditor = Logger.isEditor;
-        _savedDataPath = Application.dataPath;
     }
 
     public void Dispose()
@@ -49,17 +47,17 @@ public class LoggingTests : IDisposable
         Logger.LogHandler = _savedHandler;
         Logger.logLevel = _savedLevel;
         Logger.isEditor = _savedIsEditor;
-        Application.dataPath = _savedDataPath;
     }
 
-    // A LogManager started in the editor flow for a project at root (log.txt beside Assets).
-    LogManager StartLog(string root)
+    // A LogManager started for a project at root: in the editor log.txt is beside Assets, in a player
+    // it is in Build/persistent.
+    LogManager StartLog(string root, RuntimePlatform platform = RuntimePlatform.WindowsEditor)
     {
-        Directory.CreateDirectory(Path.Combine(root, "Assets"));
-        Application.dataPath = root + "/Assets";
+        TestWorld.UseFolders(root, platform, platform == RuntimePlatform.WindowsEditor);
+        Directory.CreateDirectory(Application.dataPath);
         InstanceField.SetValue(null, null);
         _log = LogManager.instance;
-        Application.dataPath = _savedDataPath;
+        TestWorld.UseEditorFolders();
         return _log;
     }
 
@@ -71,13 +69,16 @@ public class LoggingTests : IDisposable
         }
     }
 
-    [Fact]
-    public void LogFileGetsLoggerUnityAndLuaLinesAndKeepsThePreviousRun()
+    [Theory]
+    [InlineData(RuntimePlatform.WindowsEditor, "")]
+    [InlineData(RuntimePlatform.Android, "Build/persistent")]
+    public void LogFileGetsLoggerUnityAndLuaLinesAndKeepsThePreviousRun(RuntimePlatform platform, string folder)
     {
-        string root = TestWorld.NewTempDir();
+        string project = TestWorld.NewTempDir(), root = Path.Combine(project, folder);
+        Directory.CreateDirectory(root);
         File.WriteAllText(Path.Combine(root, "log.txt"), "previous run");
 
-        Debugger.logger = StartLog(root); // as GameStart.Awake wires it
+        Debugger.logger = StartLog(project, platform); // as GameStart.Awake wires it
         Logger.Error("logger line {0}", 1);
         Logger.Info("info line");
         Debug.LogWarning("unity line");
