@@ -191,15 +191,13 @@ public class ImageAlphaEventFilter : MonoBehaviour, ICanvasRaycastFilter
     /// </summary>
     private Vector2 MapCoordinate(Vector2 local, Rect rect)
     {
-        // Reads sprite, not overrideSprite, so with an override set the sizes come from a
-        // different sprite than the one sampled.
-        Rect spriteRect = _img.sprite.textureRect;
+        Rect spriteRect = _img.overrideSprite.textureRect;
         if (_img.type == Image.Type.Simple || _img.type == Image.Type.Filled)
         {
             return new Vector2(local.x * spriteRect.width / rect.width, local.y * spriteRect.height / rect.height);
         }
 
-        Vector4 border = _img.sprite.border;
+        Vector4 border = _img.overrideSprite.border;
         Vector4 adjustedBorder = GetAdjustedBorders(border / _img.pixelsPerUnit, rect);
 
         for (int i = 0; i < 2; i++)

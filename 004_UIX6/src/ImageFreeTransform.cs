@@ -34,14 +34,13 @@ public class ImageFreeTransform : UIBehaviour, IMeshModifier
     private Sprite m_overrideSprite;
 
     /// <summary>
-    /// The sprite is cached on first read, so later changes to the Image's sprite are not picked up
-    /// here.
+    /// The Image's current override sprite, read on every call.
     /// </summary>
     public Sprite activeSprite
     {
         get
         {
-            if (m_overrideSprite == null)
+            if (m_overrideSprite != targetImage.overrideSprite)
             {
                 m_overrideSprite = targetImage.overrideSprite;
             }

@@ -88,14 +88,13 @@ public class ImageMirror : UIBehaviour, ICanvasElement
     private Sprite m_activeSprite = null;
 
     /// <summary>
-    /// Cached on the first non-null read; after that, the cached sprite is returned even if the
-    /// Image's override sprite changes.
+    /// The Image's current override sprite, read on every call.
     /// </summary>
     public Sprite activeSprite
     {
         get
         {
-            if (m_activeSprite == null)
+            if (m_activeSprite != targetImage.overrideSprite)
             {
                 m_activeSprite = targetImage.overrideSprite;
             }

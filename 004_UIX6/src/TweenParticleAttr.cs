@@ -110,8 +110,8 @@ public class TweenParticleAttr : MonoBehaviour
             return;
         }
         GetCurDeltaTime();
-        // Nothing clears hasFinishStartDelay, so only the first pass after this component is
-        // created waits out startDelay. The clock restarts at zero after it.
+        // Each showing (OnEnable clears hasFinishStartDelay) waits out startDelay once; the clock
+        // restarts at zero after it.
         if (!hasFinishStartDelay)
         {
             if (curDeltaTime < startDelay)
@@ -187,6 +187,7 @@ public class TweenParticleAttr : MonoBehaviour
     /// </summary>
     void OnEnable()
     {
+        hasFinishStartDelay = false;
         ResetPara();
     }
 

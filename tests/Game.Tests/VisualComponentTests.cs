@@ -76,6 +76,11 @@ public class VisualComponentTests : IDisposable
         GameObject ring = New("ring", null, typeof(MeshRenderer));
         ring.GetComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("FX/Ring"));
         ring.AddComponent<CircleGradientViaScale>().minScale = 0.5f;
+        Image swapped = NewImage(64, 32); // a sprite-swap state with no base sprite
+        swapped.type = Image.Type.Sliced;
+        swapped.overrideSprite = swapped.sprite;
+        swapped.sprite = null;
+        swapped.gameObject.AddComponent<ImageAlphaEventFilter>();
 
         for (int i = 0; i < 6; i++) StubPlayer.RunFrame(0.1f);
 
@@ -95,6 +100,9 @@ public class VisualComponentTests : IDisposable
         // The ramp curve at 0.5 s: 0.5 + 0.5 * (1 - 0.5).
         Assert.Equal(0.75f, ring.transform.localScale.y, 3);
         Assert.Equal(0.5f, ring.GetComponent<MeshRenderer>().material.GetFloat("_InternalAlpha"));
+
+        // The alpha filter maps a tap through the sprite the image shows.
+        Assert.True(swapped.Raycast(new Vector2(10, 10), null));
 
         // Disabled, the outline leaves the Image's own quad and material.
         outlined.GetComponent<WhiteOutline>().enabled = false;
@@ -119,8 +127,15 @@ public class VisualComponentTests : IDisposable
         Assert.Equal(vertices, mesh.vertices.Length);
         int corner = Array.FindIndex(mesh.vertices, v => v == new Vector3(64, 32, 0));
         Assert.Equal(new Vector2(cornerU, cornerV), mesh.uv[corner]);
+
+        // A new sprite, the texture's top-right quarter, is drawn and sized from then on.
+        img.sprite = Sprite.Create(img.sprite.texture, new Rect(32, 16, 32, 16), new Vector2(0.5f, 0.5f));
+        mirror.SetVerticesDirty(); // the Image redraws alone on a sprite change
+        StubPlayer.RunFrame(0.1f);
+        mesh = Rendered<Mesh>(img, "m_Mesh");
+        Assert.Equal(new Vector2(0.5f + cornerU / 2, 0.5f + cornerV / 2), mesh.uv[corner]);
         mirror.SetNativeSize();
-        Assert.Equal(new Vector2(nativeW, nativeH), img.rectTransform.sizeDelta);
+        Assert.Equal(new Vector2(nativeW / 2, nativeH / 2), img.rectTransform.sizeDelta);
     }
 
     [Fact]
@@ -144,6 +159,11 @@ public class VisualComponentTests : IDisposable
         free.ResetOffest();
         StubPlayer.RunFrame(0.1f);
         Assert.True(Has(Rendered<Mesh>(img, "m_Mesh").vertices, 50, 50));
+
+        img.sprite = Sprite.Create(img.sprite.texture, new Rect(0, 0, 64, 32), Vector2.zero);
+        img.sprite.border = new Vector4(20, 20, 20, 20);
+        StubPlayer.RunFrame(0.1f);
+        Assert.True(Has(Rendered<Mesh>(img, "m_Mesh").vertices, 30, 30)); // a new sprite's borders move the inner corners
     }
 
     [Fact]
@@ -203,16 +223,26 @@ public class VisualComponentTests : IDisposable
         var renderer = go.GetComponent<ParticleSystemRenderer>();
         renderer.sharedMaterial = new Material(Shader.Find("FX/Dissolve"));
         go.GetComponent<ParticleSystem>().startLifetime = 2f;
-        go.AddComponent<TweenParticleAttr>(); // 0 to 1 in 0..0.6 s, stays, 1 to 0 in 1.4..2 s
+        go.GetComponent<ParticleSystem>().startDelay = 0.3f;
+        go.AddComponent<TweenParticleAttr>(); // after the delay: 0 to 1 in 0..0.6 s, stays, 1 to 0 in 1.4..2 s
 
-        var values = new List<float>();
-        for (int i = 0; i < 24; i++)
+        List<float> Play()
         {
-            StubPlayer.RunFrame(0.1f);
-            values.Add(Block(renderer).GetFloat("_dissolve"));
+            var values = new List<float>();
+            for (int i = 0; i < 24; i++)
+            {
+                StubPlayer.RunFrame(0.1f);
+                values.Add((float)Math.Round(Block(renderer).GetFloat("_dissolve"), 3));
+            }
+            return values;
         }
-        int[] frames = { 0, 3, 6, 10, 17, 21, 23 };
-        Assert.Equal(new[] { 0f, 0.5f, 1f, 1f, 0.5f, 0f, 0f }, Array.ConvertAll(frames, i => (float)Math.Round(values[i], 3)));
+        List<float> played = Play();
+        int[] frames = { 2, 5, 8, 12, 19, 22, 23 };
+        Assert.Equal(new[] { 0f, 0.5f, 1f, 1f, 0.5f, 0f, 0f }, Array.ConvertAll(frames, i => played[i]));
+
+        go.SetActive(false);
+        go.SetActive(true); // shown again, it waits out the delay again
+        Assert.Equal(played, Play());
     }
 
     [Fact]
