@@ -885,6 +885,7 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
         group.sizeDirty = true;
 
         var child = group.childList[childIndex];
+        group.stateList[childIndex] = true;
         child.SetActive(true);
 
         try

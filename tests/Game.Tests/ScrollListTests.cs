@@ -103,6 +103,11 @@ public class ScrollListTests : IDisposable
         _lua["scroll_icon"] = icon.transform;
         Assert.Equal(4, Int("scroll:GetTransformParentIndex(scroll_icon)"));
         Assert.Equal(new Vector2(260, 170), (Vector2)Lua("scroll.contentRealSize"));
+
+        // An item added to the last group is laid out in its slot and widens the group.
+        _lua.DoString("scroll:SetDataCount(8) scroll:InplaceRefreshWithIndex(7)");
+        var seven = (RectTransform)((GameObject)Lua("scroll:GetGameObjectByIndex(7)")).transform;
+        Assert.Equal((new Vector2(130, -25), 170f), (seven.anchoredPosition, ((RectTransform)seven.parent).sizeDelta.x));
     }
 
     [Fact]
