@@ -71,6 +71,14 @@ public class ResourceTests : IDisposable
         Assert.Equal(1, second.refCount);
         ResManager.instance.ReleaseRes(handle, false);
         Assert.Null(second.bundle);
+
+        // Released while its async load runs, then loaded sync: the running load answers.
+        Bundle("ui/prefab/midway", "MIDWAY");
+        ResManager.instance.ReleaseRes(ResManager.instance.Load("ui/prefab/midway", ResType.UI, ResFormat.SINGLE_ASSET, null));
+        string text = null;
+        ResManager.instance.Load("ui/prefab/midway", ResType.UI, ResFormat.SINGLE_ASSET, it => text = it.GetAsset<TextAsset>().text, it => text = "failed", 0, false);
+        TestWorld.Frames(5);
+        Assert.Equal("MIDWAY", text);
     }
 
     [Fact]

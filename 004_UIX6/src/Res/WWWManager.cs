@@ -76,7 +76,6 @@ namespace Res
                 AddCB(ref task.failedCB, failedCB);
                 task.priority = Mathf.Min(task.priority, priority);
                 task.cancelFlag = false;
-                task.useAsync = useAsync;
             } else if (_allTaskDict.TryGetValue(path, out task))
             {
                 task.cancelFlag = false;
