@@ -49,6 +49,7 @@ public class ByteArray
 
     public void CopyData(byte[] data, int offset, int len)
     {
+        ReAlloc(len);
         for (int i = 0; i < len; i++)
         {
             bytes[pos + i] = data[offset + i];

@@ -25,6 +25,10 @@ public class BufferTests
                 assert(ab.Length == 2 and ab[1] == 98 and xyz.Length == 3 and xyz[2] == 122)
                 assert(b:ReadLongString() == 'abc' and b.Position == b.Length)
             end
+            local c = ByteArray.New(2)
+            c:WriteByte(7) c:WriteByte(9)
+            c:CopyData(c.Bytes, 0, 2) -- past the capacity
+            assert(c.Length == 4 and c.Bytes[3] == 9)
             local u = UnsafeByteArray.New()
             u:WriteULong(-1) u.Position = 0
             assert(u:ReadULong() == -1 and u:ReverseBytes(0x1234) == 0x3412)
