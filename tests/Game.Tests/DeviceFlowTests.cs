@@ -1,5 +1,6 @@
 // Job 1, device flow (PlatformLaunch_App): a local folder stands in for the CDN; the newer manifest and
 // the changed Lua code bundle are downloaded and recorded, and Main comes from the downloaded bundle.
+// The WebGL start (PlatformLaunch_WebGL) loads the manifest and every bundle from such a CDN.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -47,41 +48,25 @@ public class DeviceFlowTests
         return path + "," + MD5Util.BuildStringMd5(bytes) + "," + version + "," + bytes.Length + "\n";
     }
 
-    [Fact]
-    public void DeviceStartDownloadsTheNewerBundleAndRunsItsMain()
+    // Starts the game on a folder of its own; the shared editor game's statics are put back at the end.
+    static void StartOn(string root, RuntimePlatform platform, Action<LuaState> check)
     {
-        // The shared editor game starts first; the statics this start replaces are put back at the end.
         Assert.NotNull(TestWorld.Lua);
         var saved = new[] { typeof(GameStart), typeof(LuaModule), typeof(LuaClient), typeof(TcpSocket), typeof(WebSocketClient) }
             .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
             .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
         bool beZip = LuaFileUtils.Instance.beZip;
         var canvases = new HashSet<Canvas>(UnityEngine.Object.FindObjectsOfType<Canvas>(true));
-
-        string root = TestWorld.NewTempDir();
-        string sa = root + "/Assets/StreamingAssets/", cdn = "file://" + root + "/cdn/", bundle = GameStart.luaBundleNameArchPrefix + "base.u";
-        byte[] oldBase = LuaBundle("Base/Main.lua", "function Main() end");
-        byte[] newBase = LuaBundle("Base/Main.lua", "function OnDestroyAction() end function Main(skip) HOT_MAIN = not skip end");
-        Write(sa + bundle, oldBase);
-        Write(sa + "md5/local_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
-        Write(sa + "md5/newest_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
-        Write(sa + "apk_cfg.xml", "<root><Version md5=\"1\" apk=\"0\" md5url=\"md5/newest_md5.zip\"/><RootCfg url=\"" + root + "/root_cfg.xml\"/></root>");
-        Write(root + "/root_cfg.xml", "<root><Version md5=\"2\" pioneerMd5=\"2\" md5url=\"md5/newest_md5.zip\"/><VersionPath url=\"" + cdn + "\" pioneerUrl=\"" + cdn + "\"/></root>");
-        Write(root + "/cdn/2/md5/newest_md5.zip", Zip("md5.txt", Line(bundle, newBase, 2)));
-        Write(root + "/cdn/2/" + bundle, newBase);
         try
         {
             GameStart.serverRootXML = new CustomXmlDoc();
             LuaModule.OnDestroyAction = null;
-            TestWorld.UseFolders(root, RuntimePlatform.Android, false);
+            TestWorld.UseFolders(root, platform, false);
             GameStart start = Host.BuildFirstScene();
-            Assert.True(Host.RunUntilStarted(3000), "the device flow did not start");
+            Assert.True(Host.RunUntilStarted(3000), "the game did not start on " + platform);
 
             LuaState lua = LuaModule.OnDestroyAction.GetLuaState();
-            Assert.Equal(true, lua["HOT_MAIN"]);
-            Assert.Equal(newBase, File.ReadAllBytes(AppUrls.hotUpdateFilePath + bundle));
-            MD5Manager.instance.ClearInstance(); // saves the local records now, unless a save is under way
-            Assert.True(HotUpdateTests.Eventually(() => File.ReadAllText(GameStart.LocalMD5FilePath).Contains(Line(bundle, newBase, 2))));
+            check(lua);
 
             UnityEngine.Object.DestroyImmediate(start.GetComponent<LuaModule>());
             UnityEngine.Object.DestroyImmediate(start.GetComponent<TcpSocket>());
@@ -93,11 +78,59 @@ public class DeviceFlowTests
         {
             foreach (var pair in saved) pair.Key.SetValue(null, pair.Value);
             LuaFileUtils.Instance.beZip = beZip;
+            Res.ResManager.instance.ForceReleaseAllAB(); // the bundles and manifest this start loaded
             foreach (Canvas canvas in UnityEngine.Object.FindObjectsOfType<Canvas>(true))
             {
                 if (!canvases.Contains(canvas)) UnityEngine.Object.DestroyImmediate(canvas.transform.root.gameObject);
             }
             TestWorld.UseEditorFolders();
         }
+    }
+
+    [Fact]
+    public void DeviceStartDownloadsTheNewerBundleAndRunsItsMain()
+    {
+        string root = TestWorld.NewTempDir();
+        string sa = root + "/Assets/StreamingAssets/", cdn = "file://" + root + "/cdn/", bundle = GameStart.luaBundleNameArchPrefix + "base.u";
+        byte[] oldBase = LuaBundle("Base/Main.lua", "function Main() end");
+        byte[] newBase = LuaBundle("Base/Main.lua", "function OnDestroyAction() end function Main(skip) HOT_MAIN = not skip end");
+        Write(sa + bundle, oldBase);
+        Write(sa + "md5/local_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
+        Write(sa + "md5/newest_md5.zip", Zip("md5.txt", Line(bundle, oldBase, 1)));
+        Write(sa + "apk_cfg.xml", "<root><Version md5=\"1\" apk=\"0\" md5url=\"md5/newest_md5.zip\"/><RootCfg url=\"" + root + "/root_cfg.xml\"/></root>");
+        Write(root + "/root_cfg.xml", "<root><Version md5=\"2\" pioneerMd5=\"2\" md5url=\"md5/newest_md5.zip\"/><VersionPath url=\"" + cdn + "\" pioneerUrl=\"" + cdn + "\"/></root>");
+        Write(root + "/cdn/2/md5/newest_md5.zip", Zip("md5.txt", Line(bundle, newBase, 2)));
+        Write(root + "/cdn/2/" + bundle, newBase);
+        StartOn(root, RuntimePlatform.Android, lua =>
+        {
+            Assert.Equal(true, lua["HOT_MAIN"]);
+            Assert.Equal(newBase, File.ReadAllBytes(AppUrls.hotUpdateFilePath + bundle));
+            MD5Manager.instance.ClearInstance(); // saves the local records now, unless a save is under way
+            Assert.True(HotUpdateTests.Eventually(() => File.ReadAllText(GameStart.LocalMD5FilePath).Contains(Line(bundle, newBase, 2))));
+        });
+    }
+
+    // WebGL: the root config beside Assets names the manifest; it and every bundle come from the CDN by hash.
+    [Fact]
+    public void WebGLStartLoadsTheManifestAndBundlesFromTheCdn()
+    {
+        string root = TestWorld.NewTempDir(), cdn = root + "/cdn/StreamingAssets/";
+        Write(root + "/root_cfg.xml", "<root><Version manifest=\"manifest\"/><VersionPath url=\"file://" + root + "/cdn/\" pioneerUrl=\"\"/></root>");
+        Write(cdn + "manifest.u", Zip("manifest.xml", "<root><item path=\"ui/prefab/hero\" hash=\"h1\"><dep path=\"common/shared\"/></item></root>"));
+        Write(cdn + "ui/prefab/hero_h1.u", Zip("assets/hero.txt", "HERO"));
+        Write(cdn + "common/shared.u", Zip("assets/shared.txt", "SHARED"));
+        Write(root + "/Assets/Lua/Base/Main.lua", "function OnDestroyAction() end function Main() WEB_MAIN = true end");
+        StartOn(root, RuntimePlatform.WebGLPlayer, lua =>
+        {
+            Assert.Equal(true, lua["WEB_MAIN"]);
+            Assert.True(HotUpdateTests.Eventually(() => Res.ResManager.instance.GetBundleHashInfo("ui/prefab/hero") == "h1"));
+            lua.DoString(@"Res.ResManagerLuaAPI.InitCallback(function(item) LOADED = item end, nil)
+                Res.ResManagerLuaAPI.Load('ui/prefab/hero', Res.ResType.UI, Res.ResFormat.SINGLE_ASSET, 0, true, false)");
+            Assert.True(HotUpdateTests.Eventually(() => lua["LOADED"] != null));
+            var item = (Res.ResItem)lua["LOADED"];
+            Assert.Equal("HERO", item.GetAsset<TextAsset>().text);
+            Assert.Equal(Res.ResItem.State.FINISH_LOAD, Assert.Single(item.depList).state);
+            Res.ResManagerLuaAPI.InitCallback(null, null); // drops this start's Lua functions
+        });
     }
 }

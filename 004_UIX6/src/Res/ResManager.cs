@@ -11,7 +11,7 @@ namespace Res
 	/// through a ResHandle once the bundle, its manifest dependencies and its assets are loaded;
 	/// ReleaseRes drops the reference, and an item nobody references is unloaded or parked in
 	/// ResDelayCollector for a while. In the editor, paths with no built bundle are read from
-	/// Resources by ResEditorLoader.
+	/// Resources by ResEditorLoader; on WebGL, ResWebPlayerLoader fetches every bundle from the CDN.
 	/// </summary>
 	public class ResManager
 	{
@@ -38,6 +38,8 @@ namespace Res
 		protected Dictionary<string, ResItem> _itemDict = new Dictionary<string, ResItem>();
 
 		protected ResEditorLoader _editorLoader = new ResEditorLoader();
+
+		protected ResWebPlayerLoader _webPlayerLoader = new ResWebPlayerLoader();
 
 		protected ManifestAsset _manifest;
 
@@ -216,6 +218,10 @@ namespace Res
 			if (Application.isEditor && !File.Exists(AppUrls.streamingLoadFromFilePath + item.path + ResStandardLoader.ASSET_EXTENSION))
 			{
 				return _editorLoader;
+			}
+			if (Application.platform == RuntimePlatform.WebGLPlayer)
+			{
+				return _webPlayerLoader;
 			}
 			return ResLoader.Get(item.type);
 		}
