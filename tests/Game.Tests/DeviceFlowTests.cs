@@ -119,13 +119,12 @@ public class DeviceFlowTests
         Write(cdn + "manifest.u", Zip("manifest.xml", "<root><item path=\"ui/prefab/hero\" hash=\"h1\"><dep path=\"common/shared\"/></item></root>"));
         Write(cdn + "ui/prefab/hero_h1.u", Zip("assets/hero.txt", "HERO"));
         Write(cdn + "common/shared.u", Zip("assets/shared.txt", "SHARED"));
-        Write(root + "/Assets/Lua/Base/Main.lua", "function OnDestroyAction() end function Main() WEB_MAIN = true end");
+        // Main loads at once, as a first screen does: the manifest must be there already
+        Write(root + "/Assets/Lua/Base/Main.lua", @"function OnDestroyAction() end function Main()
+            Res.ResManagerLuaAPI.InitCallback(function(item) LOADED = item end, nil)
+            Res.ResManagerLuaAPI.Load('ui/prefab/hero', Res.ResType.UI, Res.ResFormat.SINGLE_ASSET, 0, true, false) end");
         StartOn(root, RuntimePlatform.WebGLPlayer, lua =>
         {
-            Assert.Equal(true, lua["WEB_MAIN"]);
-            Assert.True(HotUpdateTests.Eventually(() => Res.ResManager.instance.GetBundleHashInfo("ui/prefab/hero") == "h1"));
-            lua.DoString(@"Res.ResManagerLuaAPI.InitCallback(function(item) LOADED = item end, nil)
-                Res.ResManagerLuaAPI.Load('ui/prefab/hero', Res.ResType.UI, Res.ResFormat.SINGLE_ASSET, 0, true, false)");
             Assert.True(HotUpdateTests.Eventually(() => lua["LOADED"] != null));
             var item = (Res.ResItem)lua["LOADED"];
             Assert.Equal("HERO", item.GetAsset<TextAsset>().text);

@@ -14,11 +14,15 @@ namespace Res
     public static class ResUtils
     {
         /// <summary>
-        /// Finished only when no file load, delayed callback or async request is pending.
+        /// Finished only when no file load, web download, delayed callback or async request is pending.
         /// </summary>
         public static bool IsResLoadFinished()
         {
             if (WWWManager.instance.allTaskCount > 0)
+            {
+                return false;
+            }
+            if (!DownloadMgr.Instance.IsAllTaskDone())
             {
                 return false;
             }
