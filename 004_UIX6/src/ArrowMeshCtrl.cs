@@ -97,7 +97,7 @@ public class ArrowMeshCtrl : MonoBehaviour {
 			this._vertexArr [2 * i + 1] = new Vector3 (vBottom.x, height2, vBottom.y);
 
 			// Body spans u 0 to arrowStartU, head spans arrowStartU to 1.
-			if (i < normalSegments) {
+			if (i < normalSegments || arrowSegments == 0) {
 				float vu = arrowStartU * i * 1.0f / normalSegments;
 				this._uvArr [2 * i] = new Vector2 (vu, 0f);
 				this._uvArr [2 * i + 1] = new Vector2 (vu, 1f);
