@@ -27,4 +27,13 @@ public class AssetBundleViewer : MonoBehaviour {
         }
         obj = targetAB.LoadAsset(assetName);
     }
+
+    void OnDestroy()
+    {
+        if (targetAB != null)
+        {
+            targetAB.Unload(false);
+            targetAB = null;
+        }
+    }
 }
