@@ -15,6 +15,7 @@ public class DestroyNotifyMgr : MonoBehaviour {
             if (_instance == null)
             {
                 _instance = new GameObject("_DestroyNotifyMgr").AddComponent<DestroyNotifyMgr>();
+                DontDestroyOnLoad(_instance.gameObject);
                 _instance.Init();
             }
             return _instance;
