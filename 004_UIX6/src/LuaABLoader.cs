@@ -104,6 +104,18 @@ public class LuaABLoader
                                 });
                 });
             }
+            else
+            {
+                Logger.Error("[LuaABLoader.StartLoad] error " + e.ToString());
+                GameStart.Invoke(() =>
+                {
+                    PluginMsgAction.Instance.ShowNoticeBox(CLanguageMgr.GetString("IO异常"),
+                            CLanguageMgr.GetString("退出"), () =>
+                            {
+                                GameStart.QuitGame();
+                            });
+                });
+            }
         }
     }
 
