@@ -22,6 +22,7 @@ public class MD5File
     float _lastSaveTime = 0;
     bool _needSave;
     int timerSN;
+    readonly object _saveLock = new object();
 
     public MD5File()
     { }
@@ -136,17 +137,20 @@ public class MD5File
 
     public void SetMD5(string filePath, string MD5, short version, int byteSize)
     {
-        Md5Info info = null;
-        if (!_md5Infos.ContainsKey(filePath))
+        lock (_saveLock)
         {
-            info = new Md5Info();
-            _md5Infos[filePath] = info;
+            Md5Info info = null;
+            if (!_md5Infos.ContainsKey(filePath))
+            {
+                info = new Md5Info();
+                _md5Infos[filePath] = info;
+            }
+            // Reads the entry back out, so the new and existing cases update the same object.
+            info = _md5Infos[filePath];
+            info.md5 = MD5;
+            info.version = version;
+            info.byteSize = byteSize;
         }
-        // Reads the entry back out, so the new and existing cases update the same object.
-        info = _md5Infos[filePath];
-        info.md5 = MD5;
-        info.version = version;
-        info.byteSize = byteSize;
         _needSave = true;
     }
 
@@ -182,8 +186,8 @@ public class MD5File
         }
         _needSave = false;
         _lastSaveTime = UnityEngine.Time.realtimeSinceStartup;
-        // The save runs on a worker thread while the dictionary may still be changed on the main
-        // thread. (Task.Run: delegate BeginInvoke throws on .NET Core.)
+        // The save runs on a worker thread; changes from the main thread and the save's
+        // enumeration are serialised by _saveLock. (Task.Run: delegate BeginInvoke throws on .NET Core.)
         System.Threading.Tasks.Task.Run(this.SaveFile);
     }
 
@@ -203,17 +207,20 @@ public class MD5File
         if (string.IsNullOrEmpty(_md5FilePath))
             return;
         StringBuilder sb = new StringBuilder();
-        foreach (KeyValuePair<string, Md5Info> pair in _md5Infos)
+        lock (_saveLock)
         {
-            Md5Info info = pair.Value;
-            sb.Append(pair.Key);
-            sb.Append(",");
-            sb.Append(info.md5);
-            sb.Append(",");
-            sb.Append(info.version);
-            sb.Append(",");
-            sb.Append(info.byteSize);
-            sb.Append("\n");
+            foreach (KeyValuePair<string, Md5Info> pair in _md5Infos)
+            {
+                Md5Info info = pair.Value;
+                sb.Append(pair.Key);
+                sb.Append(",");
+                sb.Append(info.md5);
+                sb.Append(",");
+                sb.Append(info.version);
+                sb.Append(",");
+                sb.Append(info.byteSize);
+                sb.Append("\n");
+            }
         }
 
         File.WriteAllText(_md5FilePath, sb.ToString());
