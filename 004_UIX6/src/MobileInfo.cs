@@ -9,6 +9,13 @@ public class MobileInfo
     public static string GetMobileCurrentIPv4()
     {
         IPAddress[] ip = Dns.GetHostAddresses(Dns.GetHostName());
+        foreach (IPAddress address in ip)
+        {
+            if (address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(address))
+            {
+                return address.ToString();
+            }
+        }
         return ip[0].ToString();
     }
 }
