@@ -140,6 +140,12 @@ namespace Res
 				loadProgress = 1f;
 				assetProgress = loadRequest != null ? loadRequest.progress : 0;
 			}
+			else if (state == State.BEFORE_LOAD)
+			{
+				webProgress = 0f;
+				loadProgress = 0f;
+				assetProgress = 0f;
+			}
 			else
 			{
 				webProgress = 1f;
