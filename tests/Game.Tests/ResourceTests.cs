@@ -92,6 +92,18 @@ public class ResourceTests : IDisposable
         ResManager.instance.Load("ui/prefab/midway", ResType.UI, ResFormat.SINGLE_ASSET, it => text = it.GetAsset<TextAsset>().text, it => text = "failed", 0, false);
         TestWorld.Frames(5);
         Assert.Equal("MIDWAY", text);
+
+        // Released while its async load waits for a free slot, then loaded sync: it answers in the call.
+        for (int i = 0; i < WWWManager.MAX_WWW_NUM; i++)
+        {
+            Bundle("ui/prefab/busy" + i, "BUSY");
+            ResManager.instance.Load("ui/prefab/busy" + i, ResType.UI, ResFormat.SINGLE_ASSET, null);
+        }
+        Bundle("ui/prefab/queued", "QUEUED");
+        ResManager.instance.ReleaseRes(ResManager.instance.Load("ui/prefab/queued", ResType.UI, ResFormat.SINGLE_ASSET, null));
+        ResManager.instance.Load("ui/prefab/queued", ResType.UI, ResFormat.SINGLE_ASSET, it => text = it.GetAsset<TextAsset>().text, it => text = "failed", 0, false);
+        Assert.Equal("QUEUED", text);
+        TestWorld.Frames(5);
     }
 
     [Fact]

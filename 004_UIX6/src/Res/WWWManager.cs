@@ -84,7 +84,12 @@ namespace Res
                 int oldPriority = task.priority;
                 task.priority = Mathf.Min(oldPriority, priority);
                 task.useAsync = useAsync;
-                if (oldPriority != task.priority)
+                if (!useAsync)
+                {
+                    _waitingQueue.Remove(task);
+                    StartTask(task);
+                }
+                else if (oldPriority != task.priority)
                 {
                     _waitingQueueOrderDirty = true;
                 }
