@@ -14,6 +14,7 @@ public class TcpSocket : MonoBehaviour
 {
     public static TcpSocket instance;
     TcpClient tcpClient;
+    private readonly object clientLock = new object();
     Thread thread;
 
     private string hostIp;  //服务器IP
@@ -470,6 +471,7 @@ public class TcpSocket : MonoBehaviour
     {
         while (true)
         {
+            TcpClient client = tcpClient;
             try
             {
                 if (terminated)
@@ -477,7 +479,7 @@ public class TcpSocket : MonoBehaviour
                     break;
                 }
 
-                if (!isConnected)
+                if (client == null || !client.Connected)
                 {
                     if (isConnectActionExecuted)
                     {
@@ -490,21 +492,32 @@ public class TcpSocket : MonoBehaviour
                     continue;
                 }
 
-                NetworkStream stream = tcpClient.GetStream();
-
                 bool sendrecvCheck = false;
+                NetworkStream stream;
 
-                if (stream.CanRead && stream.DataAvailable)
+                lock (clientLock)
                 {
-                    if (!DoRecv(stream))
+                    if (client != tcpClient)
                     {
-                        Disconnect();
                         continue;
                     }
 
-                    sendrecvCheck = true;
+                    stream = client.GetStream();
+
+                    if (stream.CanRead && stream.DataAvailable)
+                    {
+                        if (!DoRecv(stream))
+                        {
+                            Disconnect();
+                            continue;
+                        }
+
+                        sendrecvCheck = true;
+                    }
                 }
 
+                // Sending stays outside the lock, so a Disconnect on the main thread can still
+                // close a blocked write.
                 if (stream.CanWrite && isConnectActionExecuted)
                 {
                     if (DoSend(stream))
@@ -522,7 +535,7 @@ public class TcpSocket : MonoBehaviour
             catch (SocketException e)
             {
                 Logger.Error(" net stream failed! errorCode = " + e.ErrorCode + ":" + e.ToString());
-                Disconnect();
+                DisconnectFrom(client);
                 errorCode = NetworkErrorCode.NEC_SocketException;
                 errorInfo = CLanguageMgr.GetString("套接字异常:") + e.Message;
             }
@@ -531,11 +544,11 @@ public class TcpSocket : MonoBehaviour
                 // A read that fails during shutdown ends the thread instead of reporting an error.
                 if (terminated)
                 {
-                    Disconnect();
+                    DisconnectFrom(client);
                     break;
                 }
 
-                Disconnect();
+                DisconnectFrom(client);
                 Logger.Error("IOException error = " + e.ToString());
                 errorCode = NetworkErrorCode.NEC_IOException;
                 errorInfo = CLanguageMgr.GetString("IO异常:") + e.Message;
@@ -550,20 +563,20 @@ public class TcpSocket : MonoBehaviour
             {
                 errorInfo = CLanguageMgr.GetString("buffer为null:") + e.Message;
                 Logger.Error("buffer为null:" + e.ToString());
-                Disconnect();
+                DisconnectFrom(client);
                 errorCode = NetworkErrorCode.NEC_ArgumentNullException;
             }
             catch (ArgumentOutOfRangeException e)
             {
                 errorInfo = "ArgumentOutOfRangeException:" + e.Message;
                 Logger.Error("ArgumentOutOfRangeException:" + e.ToString());
-                Disconnect();
+                DisconnectFrom(client);
                 errorCode = NetworkErrorCode.NEC_ArgumentOutOfRangeException;
             }
             catch (ObjectDisposedException e)
             {
                 Logger.Error(" 流关闭 = " + e.ToString());
-                Disconnect();
+                DisconnectFrom(client);
                 errorCode = NetworkErrorCode.NEC_ObjectDisposedException;
                 errorInfo = CLanguageMgr.GetString("流关闭:") + e.Message;
             }
@@ -571,7 +584,7 @@ public class TcpSocket : MonoBehaviour
             {
                 errorInfo = CLanguageMgr.GetString("未知异常:") + e.Message;
                 Logger.Error("未知异常:" + e.ToString());
-                Disconnect();
+                DisconnectFrom(client);
                 errorCode = NetworkErrorCode.NEC_Unknown;
             }
         }
@@ -656,9 +669,11 @@ public class TcpSocket : MonoBehaviour
 
         if (len > BUFFER_LENGTH)
         {
-            // The old contents are not copied. Only the two header bytes were in the buffer at
-            // this point.
-            recvBuffer = new byte[len];
+            // Only the two header bytes were in the buffer at this point, and they are carried
+            // over.
+            byte[] newBuffer = new byte[len];
+            Array.Copy(recvBuffer, newBuffer, PACKERT_HEADER_LEN);
+            recvBuffer = newBuffer;
             BUFFER_LENGTH = len;
         }
 
@@ -678,26 +693,39 @@ public class TcpSocket : MonoBehaviour
     /// </summary>
     public void Disconnect()
     {
-
-        headOffset = 0;
-        bodyOffset = 0;
-
-        finishConnectedLogic = false;
-
-        if (tcpClient != null)
+        lock (clientLock)
         {
-            tcpClient.Close();
-            tcpClient = null;
+            headOffset = 0;
+            bodyOffset = 0;
+
+            finishConnectedLogic = false;
+
+            if (tcpClient != null)
+            {
+                tcpClient.Close();
+                tcpClient = null;
+            }
+
+            isConnectActionExecuted = false;
+
+            sendSize = 0;
+            sendBuffer = null;
+
+            luaRpcCall.ClearDownlinkCall();
+
+            Logger.Log("RpcConnection Disconnect");
+            GameStart.Invoke(DisConnect);
         }
+    }
 
-        isConnectActionExecuted = false;
-
-        sendSize = 0;
-        sendBuffer = null;
-
-        luaRpcCall.ClearDownlinkCall();
-
-        Logger.Log("RpcConnection Disconnect");
-        GameStart.Invoke(DisConnect);
+    private void DisconnectFrom(TcpClient client)
+    {
+        lock (clientLock)
+        {
+            if (client != null && client == tcpClient)
+            {
+                Disconnect();
+            }
+        }
     }
 }
