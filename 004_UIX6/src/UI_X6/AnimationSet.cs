@@ -94,10 +94,10 @@ namespace UI_X6
                 var frameData = this._frameData[i];
                 for (int k = 1; k < 1000; ++k)
                 {
-                    if (!list.Contains(i)){
+                    if (k > list.Count){
                         break;
                     }
-                    var index = list[i];
+                    var index = list[k - 1];
                     frameData.AddFrame(this._frames[index]);
                 }
 
@@ -108,10 +108,10 @@ namespace UI_X6
             foreach (var item in _loadCallBack)
             {
                 var vv = item.Value;
-                var callback = vv.GetType().GetProperty("func").GetValue(vv);
-                var linster = vv.GetType().GetProperty("linster").GetValue(vv);
+                var callback = vv.GetType().GetField("func").GetValue(vv);
+                var linster = vv.GetType().GetField("linster").GetValue(vv);
                 
-                ((Action)callback).DynamicInvoke(new object[] { linster });
+                ((Action)callback).DynamicInvoke();
             }
 
             _loadCallBack.Clear();
@@ -134,7 +134,7 @@ namespace UI_X6
         /// </summary>
         public void AddLoadedCallback(Action func, object linster, object uuid) {
             if (this._loadState == 2)
-                func.DynamicInvoke(linster);
+                func.DynamicInvoke();
             else
             {
                 if (this._loadCallBack == null)
@@ -174,7 +174,11 @@ namespace UI_X6
                 this._loadState = 3;
                 return;
             }
-            Dictionary<string, Sprite> list=null;
+            Dictionary<string, Sprite> list=new Dictionary<string, Sprite>();
+            Sprite[] atlasSprites = new Sprite[atlas.spriteCount];
+            atlas.GetSprites(atlasSprites);
+            foreach (var s in atlasSprites)
+                list[s.name.Replace("(Clone)", "")] = s;
             foreach (var item in list)
             {
                 // Sprite names are numeric, and only the last three digits key the frame, so

@@ -32,7 +32,18 @@ namespace UnityEngine.Sprites
 
 namespace UnityEngine.U2D
 {
-    public class SpriteAtlas : Object { }
+    public class SpriteAtlas : Object
+    {
+        // Filled when the atlas asset is built; GetSprites hands the packed sprites out.
+        internal readonly System.Collections.Generic.List<Sprite> m_Sprites = new System.Collections.Generic.List<Sprite>();
+        public int spriteCount { get { return m_Sprites.Count; } }
+        public int GetSprites(Sprite[] sprites)
+        {
+            int n = System.Math.Min(sprites.Length, m_Sprites.Count);
+            for (int i = 0; i < n; i++) sprites[i] = m_Sprites[i];
+            return n;
+        }
+    }
 }
 
 namespace UnityEngine
