@@ -70,7 +70,10 @@ namespace UI_X6
             _image.enabled = true;
 
             if (_image.sprite != null)
+            {
                 ReleaseRes();   //已经load过Image, 需要释放已经加载的资源
+                return;
+            }
 
             GameObject abj = item.GetAsset<GameObject>();
             UguiAtlas atlas = abj.GetComponent<UguiAtlas>();
