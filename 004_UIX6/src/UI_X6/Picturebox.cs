@@ -108,13 +108,18 @@ namespace UI_X6
                 return false;
             }
 
+            if (StyleName.IndexOf('/') < 0)
+            {
+                return false;
+            }
+
             return true;
         }
 
         void InitWithUIAtlasPath()
         {
             // "common/btn_ok" gives atlas "common" and sprite "btn_ok". A name with no slash
-            // throws on names[1]. Extra parts are logged and ignored.
+            // never reaches here. Extra parts are logged and ignored.
             string[] names = StyleName.Split("/");
             _atlasName = names[0];
             _spriteName = names[1];
