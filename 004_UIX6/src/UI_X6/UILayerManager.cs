@@ -234,7 +234,7 @@ namespace UI_X6
             }
 
             // Runs once after all panels are sorted, even when the list is empty.
-            foreach (var listener in _orderUpdatedListeners)
+            foreach (var listener in _orderUpdatedListeners.ToArray())
             {
                 LuaVoidFuncUtils.PCall(listener.func, listener.table);
             }
