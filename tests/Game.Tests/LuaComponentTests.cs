@@ -73,14 +73,19 @@ public class LuaComponentTests : IDisposable
     {
         _go.SetActive(false);
         _lua["comp_widget"] = _go.AddComponent<UI_X6.Widget>();
-        _lua.DoString("comp_widget:Init(comp_table('Awake', 'OnEnable', 'Update'))");
+        _lua.DoString("comp_widget:Init(comp_table('Awake', 'OnEnable', 'Update', 'OnResize'))");
         TestWorld.Frames(1);
         _go.SetActive(true);
         TestWorld.Frames(1);
         _lua.DoString("comp_widget:SetEnabelUpdate(true)");
         TestWorld.Frames(2);
+        // a screen size change reaches OnResize once SetEnableResize(true) is called
+        _lua.DoString("comp_widget:SetEnableResize(true)");
+        Screen.width = 1000;
+        TestWorld.Frames(1);
+        Screen.width = 1280;
 
-        Assert.Equal("Awake,OnEnable,Update,Update", Log());
+        Assert.Equal("Awake,OnEnable,Update,Update,OnResize,Update", Log());
     }
 
     [Fact]

@@ -64,10 +64,20 @@ namespace UI_X6
             LuaVoidFuncUtils.PCall(_funcOnEnable, _table);
         }
         /// <summary>
-        /// Calls Lua only after SetEnabelUpdate(true). _enableUpdate starts false.
+        /// Calls Lua Update only after SetEnabelUpdate(true), and OnResize only after SetEnableResize(true). Both flags start false.
         /// </summary>
         public void Update()
         {
+            if (_enableResize && (screenWidth != Screen.width || screenHeight != Screen.height))
+            {
+                screenWidth = Screen.width;
+                screenHeight = Screen.height;
+                if (_funcOnResize != null)
+                {
+                    LuaVoidFuncUtils.PCall(_funcOnResize, _table);
+                }
+            }
+
             if (!_enableUpdate)
             {
                 return;
