@@ -52,7 +52,7 @@ namespace UI_X6
             rootWidget.localScale = Vector3.one;
 
             // Each Init call adds another uiRoot object and another Widget here.
-            _rootWidget = mainObj.AddComponent<Widget>();
+            _rootWidget = rootWidget.gameObject.AddComponent<Widget>();
         }
 
         public Widget GetRootWidget()
