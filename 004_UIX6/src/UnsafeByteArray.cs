@@ -53,8 +53,16 @@ public class UnsafeByteArray : ByteArray
             pos += 4;
         }
     }
+    private void CheckRead(int size)
+    {
+        if (pos + size > bytes.Length)
+        {
+            throw new IndexOutOfRangeException();
+        }
+    }
     public override unsafe uint ReadUInt()
     {
+        CheckRead(4);
         fixed (byte* pSrc = bytes)
         {
             byte* readPtr = pSrc + pos;
@@ -84,6 +92,7 @@ public class UnsafeByteArray : ByteArray
     }
     public override unsafe UInt16 ReadUShort()
     {
+        CheckRead(2);
         fixed (byte* pSrc = bytes)
         {
             byte* readPtr = pSrc + pos;
@@ -112,6 +121,7 @@ public class UnsafeByteArray : ByteArray
     }
     public unsafe UInt64 ReadULong()
     {
+        CheckRead(8);
         fixed (byte* pSrc = bytes)
         {
             byte* readPtr = pSrc + pos;
@@ -228,6 +238,7 @@ public class UnsafeByteArray : ByteArray
     }
     public override unsafe float ReadFloat()
     {
+        CheckRead(4);
         fixed (byte* pSrc = bytes)
         {
             byte* readPtr = pSrc + pos;
@@ -251,6 +262,7 @@ public class UnsafeByteArray : ByteArray
     }
     public override unsafe double ReadDouble()
     {
+        CheckRead(8);
 
         fixed (byte* pSrc = bytes)
         {
