@@ -1,4 +1,4 @@
-// Job 5: binary buffers and messages, as Lua uses them through the wraps (ByteArrayPool from C#).
+// Binary buffers and messages, as Lua uses them through the wraps (ByteArrayPool from C#).
 using LuaInterface;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Job 14, crypto, files and config: DESUtils, FileUtils, AppUrls and TemplateUtils as Lua calls them;
+// Crypto, files and config: DESUtils, FileUtils, AppUrls and TemplateUtils as Lua calls them;
 // Crypto, MD5Util, CustomXmlDoc and ClipResLoadIndexFile as their C# callers do.
 using System;
 using System.IO;

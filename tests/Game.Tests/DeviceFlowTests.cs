@@ -1,4 +1,4 @@
-// Job 1, device flow (PlatformLaunch_App): a local folder stands in for the CDN; the newer manifest and
+// Device flow (PlatformLaunch_App): a local folder stands in for the CDN; the newer manifest and
 // the changed Lua code bundle are downloaded and recorded, and Main comes from the downloaded bundle.
 // The WebGL start (PlatformLaunch_WebGL) loads the manifest and every bundle from such a CDN.
 using System;

@@ -1,4 +1,4 @@
-// Job 9: MD5Manager compares the local and newest manifests; DownloadMgr downloads from a local folder
+// MD5Manager compares the local and newest manifests; DownloadMgr downloads from a local folder
 // standing in for the CDN (retrying, checking md5) and the files are saved and recorded; LuaABLoader
 // loads the Lua code bundles so Lua can require from them; MD5File parses and saves manifests.
 using System;

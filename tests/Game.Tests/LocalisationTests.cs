@@ -1,4 +1,4 @@
-// Job 15, localisation: CLanguageMgr picks the language (the player's saved choice, else the system
+// Localisation: CLanguageMgr picks the language (the player's saved choice, else the system
 // language) and its GetString/Translate give the game's texts in it through LanguageUtil.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Job 13, logging: Logger's levels and handler; LogManager writes log.txt (keeping the previous run's
+// Logging: Logger's levels and handler; LogManager writes log.txt (keeping the previous run's
 // as lastLog.txt) from Logger, Unity and Lua messages, flushed by GameStart's Update.
 // LogManager opens its file once per process (the test world's start did), so the LogManager tests
 // open a fresh one in a temp project folder and put the process's back afterwards.

@@ -1,4 +1,4 @@
-// Job 3, Lua components and event bridges: Lua binds its tables to the objects the prefabs give it
+// Lua components and event bridges: Lua binds its tables to the objects the prefabs give it
 // (X.Create(go, table)); the host's frame loop sends Unity messages and its event system sends UI
 // events (ExecuteEvents), and they reach the table's functions.
 using System;

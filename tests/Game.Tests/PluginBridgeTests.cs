@@ -1,4 +1,4 @@
-// Job 16, native plugin bridge: Lua gets a plugin by type name and calls it by method name
+// Native plugin bridge: Lua gets a plugin by type name and calls it by method name
 // (GamePlugin_IOS: its own methods, else IOS_Bridge's); the Java plugins and LuaJavaUtils hand the
 // unboxed arguments to the AndroidJava stand-in.
 using System;

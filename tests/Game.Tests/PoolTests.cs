@@ -1,4 +1,4 @@
-// Job 17, pools and notices: Lua's Pioneer switch sends its notice through NoticeManger; ObjectPool
+// Pools and notices: Lua's Pioneer switch sends its notice through NoticeManger; ObjectPool
 // recycles the Poolable* pieces as RichText does; GameObjectPool and ListenerBucket as C# callers
 // use them. NoticeManger's map is global, so the tests set aside the handlers other tests left.
 using System;

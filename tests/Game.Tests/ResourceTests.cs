@@ -1,4 +1,4 @@
-// Job 8: Res.ResManager (through ResManagerLuaAPI from Lua) loads bundles from the streaming folder of a
+// Res.ResManager (through ResManagerLuaAPI from Lua) loads bundles from the streaming folder of a
 // player build, with their manifest dependencies, counts references, parks released items in
 // ResDelayCollector; ResCollection loads a group; in the editor, paths come from Resources.
 using System;

@@ -1,4 +1,4 @@
-// Job 11, rich text: RichXml lays out its markup as pooled labels, images, animations and links in lines
+// Rich text: RichXml lays out its markup as pooled labels, images, animations and links in lines
 // under a width; RichTextHelper measures with WindowManager.uiFont, which the game's Lua sets from a font
 // asset it loaded; RichTextUtils writes the markup; LabelTypeConfig/LabelTypeUtils hold the label presets.
 using System.IO;

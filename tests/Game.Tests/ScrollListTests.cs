@@ -1,4 +1,4 @@
-// Job 12, scroll lists: Lua drives LuaScrollViewComDelegate on a list the prefab gives it (a vertical
+// Scroll lists: Lua drives LuaScrollViewComDelegate on a list the prefab gives it (a vertical
 // ScrollRect 300x200 and an item template 80x50); the frame loop builds, drops and reuses the item
 // groups around the viewport and the Lua table fills each item.
 using System;

@@ -1,4 +1,4 @@
-// Job 6: TCP RPC. The scene holds a TcpSocket; Lua wires its callbacks and the RPC function, connects,
+// TCP RPC. The scene holds a TcpSocket; Lua wires its callbacks and the RPC function, connects,
 // sends through Protocol.TcpSocketUplinkCall and gets the downlink on the frame loop. The server is a
 // stand-in on 127.0.0.1 speaking the game's framing: a 2-byte little-endian size (header included),
 // then the SerialBuf body.
@@ -77,7 +77,7 @@ public class TcpRpcTests
         return body;
     }
 
-    // The job test connects the TcpSocket the start added; the others connect one of their own.
+    // The first test connects the TcpSocket the start added; the others connect one of their own.
     static void Run(Action<LuaState, TcpListener> test, bool ownSocket = true)
     {
         LuaState lua = TestWorld.Lua;

@@ -1,4 +1,4 @@
-// Job 18: the visual components on GameObjects compute their meshes, material parameters and states on the
+// The visual components on GameObjects compute their meshes, material parameters and states on the
 // frame loop; UGUI mesh and material modifiers run in the canvas rebuild after LateUpdate.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Job 7: WebSocket RPC. The scene holds a WebSocketClient; Lua wires it as for TCP (TcpRpcTests' helpers),
+// WebSocket RPC. The scene holds a WebSocketClient; Lua wires it as for TCP (TcpRpcTests' helpers),
 // connects and sends through Protocol.UplinkCall. The server is an HttpListener on 127.0.0.1: one binary
 // message each way, the SerialBuf body with its size header.
 using System;

@@ -1,4 +1,4 @@
-// Job 10, windows and layers: WindowManager makes one layer canvas per WindowLayer.Type under UI/Canvas;
+// Windows and layers: WindowManager makes one layer canvas per WindowLayer.Type under UI/Canvas;
 // Lua window tables (LuaWindowDelegate) join a layer, which orders them and hands their canvases sorting
 // orders on the next frame. UI_X6.UILayerManager does the same for panels; the smaller controls sort,
 // scale and place UI canvases.
