@@ -87,11 +87,11 @@ namespace UnityEngine
             try
             {
                 if (StubPlayer.IsMainThread) logMessageReceived?.Invoke(condition, stackTrace, type);
-                else StubPlayer.Post(() => Raise2(condition, stackTrace, type));
+                else StubPlayer.Post(() => RaiseQueued(condition, stackTrace, type));
             }
             finally { t_InLog = false; }
         }
-        static void Raise2(string condition, string stackTrace, LogType type)
+        static void RaiseQueued(string condition, string stackTrace, LogType type)
         {
             t_InLog = true;
             try { logMessageReceived?.Invoke(condition, stackTrace, type); }
@@ -109,7 +109,7 @@ namespace UnityEngine
             else Console.Error.WriteLine(prefix + text + (stackTrace != null ? "\n" + stackTrace : ""));
             Application.Raise(text, stackTrace ?? (type == LogType.Log ? "" : Environment.StackTrace), type);
         }
-        static string F(string format, object[] args) { return string.Format(format, args); }
+        static string Format(string format, object[] args) { return string.Format(format, args); }
 
         public static void Log(object message) { Write(LogType.Log, message); }
         public static void Log(object message, Object context) { Write(LogType.Log, message); }
@@ -117,8 +117,8 @@ namespace UnityEngine
         public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
         public static void LogError(object message) { Write(LogType.Error, message); }
         public static void LogError(object message, Object context) { Write(LogType.Error, message); }
-        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, F(format, args)); }
-        public static void LogErrorFormat(Object context, string format, params object[] args) { Write(LogType.Error, F(format, args)); }
+        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, Format(format, args)); }
+        public static void LogErrorFormat(Object context, string format, params object[] args) { Write(LogType.Error, Format(format, args)); }
         public static void LogException(Exception exception) { LogException(exception, null); }
         public static void LogException(Exception exception, Object context)
         {
