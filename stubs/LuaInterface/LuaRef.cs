@@ -139,8 +139,7 @@ namespace LuaInterface
         // results of the last PCall, read in order
         int NextResult()
         {
-            int pos = _resultPos++;
-            return pos;
+            return _resultPos++;
         }
 
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, NextResult()); }

@@ -245,9 +245,9 @@ namespace UnityEngine
         public static Matrix4x4 Rotate(Quaternion q)
         {
             var m = identity;
-            m.SetColumn(0, (Vector4)(q * Vector3.right));
-            m.SetColumn(1, (Vector4)(q * Vector3.up));
-            m.SetColumn(2, (Vector4)(q * Vector3.forward));
+            m.SetColumn(0, q * Vector3.right);
+            m.SetColumn(1, q * Vector3.up);
+            m.SetColumn(2, q * Vector3.forward);
             m.m33 = 1f;
             return m;
         }
