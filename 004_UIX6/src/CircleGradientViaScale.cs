@@ -13,8 +13,8 @@ public class CircleGradientViaScale : MonoBehaviour
     public float thickness= 0.02f;
     public Color baseColor = new Color(1f,0.1f,0.1f,1f);
     public float internalAlpha = 0.5f;
-    static string s1 = "_InternalAlpha";
-    static string s2 = "_BaseColor";
+    static string internalAlphaProp = "_InternalAlpha";
+    static string baseColorProp = "_BaseColor";
 
     void Start()
     {
@@ -71,7 +71,7 @@ public class CircleGradientViaScale : MonoBehaviour
             
         }
         // Renderer.material gives this object its own material copy, written every frame.
-        gameObject.GetComponent<Renderer>().material.SetFloat(s1, internalAlpha);
-        gameObject.GetComponent<Renderer>().material.SetColor(s2, baseColor);
+        gameObject.GetComponent<Renderer>().material.SetFloat(internalAlphaProp, internalAlpha);
+        gameObject.GetComponent<Renderer>().material.SetColor(baseColorProp, baseColor);
     }
 }

@@ -11,7 +11,7 @@ public static class DESUtils
 		{
 			byte[] rgbKey = Encoding.Unicode.GetBytes(encryptKey);
 
-			byte[] rgbIV = Encoding.Unicode.GetBytes(str);
+			byte[] inputBytes = Encoding.Unicode.GetBytes(str);
 
 			DESCryptoServiceProvider dCSP = new DESCryptoServiceProvider();
 
@@ -19,7 +19,7 @@ public static class DESUtils
 
 			CryptoStream cStream = new CryptoStream(mStream, dCSP.CreateEncryptor(rgbKey, rgbKey), CryptoStreamMode.Write);
 
-			cStream.Write(rgbIV, 0, rgbIV.Length);
+			cStream.Write(inputBytes, 0, inputBytes.Length);
 
 			cStream.FlushFinalBlock();
 
@@ -65,7 +65,7 @@ public static class DESUtils
 		{
 			byte[] rgbKey = Encoding.Unicode.GetBytes(encryptKey);
 
-			byte[] rgbIV = System.Convert.FromBase64String(str);
+			byte[] inputBytes = System.Convert.FromBase64String(str);
 
 			DESCryptoServiceProvider dCSP = new DESCryptoServiceProvider();
 
@@ -73,7 +73,7 @@ public static class DESUtils
 
 			CryptoStream cStream = new CryptoStream(mStream, dCSP.CreateDecryptor(rgbKey, rgbKey), CryptoStreamMode.Write);
 
-			cStream.Write(rgbIV, 0, rgbIV.Length);
+			cStream.Write(inputBytes, 0, inputBytes.Length);
 
 			cStream.FlushFinalBlock();
 

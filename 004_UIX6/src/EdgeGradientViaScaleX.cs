@@ -14,8 +14,8 @@ public class EdgeGradientViaScaleX : MonoBehaviour
     private Vector3 orginalScale = Vector3.zero;
     public Color baseColor = new Color(1f, 0.1f, 0.1f, 1f);
     public float internalAlpha = 0.5f;
-    static string s1 = "_InternalAlpha";
-    static string s2 = "_BaseColor";
+    static string internalAlphaProp = "_InternalAlpha";
+    static string baseColorProp = "_BaseColor";
     // Start is called before the first frame update
     void Start()
     {
@@ -74,8 +74,8 @@ public class EdgeGradientViaScaleX : MonoBehaviour
             animT = 0;
             
         }
-        gameObject.GetComponent<Renderer>().material.SetFloat(s1, internalAlpha);
-        gameObject.GetComponent<Renderer>().material.SetColor(s2, baseColor);
+        gameObject.GetComponent<Renderer>().material.SetFloat(internalAlphaProp, internalAlpha);
+        gameObject.GetComponent<Renderer>().material.SetColor(baseColorProp, baseColor);
     }
     
 }

@@ -58,12 +58,12 @@ public class LuaABLoader
             {
                 LuaABLoadItem item = loadList[i];
                 // Creates the item's folder first so the later file save has somewhere to write.
-                var temp = Path.GetDirectoryName(AppUrls.hotUpdateFilePath + item.itemPath);
-                if (temp != null)
+                var dir = Path.GetDirectoryName(AppUrls.hotUpdateFilePath + item.itemPath);
+                if (dir != null)
                 {
-                    if (!Directory.Exists(temp))
+                    if (!Directory.Exists(dir))
                     {
-                        Directory.CreateDirectory(temp);
+                        Directory.CreateDirectory(dir);
                     }
                 }
 
@@ -132,8 +132,8 @@ public class LuaABLoader
                     Logger.Error("[LuaABLoader.LuaCodeWebABLoaded] retry item " + itemPath);
                     // If the path no longer needs updating, the item counts as finished without
                     // downloading.
-                    Md5Info p = MD5Manager.instance.isNeedUpdateByPath(itemPath);
-                    if (p == null)
+                    Md5Info info = MD5Manager.instance.isNeedUpdateByPath(itemPath);
+                    if (info == null)
                     {
                         _loadFinishedCount++;
                         if (_loadFinishedCount >= _totalLoadItemCount)
@@ -143,8 +143,8 @@ public class LuaABLoader
                         return;
                     }
 
-                    string url = AppUrls.GetResCdnUrlByVersion(itemPath, p.version);
-                    DownloadMgr.Instance.AddWebTask(url, itemPath, p.md5, DownLoadContentType.DLCT_Get, this.LuaCodeWebLoaded, WebLoading);
+                    string url = AppUrls.GetResCdnUrlByVersion(itemPath, info.version);
+                    DownloadMgr.Instance.AddWebTask(url, itemPath, info.md5, DownLoadContentType.DLCT_Get, this.LuaCodeWebLoaded, WebLoading);
 
                 }, () =>
                 {
@@ -200,9 +200,9 @@ public class LuaABLoader
         MD5Manager.instance.SetUpdated(itemPath);
 
         //保存文件成功后加载文件到内存中
-        var handle = AssetBundle.LoadFromMemory(bytes);
+        var bundle = AssetBundle.LoadFromMemory(bytes);
         // The bundle comes from the downloaded bytes, not from the file just saved.
-        AddSearchBundle(itemPath, handle);
+        AddSearchBundle(itemPath, bundle);
 
         request.Dispose();
         if (_loadFinishedCount >= _totalLoadItemCount)
@@ -242,13 +242,13 @@ public class LuaABLoader
         string prefix = GameStart.luaBundleNameArchPrefix;
         int startIndex = itemPath.IndexOf(prefix);
         Logger.Assert(startIndex != -1, "luaItem Path Error " + itemPath + "prefix: " + prefix);
-        int temp = prefix.Length;
-        startIndex += temp;
-        int count = itemPath.Length - temp - luaPathEndLenght;
-        Logger.Assert(startIndex > 0, "luaItem Path Error " + itemPath + "{0}, {1}", temp, startIndex);
-        string m = itemPath.Substring(startIndex, count);
+        int prefixLength = prefix.Length;
+        startIndex += prefixLength;
+        int count = itemPath.Length - prefixLength - luaPathEndLenght;
+        Logger.Assert(startIndex > 0, "luaItem Path Error " + itemPath + "{0}, {1}", prefixLength, startIndex);
+        string bundleName = itemPath.Substring(startIndex, count);
 
-        LuaFileUtils.Instance.AddSearchBundle(m, bundle);
+        LuaFileUtils.Instance.AddSearchBundle(bundleName, bundle);
     }
 
     void WebLoading(string itemPath, float progress)

@@ -60,8 +60,8 @@ public class LuaRectSizeEventDelegate : MonoBehaviour
         if (isActiveAndEnabled && _enableRectSizeChangedEvent && _funcOnRectSizeChanged != null)
         {
             // Assumes the object has a RectTransform; the cast gives null otherwise.
-            var rect = (transform as RectTransform).rect.size;
-            LuaVoidFuncUtils.PCall(_funcOnRectSizeChanged, _table, rect.x, rect.y);
+            var size = (transform as RectTransform).rect.size;
+            LuaVoidFuncUtils.PCall(_funcOnRectSizeChanged, _table, size.x, size.y);
         }
     }
     

@@ -565,9 +565,9 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
             snapTgtBounds = ScrollViewUtils.GetRectRelativeBounds(this._scrollTrans, snapGroup.go.transform);
         }
 
-        Bounds group0Bounds = ScrollViewUtils.GetRectRelativeBounds(this._scrollTrans, _showGroup.Last.Value.go.transform);
+        Bounds lastGroupBounds = ScrollViewUtils.GetRectRelativeBounds(this._scrollTrans, _showGroup.Last.Value.go.transform);
         // 减速末端时剩余的滚动量
-        float restDelta = _scrollRect.horizontal ? group0Bounds.max.x - rect.xMax : rect.yMin - group0Bounds.min.y;
+        float restDelta = _scrollRect.horizontal ? lastGroupBounds.max.x - rect.xMax : rect.yMin - lastGroupBounds.min.y;
         // The move is capped by how far the last group still sticks out past the far edge, so the
         // snap never pulls empty space into view.
         float deltaOffset = Mathf.Min(_scrollRect.horizontal ? snapTgtBounds.min.x - rect.xMin : rect.yMax - snapTgtBounds.max.y, restDelta);
@@ -704,8 +704,8 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
         }
 
         Rect rect = this._scrollTrans.rect;
-        Bounds group0Bounds = ScrollViewUtils.GetRectRelativeBounds(this._scrollTrans, _showGroup.Last.Value.go.transform);
-        float restDelta = this._scrollRect.horizontal ? (rect.xMax - group0Bounds.max.x) : (group0Bounds.min.y - rect.yMin);
+        Bounds lastGroupBounds = ScrollViewUtils.GetRectRelativeBounds(this._scrollTrans, _showGroup.Last.Value.go.transform);
+        float restDelta = this._scrollRect.horizontal ? (rect.xMax - lastGroupBounds.max.x) : (lastGroupBounds.min.y - rect.yMin);
         restDelta = Mathf.Max(0, restDelta);
         ScrollViewGroup snapGroup = null;
         var csi = this._showGroup.First;
@@ -1856,17 +1856,17 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
         {
             return;
         }
-        var v = this._showGroup.GetEnumerator();
-        while (v.MoveNext())
+        var showEnumerator = this._showGroup.GetEnumerator();
+        while (showEnumerator.MoveNext())
         {
-            var group = v.Current;
+            var group = showEnumerator.Current;
             group.Init(_scrollRect, _itemGrap, _itemDynamicSize, _itemPrefabScale);
             group.sizeDirty = true;
         }
-        var hvs = this._hideGroup.GetEnumerator();
-        while (hvs.MoveNext())
+        var hideEnumerator = this._hideGroup.GetEnumerator();
+        while (hideEnumerator.MoveNext())
         {
-            var group = hvs.Current;
+            var group = hideEnumerator.Current;
             group.Init(_scrollRect, _itemGrap, _itemDynamicSize, _itemPrefabScale);
         }
     }

@@ -378,8 +378,8 @@ public class RichXml : RichText
                 }
             case "anim":
                 {
-                    AnimSettings img = new AnimSettings(ele);
-                    RenderAnim(img);
+                    AnimSettings anim = new AnimSettings(ele);
+                    RenderAnim(anim);
                     break;
                 }
             case "br":

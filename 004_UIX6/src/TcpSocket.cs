@@ -243,9 +243,9 @@ public class TcpSocket : MonoBehaviour
 
         try
         {
-            IPAddress[] _ipv4s = Dns.GetHostAddresses(this.hostIp);
-            AddressFamily ipType = _ipv4s[0].AddressFamily;
-            Logger.Log(string.Format("CurrentIPType {0}，ip:{1}", ipType, _ipv4s[0]));
+            IPAddress[] addresses = Dns.GetHostAddresses(this.hostIp);
+            AddressFamily ipType = addresses[0].AddressFamily;
+            Logger.Log(string.Format("CurrentIPType {0}，ip:{1}", ipType, addresses[0]));
 
             tcpClient = new TcpClient(ipType);
             isConnectActionExecuted = false;

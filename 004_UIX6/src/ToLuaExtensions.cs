@@ -76,14 +76,14 @@ public static class ToLuaExtensions
     /// </summary>
     public static T FindComponent<T>(Transform trans, string name) where T : UnityEngine.Component
     {
-        T slider = default;
+        T component = default;
         var inner = trans.Find(name);
         if (inner)
         {
-            slider = inner.GetComponent<T>();
+            component = inner.GetComponent<T>();
         }
 
-        return slider;
+        return component;
     }
 
     public static UnityEngine.Component FindComponent(Transform trans, string name, Type t)

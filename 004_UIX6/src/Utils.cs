@@ -72,16 +72,16 @@ public static class Utils
     /// </summary>
     public static int GetNumberByStrings(params string[] strs)
     {
-        int num = 17;
+        int hash = 17;
         foreach (string str in strs)
         {
             if (str == null) continue;
             for (int i = 0; i < str.Length; i++)
             {
-                num = unchecked(num * 31 + str[i]);
+                hash = unchecked(hash * 31 + str[i]);
             }
         }
-        return num;
+        return hash;
     }
 
     /// <summary>

@@ -49,17 +49,17 @@ namespace Res
 		private void Update()
 		{
 			// Walks backwards so RemoveAt does not shift entries not yet visited.
-			for (int num = _requestList.Count - 1; num >= 0; num--)
+			for (int i = _requestList.Count - 1; i >= 0; i--)
 			{
 				// A callback may start or cancel loads, changing the list length; clamping keeps
 				// the index in range.
-				num = Math.Min(num, _requestList.Count - 1);
-				AssetBundleRequest assetBundleRequest = _requestList[num];
+				i = Math.Min(i, _requestList.Count - 1);
+				AssetBundleRequest assetBundleRequest = _requestList[i];
 				if (assetBundleRequest.isDone)
 				{
-					Action<AssetBundleRequest> action = _requestCallbackList[num];
-					_requestList.RemoveAt(num);
-					_requestCallbackList.RemoveAt(num);
+					Action<AssetBundleRequest> action = _requestCallbackList[i];
+					_requestList.RemoveAt(i);
+					_requestCallbackList.RemoveAt(i);
 					// Removed before invoking, so a callback that throws or re-enters never sees
 					// or fires this request again.
 					action(assetBundleRequest);

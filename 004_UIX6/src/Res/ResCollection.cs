@@ -40,8 +40,8 @@ namespace Res
 		public void Load(string path, ResType type, ResFormat format, int priority = 0)
 		{
 			Logger.Assert(_state == 1, "ResCollection not begined");
-			ResHandle item = ResManager.instance.Load(path, type, format, LoadResSucceed, null, priority, true, true, false);
-			_handleList.Add(item);
+			ResHandle handle = ResManager.instance.Load(path, type, format, LoadResSucceed, null, priority, true, true, false);
+			_handleList.Add(handle);
 		}
 
 		public void End()

@@ -132,8 +132,8 @@ namespace Res
 		{
 			item.collectRefs += count;
 			List<ResItem> depList = item.depList;
-			int count2 = depList.Count;
-			for (int i = 0; i < count2; i++)
+			int depCount = depList.Count;
+			for (int i = 0; i < depCount; i++)
 			{
 				ChangeCollectRefs(depList[i], count);
 			}

@@ -24,14 +24,14 @@ namespace Res
 		{
 			try
 			{
-				bool flag = false;
+				bool loaded = false;
 				// Scenes count as loaded when the bundle exists; other formats when res exists.
-				flag = ((item.format != ResFormat.SCENE) ? (item.res != null) : (item.bundle != null));
-				if (!flag && failedCB != null)
+				loaded = ((item.format != ResFormat.SCENE) ? (item.res != null) : (item.bundle != null));
+				if (!loaded && failedCB != null)
 				{
 					failedCB(item);
 				}
-				if (flag && succeedCB != null)
+				if (loaded && succeedCB != null)
 				{
 					succeedCB(item);
 				}

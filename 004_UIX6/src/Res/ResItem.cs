@@ -647,16 +647,16 @@ namespace Res
 					int len = bundleAssets.Length;
 					for (int i = 0; i < len; i++)
 					{
-						UnityEngine.Object tmp = bundleAssets[i];
+						UnityEngine.Object asset = bundleAssets[i];
 						// Only textures and meshes are tracked directly; other GameObjects without
 						// a recorder add nothing.
-						if (tmp is UnityEngine.Texture || tmp is UnityEngine.Mesh)
+						if (asset is UnityEngine.Texture || asset is UnityEngine.Mesh)
 						{
-							assetList.Add(tmp);
+							assetList.Add(asset);
 						}
-						else if (tmp is UnityEngine.GameObject)
+						else if (asset is UnityEngine.GameObject)
 						{
-							ResRecorder recorder = (tmp as UnityEngine.GameObject).GetComponent<ResRecorder>();
+							ResRecorder recorder = (asset as UnityEngine.GameObject).GetComponent<ResRecorder>();
 							if (recorder)
 							{
 								assetList.AddRange(recorder.assetList);

@@ -147,9 +147,9 @@ namespace Res
                 }
                 else
                 {
-                    string t = GetEncURL(itemPath);
+                    string encUrl = GetEncURL(itemPath);
                     offset = GetEncOffset(itemPath);
-                    url = AppUrls.streamingLoadFromFilePath + t;
+                    url = AppUrls.streamingLoadFromFilePath + encUrl;
                 }
 
                 if (item.type == ResType.SHADER_FONT ||
@@ -164,9 +164,9 @@ namespace Res
             }
             else
             {
-                string t = GetEncURL(itemPath);
+                string encUrl = GetEncURL(itemPath);
                 offset = GetEncOffset(itemPath);
-                url = AppUrls.streamingLoadFromFilePath + t;
+                url = AppUrls.streamingLoadFromFilePath + encUrl;
             }
 
             // Every ResFormat is read as an AssetBundle here (the case list once named formats that

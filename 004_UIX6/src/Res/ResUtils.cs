@@ -117,12 +117,12 @@ namespace Res
                     var listitem = clist[i];
                     var key = listitem.Attributes[0].Value;
                     var nlist = listitem.ChildNodes;
-                    var jj = nlist.Count;
+                    var depCount = nlist.Count;
                     var newList = new List<string>();
-                    for (var j = 0; j < jj; j++)
+                    for (var j = 0; j < depCount; j++)
                     {
-                        string n1item = nlist[j].Attributes[0].Value;
-                        newList.Add(GetCacheString(stringDict, n1item));
+                        string depPath = nlist[j].Attributes[0].Value;
+                        newList.Add(GetCacheString(stringDict, depPath));
                     }
                     dict.Add(GetCacheString(stringDict, key), newList);
                 }
@@ -140,8 +140,8 @@ namespace Res
         public static string CreateXmlFromManifestDict(Dictionary<string, List<string>> dict)
         {
             var doc = new XmlDocument();
-            var node1 = doc.CreateNode(XmlNodeType.Element, "root", "");
-            doc.AppendChild(node1);
+            var rootNode = doc.CreateNode(XmlNodeType.Element, "root", "");
+            doc.AppendChild(rootNode);
             var enumerator = dict.GetEnumerator();
             while (enumerator.MoveNext())
             {
@@ -155,14 +155,14 @@ namespace Res
                 var n = list.Count;
                 for (var j = 0; j < n; j++)
                 {
-                    var n1item = list[j];
-                    var n1sub = doc.CreateNode(XmlNodeType.Element, "dep", null);
-                    var n1attr = doc.CreateAttribute("path");
-                    n1attr.Value = n1item;
-                    n1sub.Attributes.Append(n1attr);
-                    itNode.AppendChild(n1sub);
+                    var depPath = list[j];
+                    var depNode = doc.CreateNode(XmlNodeType.Element, "dep", null);
+                    var depAttr = doc.CreateAttribute("path");
+                    depAttr.Value = depPath;
+                    depNode.Attributes.Append(depAttr);
+                    itNode.AppendChild(depNode);
                 }
-                node1.AppendChild(itNode);
+                rootNode.AppendChild(itNode);
             }
 
             var sb = new StringBuilder();

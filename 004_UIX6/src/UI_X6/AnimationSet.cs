@@ -107,9 +107,9 @@ namespace UI_X6
             // them again.
             foreach (var item in _loadCallBack)
             {
-                var vv = item.Value;
-                var callback = vv.GetType().GetField("func").GetValue(vv);
-                var linster = vv.GetType().GetField("linster").GetValue(vv);
+                var info = item.Value;
+                var callback = info.GetType().GetField("func").GetValue(info);
+                var linster = info.GetType().GetField("linster").GetValue(info);
                 
                 ((Action)callback).DynamicInvoke();
             }
@@ -174,12 +174,12 @@ namespace UI_X6
                 this._loadState = 3;
                 return;
             }
-            Dictionary<string, Sprite> list=new Dictionary<string, Sprite>();
+            Dictionary<string, Sprite> spriteDict=new Dictionary<string, Sprite>();
             Sprite[] atlasSprites = new Sprite[atlas.spriteCount];
             atlas.GetSprites(atlasSprites);
             foreach (var s in atlasSprites)
-                list[s.name.Replace("(Clone)", "")] = s;
-            foreach (var item in list)
+                spriteDict[s.name.Replace("(Clone)", "")] = s;
+            foreach (var item in spriteDict)
             {
                 // Sprite names are numeric, and only the last three digits key the frame, so
                 // "12005" maps to 5. A later sprite with the same key overwrites the earlier one.

@@ -75,8 +75,8 @@ namespace UI_X6
                 return;
             }
 
-            GameObject abj = item.GetAsset<GameObject>();
-            UguiAtlas atlas = abj.GetComponent<UguiAtlas>();
+            GameObject go = item.GetAsset<GameObject>();
+            UguiAtlas atlas = go.GetComponent<UguiAtlas>();
 
             _image.SetAtlasSprite(atlas, spriteName);
             

@@ -84,8 +84,8 @@ namespace UI_X6
 
             _image.enabled = true;
 
-            GameObject abj = item.GetAsset<GameObject>();
-            UguiAtlas atlas = abj.GetComponent<UguiAtlas>();
+            GameObject go = item.GetAsset<GameObject>();
+            UguiAtlas atlas = go.GetComponent<UguiAtlas>();
 
             _image.SetAtlasSprite(atlas, _spriteName);
         }

@@ -365,21 +365,21 @@ namespace UI_X6
             {
                 CanvasSortData key = sortList[index];
                 int value = key.weight;
-                int num2 = index;
-                CanvasSortData data2;
+                int slot = index;
+                CanvasSortData prevData;
                 
-                while ((num2 - 1) >= 0)
+                while ((slot - 1) >= 0)
                 {
-                    data2 = sortList[num2 - 1];
+                    prevData = sortList[slot - 1];
                     
-                    if (value >= data2.weight)
+                    if (value >= prevData.weight)
                     {
                         break;
                     }
                     
-                    sortList[num2 - 1] = key;
-                    sortList[num2] = data2;
-                    num2--;
+                    sortList[slot - 1] = key;
+                    sortList[slot] = prevData;
+                    slot--;
                 }
             }
         }
