@@ -20,7 +20,7 @@ public class CustomXmlDoc : XmlDocument
 
     public bool IsClipPack()
     {
-        XmlAttribute isClip = (XmlAttribute) this.SelectSingleNode("/root/Version").Attributes["isclip"];
+        XmlAttribute isClip = this.SelectSingleNode("/root/Version").Attributes["isclip"];
         if (isClip == null) return false;
 
         return int.Parse(isClip.Value) == 1;
@@ -34,12 +34,12 @@ public class CustomXmlDoc : XmlDocument
             Logger.Error("GetMD5Version not found node");
             return 0;
         }
-        return int.Parse(((XmlAttribute) node.Attributes["md5"]).Value);
+        return int.Parse(node.Attributes["md5"].Value);
     }
 
     public int GetPioneerMD5Version()
     {
-        return int.Parse(((XmlAttribute) this.SelectSingleNode("/root/Version").Attributes["pioneerMd5"]).Value);
+        return int.Parse(this.SelectSingleNode("/root/Version").Attributes["pioneerMd5"].Value);
     }
 
     public void SetMD5Version(int version)
@@ -51,7 +51,7 @@ public class CustomXmlDoc : XmlDocument
             return;
         }
 
-        ((XmlAttribute) node.Attributes["md5"]).Value = version.ToString();
+        node.Attributes["md5"].Value = version.ToString();
     }
 
     public string GetNodeAttributeValue(string node, string attribute)

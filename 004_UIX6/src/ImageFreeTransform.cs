@@ -482,7 +482,7 @@ public class ImageFreeTransform : UIBehaviour, IMeshModifier
 
         // Only a sliced, bordered sprite on an active Image is reshaped; in every other case the
         // Image's own mesh is kept.
-        if (!((UIBehaviour)targetImage).IsActive() || activeSprite == null ||
+        if (!targetImage.IsActive() || activeSprite == null ||
             !IsActive() || targetImage.type != Image.Type.Sliced || !m_hasBorder)
         {
             return;

@@ -472,7 +472,7 @@ public class LuaScrollViewComDelegate : DestroyNotifyBehaviour, IInitializePoten
 
     public int DataIndex2GroupIndex(int index)
     {
-        return (int)index / _itemNumInGroup;
+        return index / _itemNumInGroup;
     }
 
     public void ScrollToEnd(bool anim = false)

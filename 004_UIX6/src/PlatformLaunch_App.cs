@@ -552,7 +552,7 @@ public class PlatformLaunch_App : PlatformLaunch_Editor {
 
             var returnTotolSize = 0;
             if (p != 0 && curBytes != 0) {
-                returnTotolSize = (int)((int)curBytes / p);
+                returnTotolSize = (int)(curBytes / p);
             }
 
             var hintStr = string.Format(CLanguageMgr.GetString("获取服务器版本号:{0} "), serverMD5Version);

@@ -141,7 +141,7 @@ public class RecvSerialBuf : SerialBuf
 
 		var rst = (((long)value >> 1) ^ ((long)(value << 63) >> 63));
 
-		return (long)rst;
+		return rst;
 	}
 
 	public ulong GetUint()
@@ -151,7 +151,7 @@ public class RecvSerialBuf : SerialBuf
 
 		Read(ref value);
 
-		return (ulong)value;
+		return value;
 	}
 
 	// For Lua
@@ -207,7 +207,7 @@ public class RecvSerialBuf : SerialBuf
 		for (ulong i = 0; i < len; i++)
 		{
 			Read(ref value);
-			rst[i] = (long)(((long)value >> 1) ^ ((long)(value << 63) >> 63));
+			rst[i] = ((long)value >> 1) ^ ((long)(value << 63) >> 63);
 		}
 		return rst;
 	}

@@ -364,7 +364,7 @@ namespace Res
 		{
 			if (res == null)
 				return null;
-			return UnityEngine.GameObject.Instantiate(res as UnityEngine.GameObject) as GameObject;
+			return UnityEngine.GameObject.Instantiate(res as UnityEngine.GameObject);
 		}
 
 		public void UnloadBundle()

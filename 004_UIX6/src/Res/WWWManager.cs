@@ -386,7 +386,7 @@ namespace Res
                 {
                     var item = pair.Value;
                     var request = item.request;
-                    p += ((AsyncOperation)request).progress;
+                    p += request.progress;
                 }
                 return p;
             }
