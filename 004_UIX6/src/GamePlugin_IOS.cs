@@ -165,8 +165,7 @@ public class GamePlugin_IOS : GamePlugin_Net
     public bool SwitchUser()
     {
         // Passes the same callback as Login.
-        bool res = IOS_Bridge._C_TryChangeAccount(IOS_Bridge.Login_SetData);
-        return res;
+        return IOS_Bridge._C_TryChangeAccount(IOS_Bridge.Login_SetData);
     }
 
     //登陆

@@ -247,9 +247,7 @@ public class LabelTypeConfig
 		{
 			float x = Convert.ToSingle(vector2Tab[1]);
 			float y = Convert.ToSingle(vector2Tab[2]);
-			var vec2 = new Vector2(x, y);
-
-			dict[key] = vec2;
+			dict[key] = new Vector2(x, y);
 			vector2Tab.Dispose();
 		}
 	}

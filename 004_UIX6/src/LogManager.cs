@@ -132,8 +132,7 @@ public class LogManager : LuaInterface.ILogger
     protected void LoggerHandler(int type, string content)
     {
         HqLogLevel level = (HqLogLevel)type;
-        string str = string.Format("[{0}]{1}", level.ToString(), content);
-        LogInternal(str);
+        LogInternal(string.Format("[{0}]{1}", level.ToString(), content));
     }
 
     /// <summary>
@@ -401,8 +400,7 @@ public class WebLogManager
     protected void LoggerHandler(int type, string content)
     {
         HqLogLevel level = (HqLogLevel)type;
-        string str = string.Format("[{0}]{1}", level.ToString(), content);
-        LogInternal(str);
+        LogInternal(string.Format("[{0}]{1}", level.ToString(), content));
     }
 
     protected void LogInternal(string str)

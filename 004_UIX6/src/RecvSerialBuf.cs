@@ -139,9 +139,7 @@ public class RecvSerialBuf : SerialBuf
 
 		Read(ref value);
 
-		var rst = (((long)value >> 1) ^ ((long)(value << 63) >> 63));
-
-		return rst;
+		return ((long)value >> 1) ^ ((long)(value << 63) >> 63);
 	}
 
 	public ulong GetUint()

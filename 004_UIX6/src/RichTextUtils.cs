@@ -53,8 +53,7 @@ public static class RichTextUtils
 
     public static string EncodeText(string text, string color, string url = "", string line = "")
     {
-        var str = string.Format("<a color='{0}' url='{1}' line='{2}'>{3}</a>", color, url, line, text);
-        return str;
+        return string.Format("<a color='{0}' url='{1}' line='{2}'>{3}</a>", color, url, line, text);
     }
 
     /// <summary>
@@ -95,20 +94,17 @@ public static class RichTextUtils
 
     public static string EncodeTextURL(string text, string url)
     {
-        var str = string.Format("<a url='{0}'>{1}</a>", url , text);
-        return str;
+        return string.Format("<a url='{0}'>{1}</a>", url , text);
     }
 
     public static string EncodeTextColor(string text, string color)
     {
-        var str = string.Format("<a color='{0}'>{1}</a>", color , text);
-        return str;
+        return string.Format("<a color='{0}'>{1}</a>", color , text);
     }
 
     public static string EncodeAnimation(string atlas, string prefix, int fps = 15, int width = 40, int height = 40)
     {
-        var str = string.Format("<anim atlas='{0}' prefix='{1}' fps='{2}' width='{3}' height='{4}'></anim>", atlas, prefix, fps, width, height);
-        return str;
+        return string.Format("<anim atlas='{0}' prefix='{1}' fps='{2}' width='{3}' height='{4}'></anim>", atlas, prefix, fps, width, height);
     }
 
     public static string EncodeImage(string atlas, string name, int width, int height, string url = null)
@@ -116,8 +112,7 @@ public static class RichTextUtils
         // The url attribute is only written when url is not null; an empty string still writes
         // url=''.
         string urlStr = url == null ? "" : string.Format("url='{0}'", url);
-        var str = string.Format("<img atlas='{0}' name='{1}' width='{2}' height='{3}' {4}></img>", atlas, name, width, height, urlStr);
-        return str;
+        return string.Format("<img atlas='{0}' name='{1}' width='{2}' height='{3}' {4}></img>", atlas, name, width, height, urlStr);
     }
         
     public static string EncodeItemIcon(string iconPath, int width, int height)

@@ -130,13 +130,11 @@ public class SendSerialBuf : SerialBuf
     //给lua 调用的接口
     public void PushUintLua(double value)
     {
-        ulong v = (ulong)value;
-        PushUint(v);
+        PushUint((ulong)value);
     }
     public void PushIntLua(double value)
     {
-        long v = (long)value;
-        PushInt(v);
+        PushInt((long)value);
     }
 
     public void PushString(string str)

@@ -67,8 +67,7 @@ public class WindowManager : SingletonBase
         {
             WindowLayer.Type layerType = (WindowLayer.Type) arr.GetValue(i);
             
-            string str = "layer" + layerType;
-            CreateLayer(layerType, str);
+            CreateLayer(layerType, "layer" + layerType);
         }
     }
 

@@ -45,8 +45,7 @@ namespace Res
 
                 DownloadHandlerAssetBundle handler = request.downloadHandler as DownloadHandlerAssetBundle;
 
-                AssetBundle r = handler.assetBundle;
-                item.SetBaseAsset(r, null);
+                item.SetBaseAsset(handler.assetBundle, null);
                 succeedCB(item);
             };
             Action<string, float> progressCB = (path, progress) =>

@@ -184,8 +184,7 @@ namespace UI_X6
                 // Sprite names are numeric, and only the last three digits key the frame, so
                 // "12005" maps to 5. A later sprite with the same key overwrites the earlier one.
                 int k = int.Parse(item.Key) % 1000;
-                UnityEngine.Sprite v = item.Value;
-                this._frames[k] = v;
+                this._frames[k] = item.Value;
             }
             if (this._atlasNum == 0)
             {
