@@ -79,7 +79,7 @@ public class LuaABLoader
                     _abLoadItemCount++;
                     // Drops the two-character ".u" ending, e.g. "lua/a.u" becomes "lua/a";
                     // LuaCodeABLoaded adds it back.
-                    string abFilePath = item.itemPath.Substring(0, item.itemPath.Length - 2);
+                    string abFilePath = item.itemPath.Substring(0, item.itemPath.Length - luaPathEndLenght);
                     ResHandle handle = ResManager.instance.Load(abFilePath, Res.ResType.NONE, Res.ResFormat.DEPENT_ASSET,
                         this.LuaCodeABLoaded, this.LuaCodeABLoadedFailed, 0, true, true, false);
                     allLoadHandle.Add(handle);

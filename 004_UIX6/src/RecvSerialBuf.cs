@@ -116,7 +116,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public uint BeginMsg()
 	{
-		_pos = 2;
+		_pos = MSG_HEAD_BYTE_COUNT;
 		ulong msgSize = 0;
 		Read(ref msgSize);
 		return (uint)(msgSize);
@@ -124,7 +124,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public bool GetBool()
 	{
-		ReadHead(0);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_BOOL);
 		ulong value = 0;
 
 		Read(ref value);
@@ -134,7 +134,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public long GetInt()
 	{
-		ReadHead(1);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_INT);
 		ulong value = 0;
 
 		Read(ref value);
@@ -144,7 +144,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public ulong GetUint()
 	{
-		ReadHead(2);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_UINT);
 		ulong value = 0;
 
 		Read(ref value);
@@ -166,7 +166,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public string GetString()
 	{
-		ReadHead(3);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_STRING);
 		string value = "";
 
 		Read(ref value);
@@ -176,7 +176,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public double[] GetUintArray()
 	{
-		ReadHead(4);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_UINT_ARRAY);
 		ulong len = 0;
 
 		Read(ref len);
@@ -194,7 +194,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public double[] GetIntArray()
 	{
-		ReadHead(5);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_INT_ARRAY);
 		ulong len = 0;
 
 		Read(ref len);
@@ -212,7 +212,7 @@ public class RecvSerialBuf : SerialBuf
 
 	public string[] GetStringArray()
 	{
-		ReadHead(6);
+		ReadHead((int)SerialBuf.ValueType.VALUETYPE_STRING_ARRAY);
 		ulong len = 0;
 
 		Read(ref len);

@@ -16,7 +16,7 @@ namespace Res
 
 		protected List<ResHandle> _handleList = new List<ResHandle>();
 
-		protected int _state = 2;
+		protected int _state = STATE_END;
 
 		protected Action<ResCollection> _succeedCB;
 
@@ -25,7 +25,7 @@ namespace Res
 		public void Begin(Action<ResCollection> succeedCB)
 		{
 			_counter = 0;
-			_state = 1;
+			_state = STATE_BEGIN;
 			// Starting a new group releases the previous group's handles first.
 			ReleaseRes();
 			_succeedCB = succeedCB;
@@ -39,15 +39,15 @@ namespace Res
 
 		public void Load(string path, ResType type, ResFormat format, int priority = 0)
 		{
-			Logger.Assert(_state == 1, "ResCollection not begined");
+			Logger.Assert(_state == STATE_BEGIN, "ResCollection not begined");
 			ResHandle handle = ResManager.instance.Load(path, type, format, LoadResSucceed, null, priority, true, true, false);
 			_handleList.Add(handle);
 		}
 
 		public void End()
 		{
-			Logger.Assert(_state == 1, "ResCollection not begined");
-			_state = 2;
+			Logger.Assert(_state == STATE_BEGIN, "ResCollection not begined");
+			_state = STATE_END;
 			// If all loads already finished before End, the callback fires here; otherwise the
 			// last LoadResSucceed fires it.
 			CheckLoadComplete();
@@ -86,7 +86,7 @@ namespace Res
 
 		private void CheckLoadComplete()
 		{
-			if (_state == 2 && _counter == _handleList.Count && _succeedCB != null)
+			if (_state == STATE_END && _counter == _handleList.Count && _succeedCB != null)
 			{
 				// Cleared before invoking so a re-entrant check cannot fire the callback twice.
 				Action<ResCollection> succeedCB = _succeedCB;
@@ -97,12 +97,12 @@ namespace Res
 
 		public bool IsBeginState()
 		{
-			return _state == 1;
+			return _state == STATE_BEGIN;
 		}
 
 		public bool IsLoadComplete()
 		{
-			return _state == 2 && _counter == _handleList.Count;
+			return _state == STATE_END && _counter == _handleList.Count;
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace Res
 		{
 			// Runs a sweep every CHECK_TIME (30 s) of real time, so an item may stay cached up to
 			// about 60 s after being pushed.
-			if (!(Time.realtimeSinceStartup - _lastCheckTime < 30f))
+			if (!(Time.realtimeSinceStartup - _lastCheckTime < CHECK_TIME))
 			{
 				Check();
 				_lastCheckTime = Time.realtimeSinceStartup;
@@ -116,7 +116,7 @@ namespace Res
 			// An item entering the cache has its refCount reset; collectTime is now + 30 s, e.g.
 			// pushed at 100 s becomes due at 130 s.
 			item.refCount = 0;
-			item.collectTime = Time.realtimeSinceStartup + 30f;
+			item.collectTime = Time.realtimeSinceStartup + DELAY_TIME;
 			// collectRefs counts cache holds on the item and, recursively, on all of its
 			// dependencies; each push adds one and each removal subtracts one, so they must pair.
 			ChangeCollectRefs(item, 1);
