@@ -187,7 +187,8 @@ public class MD5File
         _needSave = false;
         _lastSaveTime = UnityEngine.Time.realtimeSinceStartup;
         // The save runs on a worker thread; changes from the main thread and the save's
-        // enumeration are serialised by _saveLock. (Task.Run: delegate BeginInvoke throws on .NET Core.)
+        // enumeration are serialised by _saveLock. (Task.Run: delegate BeginInvoke throws on
+        // .NET Core.)
         System.Threading.Tasks.Task.Run(this.SaveFile);
     }
 

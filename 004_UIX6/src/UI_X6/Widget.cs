@@ -64,7 +64,8 @@ namespace UI_X6
             LuaVoidFuncUtils.PCall(_funcOnEnable, _table);
         }
         /// <summary>
-        /// Calls Lua Update only after SetEnabelUpdate(true), and OnResize only after SetEnableResize(true). Both flags start false.
+        /// Calls Lua Update only after SetEnabelUpdate(true), and OnResize only after
+        /// SetEnableResize(true). Both flags start false.
         /// </summary>
         public void Update()
         {
