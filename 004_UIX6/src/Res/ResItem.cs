@@ -140,17 +140,12 @@ namespace Res
 				loadProgress = 1f;
 				assetProgress = loadRequest != null ? loadRequest.progress : 0;
 			}
-			else if (state == State.BEFORE_LOAD)
+			else
 			{
+				// BEFORE_LOAD, the only state left: no stage has started.
 				webProgress = 0f;
 				loadProgress = 0f;
 				assetProgress = 0f;
-			}
-			else
-			{
-				webProgress = 1f;
-				loadProgress = 1f;
-				assetProgress = 1f;
 			}
 
 			float sum = webWeight + loadWeight + assetWeight;
