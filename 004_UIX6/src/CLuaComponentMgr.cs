@@ -33,7 +33,7 @@ public class CLuaComponentMgr : DestroyNotifyBehaviour {
                 return true;
             }
 
-            testID = _classIdArr[testID];
+            testID = testID < _classIdArr.Length ? _classIdArr[testID] : 0;
         }
         return false;
     }

@@ -218,6 +218,9 @@ public class ImageMirror : UIBehaviour, ICanvasElement
 
         if (shouldPreserveAspect && size.sqrMagnitude > 0.0f)
         {
+            // The aspect is the mirrored layout's, whose mirrored axes are doubled as in SetNativeSize.
+            if (mirrorType == MirrorType.Left || mirrorType == MirrorType.Right) size.x *= 2;
+            else if (mirrorType == MirrorType.Up || mirrorType == MirrorType.Down) size.y *= 2;
             PreserveSpriteAspectRatio(ref r, size);
         }
 
@@ -430,11 +433,15 @@ public class ImageMirror : UIBehaviour, ICanvasElement
 
     protected override void OnEnable()
     {
+        // The Image's own rebuild replaces the mirrored mesh, so each one is followed by a mirror
+        // rebuild.
+        targetImage.RegisterDirtyVerticesCallback(SetVerticesDirty);
         SetVerticesDirty();
     }
 
     protected override void OnDisable()
     {
+        targetImage.UnregisterDirtyVerticesCallback(SetVerticesDirty);
         // Once inactive, Rebuild returns early. Dirtying the Image makes it restore its own
         // unmirrored mesh.
         CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);

@@ -340,12 +340,12 @@ public class WebLogManager
             }
 
             string refPath = Utils.ReplaceFirst(logPath, "/../", "/");
-            if (File.Exists(refPath))
+            if (refPath != logPath && File.Exists(refPath))
             {
                 File.Delete(refPath);
             }
             refPath = Utils.ReplaceFirst(lastLogPath, "/../", "/");
-            if (File.Exists(refPath))
+            if (refPath != lastLogPath && File.Exists(refPath))
             {
                 File.Delete(refPath);
             }

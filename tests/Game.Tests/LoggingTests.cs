@@ -95,6 +95,22 @@ public class LoggingTests : IDisposable
     }
 
     [Fact]
+    public void WebLogFileKeepsThePreviousRun()
+    {
+        string project = TestWorld.NewTempDir(), root = Path.Combine(project, "Build/persistent");
+        Directory.CreateDirectory(root);
+        File.WriteAllText(Path.Combine(root, "log.txt"), "previous run");
+        TestWorld.UseFolders(project, RuntimePlatform.Android, false);
+        WebLogManager web = WebLogManager.instance;
+        TestWorld.UseEditorFolders();
+        Application.logMessageReceived -= web.HandleMessageReceived;
+        web.OnDestroy();
+        typeof(WebLogManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
+        Assert.Equal("previous run", File.ReadAllText(Path.Combine(root, "lastLog.txt")));
+    }
+
+    [Fact]
     public void LoggerFiltersByLevelAndSendsToTheHandlerOrTheUnityConsole()
     {
         var handled = new List<string>();

@@ -119,6 +119,7 @@ public class LuaComponentTests : IDisposable
         _go.SetActive(true);
         _lua.DoString(@"
             comp_found = comp_mgr:GetLuaComponent(10) == comp_sub and comp_mgr:GetLuaComponentSelf(10) == nil
+                and not CLuaComponentMgr.IsSubClass(10, 100000)
             comp_mgr:DestroyLuaComponent(11)
         ");
 

@@ -130,12 +130,15 @@ public class VisualComponentTests : IDisposable
 
         // A new sprite, the texture's top-right quarter, is drawn and sized from then on.
         img.sprite = Sprite.Create(img.sprite.texture, new Rect(32, 16, 32, 16), new Vector2(0.5f, 0.5f));
-        mirror.SetVerticesDirty(); // the Image redraws alone on a sprite change
         StubPlayer.RunFrame(0.1f);
         mesh = Rendered<Mesh>(img, "m_Mesh");
         Assert.Equal(new Vector2(0.5f + cornerU / 2, 0.5f + cornerV / 2), mesh.uv[corner]);
+        img.preserveAspect = true; // the native size keeps the mirrored layout's shape
         mirror.SetNativeSize();
         Assert.Equal(new Vector2(nativeW / 2, nativeH / 2), img.rectTransform.sizeDelta);
+        img.SetVerticesDirty();
+        StubPlayer.RunFrame(0.1f);
+        Assert.True(Has(Rendered<Mesh>(img, "m_Mesh").vertices, nativeW / 4, nativeH / 4));
     }
 
     [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.UI.Graphic and MaskableGraphic: colour/material storage, dirty flags queued on
-// CanvasUpdateRegistry, and a rebuild that runs OnPopulateMesh, the IMeshModifier components and the IMaterialModifier
-// components like UGUI does, handing the mesh to the CanvasRenderer.
+// CanvasUpdateRegistry (with a callback for dirty vertices), and a rebuild that runs OnPopulateMesh, the IMeshModifier
+// components and the IMaterialModifier components like UGUI does, handing the mesh to the CanvasRenderer.
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
 
@@ -18,6 +18,7 @@ namespace UnityEngine.UI
         [SerializeField] private bool m_RaycastTarget = true;
         private bool m_VertsDirty;
         private bool m_MaterialDirty;
+        private Events.UnityAction m_OnDirtyVertsCallback;
 
         public static Material defaultGraphicMaterial
         {
@@ -87,7 +88,12 @@ namespace UnityEngine.UI
             if (!IsActive()) return;
             m_VertsDirty = true;
             CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);
+            if (m_OnDirtyVertsCallback != null) m_OnDirtyVertsCallback();
         }
+
+        public void RegisterDirtyVerticesCallback(Events.UnityAction action) { m_OnDirtyVertsCallback += action; }
+
+        public void UnregisterDirtyVerticesCallback(Events.UnityAction action) { m_OnDirtyVertsCallback -= action; }
 
         public virtual void SetMaterialDirty()
         {
